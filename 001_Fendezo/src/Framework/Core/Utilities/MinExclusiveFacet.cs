@@ -1,0 +1,22 @@
+using System;
+using System.Xml.Schema;
+using Fendezo.Framework.Core.Utilities.Xsd.Interface;
+
+namespace Fendezo.Framework.Core.Utilities
+{
+    class MinExclusiveFacet : FacetBase
+    {
+        public MinExclusiveFacet(XmlSchemaFacet pattern)
+            : base(pattern)
+        { }
+
+        /// <summary>
+        /// Only turns a blank value into "0". Any other value is returned as given.
+        /// </summary>
+        public override string GetValue(string value)
+        {
+            int minValue = Convert.ToInt32((Pattern as XmlSchemaMinExclusiveFacet).Value);
+            return (string.IsNullOrWhiteSpace(value) ? "0" : value);
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Fendezo.Soldavik.Core.Controls
+{
+    /// <summary>
+    /// Factory for a new container.
+    /// </summary>
+    public delegate IUiContainer CreateUiContainerDelegate();
+}

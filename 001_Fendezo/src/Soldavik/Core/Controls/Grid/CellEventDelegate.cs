@@ -1,0 +1,4 @@
+namespace Fendezo.Soldavik.Core.Controls.Grid
+{
+    public delegate void CellEventDelegate(UiGridCell cell);
+}

@@ -1,0 +1,8 @@
+namespace Fendezo.Soldavik.Core.Controls.Grid
+{
+    public enum GridRowShowStyle
+    {
+        Standart,
+        Button
+    }
+}

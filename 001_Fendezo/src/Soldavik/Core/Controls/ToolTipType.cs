@@ -1,0 +1,8 @@
+namespace Fendezo.Soldavik.Core.Controls
+{
+    public enum ToolTipType
+    {
+        Hover,
+        Error
+    }
+}

@@ -1,0 +1,9 @@
+namespace Fendezo.Soldavik.Core.Controls
+{
+    public enum UiColumnStyle
+    {
+        Absolute,
+        AutoSize,
+        Percent
+    }
+}

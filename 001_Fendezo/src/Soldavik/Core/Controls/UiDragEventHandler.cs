@@ -1,0 +1,4 @@
+namespace Fendezo.Soldavik.Core.Controls
+{
+    public delegate void UiDragEventHandler(object sender, UiDragEventArgs eventArgs);
+}

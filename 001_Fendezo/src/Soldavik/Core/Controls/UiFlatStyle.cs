@@ -1,0 +1,10 @@
+namespace Fendezo.Soldavik.Core.Controls
+{
+    public enum UiFlatStyle
+    {
+        Flat,
+        Popup,
+        Standart,
+        System
+    }
+}

@@ -1,0 +1,4 @@
+namespace Fendezo.Soldavik.Core.Controls
+{
+    public delegate IUiModelDescriptor UiModelDescriptorGetter(IUiModelController controller);
+}

@@ -1,0 +1,8 @@
+namespace Fendezo.Soldavik.Core.GeoSystem
+{
+    public enum MapProviders
+    {
+        Google,
+        OpenStreetMap
+    }
+}

@@ -1,0 +1,10 @@
+namespace Fendezo.Soldavik.Core.GeoSystem
+{
+    public enum MarkerTypes
+    {
+        Dot,
+        Green,
+        Red,
+        BigGreen
+    }
+}

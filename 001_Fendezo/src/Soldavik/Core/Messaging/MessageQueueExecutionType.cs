@@ -1,0 +1,8 @@
+namespace Fendezo.Soldavik.Core.Messaging
+{
+    public enum MessageQueueExecutionType
+    {
+        Parallel,
+        Ordered
+    }
+}

@@ -1,0 +1,9 @@
+namespace Fendezo.Soldavik.Core.Messaging
+{
+    public enum MessageReplyStatus
+    {
+        Ok,
+        Error,
+        Expired
+    }
+}

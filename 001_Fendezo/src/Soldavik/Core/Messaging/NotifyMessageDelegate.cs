@@ -1,0 +1,4 @@
+namespace Fendezo.Soldavik.Core.Messaging
+{
+    public delegate void NotifyMessageDelegate(IMessage message);
+}

@@ -1,0 +1,4 @@
+namespace Fendezo.Soldavik.Core.Orm
+{
+    public delegate void AdditionalValuesSetDelegate(OrmEntityRowCore item);
+}

@@ -1,0 +1,8 @@
+namespace Fendezo.Soldavik.Core.Orm
+{
+    public enum BackgroundState
+    {
+        Executing,
+        Finished
+    }
+}

@@ -1,0 +1,12 @@
+using System.Xml.Serialization;
+
+namespace Fendezo.Soldavik.Core.Orm
+{
+    public enum DeleteActionType
+    {
+        None,
+        Restrict,
+        SetNull,
+        Cascade
+    }
+}

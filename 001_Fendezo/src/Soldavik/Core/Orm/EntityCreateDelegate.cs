@@ -1,0 +1,4 @@
+namespace Fendezo.Soldavik.Core.Orm
+{
+    public delegate IEntityEngine EntityCreateDelegate();
+}

@@ -1,0 +1,7 @@
+namespace Fendezo.Soldavik.Core.Orm
+{
+    public interface IIntIdentityHolder
+    {
+        int Identity { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Fendezo.Soldavik.Core.Orm
+{
+    public interface IRowFilterDate
+    {
+        string DateFieldName { get; }
+    }
+}

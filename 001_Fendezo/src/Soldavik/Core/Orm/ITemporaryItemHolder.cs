@@ -1,0 +1,7 @@
+namespace Fendezo.Soldavik.Core.Orm
+{
+    public interface ITemporaryItemHolder
+    {
+        object TemporaryItem { get; }
+    }
+}

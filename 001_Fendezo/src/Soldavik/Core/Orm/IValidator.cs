@@ -1,0 +1,10 @@
+using Fendezo.Soldavik.Core.Controls;
+using Fendezo.Soldavik.Core.UserInterface;
+
+namespace Fendezo.Soldavik.Core.Orm
+{
+    public interface IValidator
+    {
+        void Validate();
+    }
+}

@@ -1,0 +1,9 @@
+namespace Fendezo.Soldavik.Core.Parameters
+{
+    public enum ParameterAccessType
+    {
+        System,
+        Server,
+        User
+    }
+}

@@ -1,0 +1,8 @@
+namespace Fendezo.Soldavik.Core.Query
+{
+    public enum CurrentSettingMode
+    {
+        CloneAsDefault,
+        Direct
+    }
+}

@@ -1,0 +1,4 @@
+namespace Fendezo.Soldavik.Core.Query
+{
+    public delegate void ExecuteForEachFieldDelegate(TemplateField field);
+}

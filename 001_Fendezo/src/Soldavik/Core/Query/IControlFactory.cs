@@ -1,0 +1,7 @@
+namespace Fendezo.Soldavik.Core.Query
+{
+    public interface IControlFactory
+    {
+        object GetControl(FilterExpression expression);
+    }
+}

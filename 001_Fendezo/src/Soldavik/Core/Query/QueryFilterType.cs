@@ -1,0 +1,9 @@
+namespace Fendezo.Soldavik.Core.Query
+{
+    public enum QueryFilterType
+    {
+        Value,
+        Field,
+        Expression
+    }
+}

@@ -1,0 +1,29 @@
+using System;
+using System.Xml.Serialization;
+
+namespace Fendezo.Melreno.ICS2.IE3A31
+{
+    [XmlType(Namespace = "urn:wco:datamodel:eu:ics2:2")]
+    [Serializable()]
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.ComponentModel.DesignerCategory("code")]
+    [System.CodeDom.Compiler.GeneratedCode("xsd", "4.8.3928.0")]
+    public partial class DocumentIssueDateType
+    {
+
+        private System.DateTime itemField;
+
+        [XmlElement("DateTime")]
+        public System.DateTime Item
+        {
+            get
+            {
+                return this.itemField;
+            }
+            set
+            {
+                this.itemField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,44 @@
+using System;
+using System.Xml.Serialization;
+
+namespace Fendezo.Melreno.ICS2.IE3A32
+{
+    [XmlType(Namespace = "urn:wco:datamodel:eu:ics2:2")]
+    [Serializable()]
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.ComponentModel.DesignerCategory("code")]
+    [System.CodeDom.Compiler.GeneratedCode("xsd", "4.8.3928.0")]
+    public partial class CommodityCodeType
+    {
+
+        private string harmonizedSystemSubHeadingCodeField;
+
+        private string combinedNomenclatureCodeField;
+
+        [XmlElement(DataType = "token")]
+        public string harmonizedSystemSubHeadingCode
+        {
+            get
+            {
+                return this.harmonizedSystemSubHeadingCodeField;
+            }
+            set
+            {
+                this.harmonizedSystemSubHeadingCodeField = value;
+            }
+        }
+
+        [XmlElement(DataType = "token")]
+        public string combinedNomenclatureCode
+        {
+            get
+            {
+                return this.combinedNomenclatureCodeField;
+            }
+            set
+            {
+                this.combinedNomenclatureCodeField = value;
+            }
+        }
+    }
+}

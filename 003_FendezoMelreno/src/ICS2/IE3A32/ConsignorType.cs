@@ -1,0 +1,86 @@
+using System;
+using System.Xml.Serialization;
+
+namespace Fendezo.Melreno.ICS2.IE3A32
+{
+    [XmlType(Namespace = "urn:wco:datamodel:eu:ics2:2")]
+    [Serializable()]
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.ComponentModel.DesignerCategory("code")]
+    [System.CodeDom.Compiler.GeneratedCode("xsd", "4.8.3928.0")]
+    public partial class ConsignorType
+    {
+
+        private string nameField;
+
+        private string identificationNumberField;
+
+        private string typeOfPersonField;
+
+        private AddressType addressField;
+
+        private CommunicationType[] communicationField;
+
+        public string name
+        {
+            get
+            {
+                return this.nameField;
+            }
+            set
+            {
+                this.nameField = value;
+            }
+        }
+
+        public string identificationNumber
+        {
+            get
+            {
+                return this.identificationNumberField;
+            }
+            set
+            {
+                this.identificationNumberField = value;
+            }
+        }
+
+        [XmlElement(DataType = "token")]
+        public string typeOfPerson
+        {
+            get
+            {
+                return this.typeOfPersonField;
+            }
+            set
+            {
+                this.typeOfPersonField = value;
+            }
+        }
+
+        public AddressType address
+        {
+            get
+            {
+                return this.addressField;
+            }
+            set
+            {
+                this.addressField = value;
+            }
+        }
+
+        [XmlElement("communication")]
+        public CommunicationType[] communication
+        {
+            get
+            {
+                return this.communicationField;
+            }
+            set
+            {
+                this.communicationField = value;
+            }
+        }
+    }
+}

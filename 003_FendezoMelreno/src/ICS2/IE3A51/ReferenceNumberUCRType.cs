@@ -1,0 +1,32 @@
+namespace Fendezo.Melreno.ICS2.IE3A51
+{
+    using System;
+    using System.ComponentModel;
+    using System.Diagnostics;
+    using System.CodeDom.Compiler;
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace = "urn:wco:datamodel:eu:ics2:3")]
+    public partial class ReferenceNumberUCRType
+    {
+        private string referenceNumberUCRField;
+
+        /// <remarks/>
+        public string referenceNumberUCR
+        {
+            get
+            {
+                return this.referenceNumberUCRField;
+            }
+            set
+            {
+                this.referenceNumberUCRField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,33 @@
+namespace Fendezo.Melreno.ICS2.IE3A52
+{
+    using System;
+    using System.ComponentModel;
+    using System.Diagnostics;
+    using System.CodeDom.Compiler;
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace = "urn:wco:datamodel:eu:ics2:3")]
+    public partial class EstimatedDateAndTimeOfArrivalType
+    {
+        private System.DateTime itemField;
+
+        /// <remarks/>
+        [XmlElementAttribute("DateTime")]
+        public System.DateTime Item
+        {
+            get
+            {
+                return this.itemField;
+            }
+            set
+            {
+                this.itemField = value;
+            }
+        }
+    }
+}

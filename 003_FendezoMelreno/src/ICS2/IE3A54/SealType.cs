@@ -1,0 +1,27 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System.CodeDom.Compiler;
+
+namespace Fendezo.Melreno.ICS2.IE3A54
+{
+[Serializable]
+[GeneratedCode("xsd", "4.8.3928.0")]
+[DebuggerStepThrough]
+[DesignerCategory("code")]
+[XmlType(Namespace = "urn:wco:datamodel:eu:ics2:3")]
+    public class SealType {
+    
+    private string identifierField;
+    
+    public string identifier {
+        get {
+            return this.identifierField;
+        }
+        set {
+            this.identifierField = value;
+        }
+    }
+}
+}

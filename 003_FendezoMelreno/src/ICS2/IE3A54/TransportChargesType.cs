@@ -1,0 +1,28 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System.CodeDom.Compiler;
+
+namespace Fendezo.Melreno.ICS2.IE3A54
+{
+[Serializable]
+[GeneratedCode("xsd", "4.8.3928.0")]
+[DebuggerStepThrough]
+[DesignerCategory("code")]
+[XmlType(Namespace = "urn:wco:datamodel:eu:ics2:3")]
+    public class TransportChargesType {
+    
+    private string methodOfPaymentField;
+    
+    [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+    public string methodOfPayment {
+        get {
+            return this.methodOfPaymentField;
+        }
+        set {
+            this.methodOfPaymentField = value;
+        }
+    }
+}
+}

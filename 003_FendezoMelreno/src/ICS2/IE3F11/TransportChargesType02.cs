@@ -1,0 +1,21 @@
+namespace Fendezo.Melreno.ICS2.IE3F11 {
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:wco:datamodel:eu:ics2:2")]
+    public class TransportChargesType02 {
+        
+        private string methodOfPaymentField;
+
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string methodOfPayment {
+            get {
+                return this.methodOfPaymentField;
+            }
+            set {
+                this.methodOfPaymentField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using System.Xml.Serialization;
+
+namespace Fendezo.Melreno.ICS2.IE3F50 {
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:wco:datamodel:eu:ics2:3")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class CustomsOfficeOfFirstEntryType02 {
+        
+        private string referenceNumberField;
+        
+        public string referenceNumber {
+            get {
+                return this.referenceNumberField;
+            }
+            set {
+                this.referenceNumberField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,92 @@
+using System.Xml.Serialization;
+
+namespace Fendezo.Melreno.ICS2.IE3F51 {
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:wco:datamodel:eu:ics2:3")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class ActiveBorderTransportMeansType02 {
+        
+        private string typeOfMeansOfTransportField;
+        
+        private string modeOfTransportField;
+        
+        private ActualDateAndTimeOfDepartureType actualDateAndTimeOfDepartureField;
+        
+        private EstimatedDateAndTimeOfDepartureType estimatedDateAndTimeOfDepartureField;
+        
+        private EstimatedDateAndTimeOfArrivalType estimatedDateAndTimeOfArrivalField;
+        
+        private string conveyanceReferenceNumberField;
+        
+        private CountriesOfRoutingOfMeansOfTransportType[] countriesOfRoutingOfMeansOfTransportField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string typeOfMeansOfTransport {
+            get {
+                return this.typeOfMeansOfTransportField;
+            }
+            set {
+                this.typeOfMeansOfTransportField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string ModeOfTransport {
+            get {
+                return this.modeOfTransportField;
+            }
+            set {
+                this.modeOfTransportField = value;
+            }
+        }
+        
+        public ActualDateAndTimeOfDepartureType actualDateAndTimeOfDeparture {
+            get {
+                return this.actualDateAndTimeOfDepartureField;
+            }
+            set {
+                this.actualDateAndTimeOfDepartureField = value;
+            }
+        }
+        
+        public EstimatedDateAndTimeOfDepartureType estimatedDateAndTimeOfDeparture {
+            get {
+                return this.estimatedDateAndTimeOfDepartureField;
+            }
+            set {
+                this.estimatedDateAndTimeOfDepartureField = value;
+            }
+        }
+        
+        public EstimatedDateAndTimeOfArrivalType estimatedDateAndTimeOfArrival {
+            get {
+                return this.estimatedDateAndTimeOfArrivalField;
+            }
+            set {
+                this.estimatedDateAndTimeOfArrivalField = value;
+            }
+        }
+        
+        public string conveyanceReferenceNumber {
+            get {
+                return this.conveyanceReferenceNumberField;
+            }
+            set {
+                this.conveyanceReferenceNumberField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("countriesOfRoutingOfMeansOfTransport")]
+        public CountriesOfRoutingOfMeansOfTransportType[] countriesOfRoutingOfMeansOfTransport {
+            get {
+                return this.countriesOfRoutingOfMeansOfTransportField;
+            }
+            set {
+                this.countriesOfRoutingOfMeansOfTransportField = value;
+            }
+        }
+    }
+}

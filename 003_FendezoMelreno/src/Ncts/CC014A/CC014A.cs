@@ -1,0 +1,389 @@
+namespace Fendezo.Melreno.Ncts.CC014A {
+    [System.Serializable()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.81.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="ntks:transit:messages")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="ntks:transit:messages", IsNullable=false)]
+    public class description {
+        
+        private string valueField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="token")]
+        public string value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+    }
+
+    [System.Serializable()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.81.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="ntks:transit:messages")]
+    public class IE014_CUSOFFDEPEPTType {
+        
+        private string refNumEPT1Field;
+
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string RefNumEPT1 {
+            get {
+                return this.refNumEPT1Field;
+            }
+            set {
+                this.refNumEPT1Field = value;
+            }
+        }
+    }
+
+    [System.Serializable()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.81.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="ntks:transit:messages")]
+    public class IE014_TRAPRIPC1Type {
+        
+        private string namPC17Field;
+        
+        private string strAndNumPC122Field;
+        
+        private string posCodPC123Field;
+        
+        private string citPC124Field;
+        
+        private string couPC125Field;
+        
+        private string nADLNGPCField;
+        
+        private string tINPC159Field;
+        
+        private string hITPC126Field;
+        
+        private bool namPC17Specified = true;
+        
+        private bool strAndNumPC122Specified = true;
+        
+        private bool posCodPC123Specified = true;
+        
+        private bool citPC124Specified = true;
+        
+        private bool couPC125Specified = true;
+        
+        private bool nADLNGPCSpecified = true;
+        
+        private bool tINPC159Specified = true;
+        
+        private bool hITPC126Specified = true;
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string NamPC17 {
+            get {
+                return this.namPC17Field;
+            }
+            set {
+                this.namPC17Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool NamPC17Specified {
+            get {
+                return this.namPC17Specified;
+            }
+            set {
+                this.namPC17Specified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string StrAndNumPC122 {
+            get {
+                return this.strAndNumPC122Field;
+            }
+            set {
+                this.strAndNumPC122Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool StrAndNumPC122Specified {
+            get {
+                return this.strAndNumPC122Specified;
+            }
+            set {
+                this.strAndNumPC122Specified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string PosCodPC123 {
+            get {
+                return this.posCodPC123Field;
+            }
+            set {
+                this.posCodPC123Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PosCodPC123Specified {
+            get {
+                return this.posCodPC123Specified;
+            }
+            set {
+                this.posCodPC123Specified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string CitPC124 {
+            get {
+                return this.citPC124Field;
+            }
+            set {
+                this.citPC124Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CitPC124Specified {
+            get {
+                return this.citPC124Specified;
+            }
+            set {
+                this.citPC124Specified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string CouPC125 {
+            get {
+                return this.couPC125Field;
+            }
+            set {
+                this.couPC125Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CouPC125Specified {
+            get {
+                return this.couPC125Specified;
+            }
+            set {
+                this.couPC125Specified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string NADLNGPC {
+            get {
+                return this.nADLNGPCField;
+            }
+            set {
+                this.nADLNGPCField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool NADLNGPCSpecified {
+            get {
+                return this.nADLNGPCSpecified;
+            }
+            set {
+                this.nADLNGPCSpecified = value;
+            }
+        }
+        
+        public string TINPC159 {
+            get {
+                return this.tINPC159Field;
+            }
+            set {
+                this.tINPC159Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TINPC159Specified {
+            get {
+                return this.tINPC159Specified;
+            }
+            set {
+                this.tINPC159Specified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string HITPC126 {
+            get {
+                return this.hITPC126Field;
+            }
+            set {
+                this.hITPC126Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool HITPC126Specified {
+            get {
+                return this.hITPC126Specified;
+            }
+            set {
+                this.hITPC126Specified = value;
+            }
+        }
+    }
+
+    [System.Serializable()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.81.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="ntks:transit:messages")]
+    public class IE014_HEAHEAType {
+        
+        private string docNumHEA5Field;
+        
+        private string datOfCanReqHEA147Field;
+        
+        private string canReaHEA250Field;
+        
+        private string canReaHEA250LNGField;
+        
+        private bool canReaHEA250LNGSpecified = true;
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string DocNumHEA5 {
+            get {
+                return this.docNumHEA5Field;
+            }
+            set {
+                this.docNumHEA5Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string DatOfCanReqHEA147 {
+            get {
+                return this.datOfCanReqHEA147Field;
+            }
+            set {
+                this.datOfCanReqHEA147Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string CanReaHEA250 {
+            get {
+                return this.canReaHEA250Field;
+            }
+            set {
+                this.canReaHEA250Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string CanReaHEA250LNG {
+            get {
+                return this.canReaHEA250LNGField;
+            }
+            set {
+                this.canReaHEA250LNGField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CanReaHEA250LNGSpecified {
+            get {
+                return this.canReaHEA250LNGSpecified;
+            }
+            set {
+                this.canReaHEA250LNGSpecified = value;
+            }
+        }
+    }
+
+    [System.Serializable()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.81.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="ntks:transit:messages")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="ntks:transit:messages", IsNullable=false)]
+    public class rule {
+        
+        private string nameField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="token")]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+    }
+
+    [System.Serializable()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.81.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="ntks:transit:messages")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="ntks:transit:messages", IsNullable=false)]
+    public class condition {
+        
+        private string nameField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="token")]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+    }
+
+    [System.Serializable()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.81.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="ntks:transit:messages")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="ntks:transit:messages", IsNullable=false)]
+    public class codeList {
+        
+        private string nameField;
+        
+        private string typeField;
+        
+        public codeList() {
+            this.typeField = "technical";
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="token")]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="token")]
+        [System.ComponentModel.DefaultValueAttribute("technical")]
+        public string type {
+            get {
+                return this.typeField;
+            }
+            set {
+                this.typeField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,838 @@
+namespace Fendezo.Melreno.Ncts.CC025A {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.81.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="ntks:transit:messages")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="ntks:transit:messages", IsNullable=false)]
+    public partial class description {
+        
+        private string valueField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="token")]
+        public string value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.81.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="ntks:transit:messages")]
+    public partial class CUSOFFPREOFFRESType {
+        
+        private string refNumRES1Field;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string RefNumRES1 {
+            get {
+                return this.refNumRES1Field;
+            }
+            set {
+                this.refNumRES1Field = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.81.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="ntks:transit:messages")]
+    public partial class IE025_TRADESTRDType {
+        
+        private string namTRD7Field;
+        
+        private string strAndNumTRD22Field;
+        
+        private string posCodTRD23Field;
+        
+        private string citTRD24Field;
+        
+        private string couTRD25Field;
+        
+        private string nADLNGRDField;
+        
+        private string tINTRD59Field;
+        
+        private bool namTRD7FieldSpecified = true;
+        
+        private bool strAndNumTRD22FieldSpecified = true;
+        
+        private bool posCodTRD23FieldSpecified = true;
+        
+        private bool citTRD24FieldSpecified = true;
+        
+        private bool couTRD25FieldSpecified = true;
+        
+        private bool nADLNGRDFieldSpecified = true;
+        
+        private bool tINTRD59FieldSpecified = true;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string NamTRD7 {
+            get {
+                return this.namTRD7Field;
+            }
+            set {
+                this.namTRD7Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string StrAndNumTRD22 {
+            get {
+                return this.strAndNumTRD22Field;
+            }
+            set {
+                this.strAndNumTRD22Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string PosCodTRD23 {
+            get {
+                return this.posCodTRD23Field;
+            }
+            set {
+                this.posCodTRD23Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string CitTRD24 {
+            get {
+                return this.citTRD24Field;
+            }
+            set {
+                this.citTRD24Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string CouTRD25 {
+            get {
+                return this.couTRD25Field;
+            }
+            set {
+                this.couTRD25Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string NADLNGRD {
+            get {
+                return this.nADLNGRDField;
+            }
+            set {
+                this.nADLNGRDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string TINTRD59 {
+            get {
+                return this.tINTRD59Field;
+            }
+            set {
+                this.tINTRD59Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool NamTRD7Specified {
+            get {
+                return this.namTRD7FieldSpecified;
+            }
+            set {
+                this.namTRD7FieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool StrAndNumTRD22Specified {
+            get {
+                return this.strAndNumTRD22FieldSpecified;
+            }
+            set {
+                this.strAndNumTRD22FieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PosCodTRD23Specified {
+            get {
+                return this.posCodTRD23FieldSpecified;
+            }
+            set {
+                this.posCodTRD23FieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CitTRD24Specified {
+            get {
+                return this.citTRD24FieldSpecified;
+            }
+            set {
+                this.citTRD24FieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CouTRD25Specified {
+            get {
+                return this.couTRD25FieldSpecified;
+            }
+            set {
+                this.couTRD25FieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool NADLNGRDSpecified {
+            get {
+                return this.nADLNGRDFieldSpecified;
+            }
+            set {
+                this.nADLNGRDFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TINTRD59Specified {
+            get {
+                return this.tINTRD59FieldSpecified;
+            }
+            set {
+                this.tINTRD59FieldSpecified = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.81.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="ntks:transit:messages")]
+    public partial class IE025_HEAHEAType {
+        
+        private string docNumHEA5Field;
+        
+        private string gooRelDatHEA176Field;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string DocNumHEA5 {
+            get {
+                return this.docNumHEA5Field;
+            }
+            set {
+                this.docNumHEA5Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string GooRelDatHEA176 {
+            get {
+                return this.gooRelDatHEA176Field;
+            }
+            set {
+                this.gooRelDatHEA176Field = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.81.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="ntks:transit:messages")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="ntks:transit:messages", IsNullable=false)]
+    public partial class rule {
+        
+        private string nameField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="token")]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.81.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="ntks:transit:messages")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="ntks:transit:messages", IsNullable=false)]
+    public partial class condition {
+        
+        private string nameField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="token")]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.81.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="ntks:transit:messages")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="ntks:transit:messages", IsNullable=false)]
+    public partial class codeList {
+        
+        private string nameField;
+        
+        private string typeField;
+
+        public codeList() {
+            this.typeField = "technical";
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="token")]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="token")]
+        [System.ComponentModel.DefaultValueAttribute("technical")]
+        public string type {
+            get {
+                return this.typeField;
+            }
+            set {
+                this.typeField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.81.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="ntks:transit:messages")]
+    [System.Xml.Serialization.XmlRootAttribute("CC025A", Namespace="ntks:transit:messages", IsNullable=false)]
+    public partial class CC025AType
+        :
+            Fendezo.Melreno.Ncts.Messages.NctsMessageBase,
+            Fendezo.Melreno.Ncts.Messages.INctsMessage,
+            Fendezo.Melreno.Customs.Messages.ICustomsMessage
+    {
+        
+        private SyntaxIdentifier synIdeMES1Field;
+        
+        private string synVerNumMES2Field;
+        
+        private string mesSenMES3Field;
+        
+        private string senIdeCodQuaMES4Field;
+        
+        private string mesRecMES6Field;
+        
+        private string recIdeCodQuaMES7Field;
+        
+        private string datOfPreMES9Field;
+        
+        private string timOfPreMES10Field;
+        
+        private string intConRefMES11Field;
+        
+        private string recRefMES12Field;
+        
+        private string recRefQuaMES13Field;
+        
+        private string appRefMES14Field;
+        
+        private string priMES15Field;
+        
+        private string ackReqMES16Field;
+        
+        private string comAgrIdMES17Field;
+        
+        private string tesIndMES18Field;
+        
+        private string mesIdeMES19Field;
+        
+        private MessageTypes mesTypMES20Field;
+        
+        private string comAccRefMES21Field;
+        
+        private string mesSeqNumMES22Field;
+        
+        private string firAndLasTraMES23Field;
+        
+        private IE025_HEAHEAType hEAHEAField;
+        
+        private IE025_TRADESTRDType tRADESTRDField;
+        
+        private CUSOFFPREOFFRESType cUSOFFPREOFFRESField;
+        
+        /// <remarks/>
+        public SyntaxIdentifier SynIdeMES1 {
+            get {
+                return this.synIdeMES1Field;
+            }
+            set {
+                this.synIdeMES1Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string SynVerNumMES2 {
+            get {
+                return this.synVerNumMES2Field;
+            }
+            set {
+                this.synVerNumMES2Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string MesSenMES3 {
+            get {
+                return this.mesSenMES3Field;
+            }
+            set {
+                this.mesSenMES3Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string SenIdeCodQuaMES4 {
+            get {
+                return this.senIdeCodQuaMES4Field;
+            }
+            set {
+                this.senIdeCodQuaMES4Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string MesRecMES6 {
+            get {
+                return this.mesRecMES6Field;
+            }
+            set {
+                this.mesRecMES6Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string RecIdeCodQuaMES7 {
+            get {
+                return this.recIdeCodQuaMES7Field;
+            }
+            set {
+                this.recIdeCodQuaMES7Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string DatOfPreMES9 {
+            get {
+                return this.datOfPreMES9Field;
+            }
+            set {
+                this.datOfPreMES9Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string TimOfPreMES10 {
+            get {
+                return this.timOfPreMES10Field;
+            }
+            set {
+                this.timOfPreMES10Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string IntConRefMES11 {
+            get {
+                return this.intConRefMES11Field;
+            }
+            set {
+                this.intConRefMES11Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string RecRefMES12 {
+            get {
+                return this.recRefMES12Field;
+            }
+            set {
+                this.recRefMES12Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string RecRefQuaMES13 {
+            get {
+                return this.recRefQuaMES13Field;
+            }
+            set {
+                this.recRefQuaMES13Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string AppRefMES14 {
+            get {
+                return this.appRefMES14Field;
+            }
+            set {
+                this.appRefMES14Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string PriMES15 {
+            get {
+                return this.priMES15Field;
+            }
+            set {
+                this.priMES15Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string AckReqMES16 {
+            get {
+                return this.ackReqMES16Field;
+            }
+            set {
+                this.ackReqMES16Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string ComAgrIdMES17 {
+            get {
+                return this.comAgrIdMES17Field;
+            }
+            set {
+                this.comAgrIdMES17Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string TesIndMES18 {
+            get {
+                return this.tesIndMES18Field;
+            }
+            set {
+                this.tesIndMES18Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string MesIdeMES19 {
+            get {
+                return this.mesIdeMES19Field;
+            }
+            set {
+                this.mesIdeMES19Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public MessageTypes MesTypMES20 {
+            get {
+                return this.mesTypMES20Field;
+            }
+            set {
+                this.mesTypMES20Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string ComAccRefMES21 {
+            get {
+                return this.comAccRefMES21Field;
+            }
+            set {
+                this.comAccRefMES21Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string MesSeqNumMES22 {
+            get {
+                return this.mesSeqNumMES22Field;
+            }
+            set {
+                this.mesSeqNumMES22Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string FirAndLasTraMES23 {
+            get {
+                return this.firAndLasTraMES23Field;
+            }
+            set {
+                this.firAndLasTraMES23Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public IE025_HEAHEAType HEAHEA {
+            get {
+                return this.hEAHEAField;
+            }
+            set {
+                this.hEAHEAField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public IE025_TRADESTRDType TRADESTRD {
+            get {
+                return this.tRADESTRDField;
+            }
+            set {
+                this.tRADESTRDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public CUSOFFPREOFFRESType CUSOFFPREOFFRES {
+            get {
+                return this.cUSOFFPREOFFRESField;
+            }
+            set {
+                this.cUSOFFPREOFFRESField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SenIdeCodQuaMES4Specified {
+            get {
+                return this.senIdeCodQuaMES4Specified;
+            }
+            set {
+                this.senIdeCodQuaMES4Specified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool RecIdeCodQuaMES7Specified {
+            get {
+                return this.recIdeCodQuaMES7Specified;
+            }
+            set {
+                this.recIdeCodQuaMES7Specified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool RecRefMES12Specified {
+            get {
+                return this.recRefMES12Specified;
+            }
+            set {
+                this.recRefMES12Specified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool RecRefQuaMES13Specified {
+            get {
+                return this.recRefQuaMES13Specified;
+            }
+            set {
+                this.recRefQuaMES13Specified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool AppRefMES14Specified {
+            get {
+                return this.appRefMES14Specified;
+            }
+            set {
+                this.appRefMES14Specified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PriMES15Specified {
+            get {
+                return this.priMES15Specified;
+            }
+            set {
+                this.priMES15Specified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool AckReqMES16Specified {
+            get {
+                return this.ackReqMES16Specified;
+            }
+            set {
+                this.ackReqMES16Specified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ComAgrIdMES17Specified {
+            get {
+                return this.comAgrIdMES17Specified;
+            }
+            set {
+                this.comAgrIdMES17Specified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TesIndMES18Specified {
+            get {
+                return this.tesIndMES18Specified;
+            }
+            set {
+                this.tesIndMES18Specified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ComAccRefMES21Specified {
+            get {
+                return this.comAccRefMES21Specified;
+            }
+            set {
+                this.comAccRefMES21Specified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool MesSeqNumMES22Specified {
+            get {
+                return this.mesSeqNumMES22Specified;
+            }
+            set {
+                this.mesSeqNumMES22Specified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool FirAndLasTraMES23Specified {
+            get {
+                return this.firAndLasTraMES23Specified;
+            }
+            set {
+                this.firAndLasTraMES23Specified = value;
+            }
+        }
+        
+        public override string AdditionalText => "Procedūra užbaigta";
+
+        private bool senIdeCodQuaMES4Specified = true;
+
+        private bool recIdeCodQuaMES7Specified = true;
+
+        private bool recRefMES12Specified = true;
+
+        private bool recRefQuaMES13Specified = true;
+
+        private bool appRefMES14Specified = true;
+
+        private bool priMES15Specified = true;
+
+        private bool ackReqMES16Specified = true;
+
+        private bool comAgrIdMES17Specified = true;
+
+        private bool tesIndMES18Specified = true;
+
+        private bool comAccRefMES21Specified = true;
+
+        private bool mesSeqNumMES22Specified = true;
+
+        private bool firAndLasTraMES23Specified = true;
+    }
+}

@@ -1,0 +1,139 @@
+namespace Fendezo.Melreno.Ncts.CC051B {
+    using System.Xml.Serialization;
+
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.81.0")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="ntks:transit:messages")]
+    public class IE051_SPEMENMT2Type {
+        
+        private string addInfMT21Field;
+        
+        private string addInfMT21LNGField;
+        
+        private string addInfCodMT23Field;
+        
+        private string expFroECMT24Field;
+        
+        private string expFroCouMT25Field;
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string AddInfMT21 {
+            get {
+                return this.addInfMT21Field;
+            }
+            set {
+                this.addInfMT21Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string AddInfMT21LNG {
+            get {
+                return this.addInfMT21LNGField;
+            }
+            set {
+                this.addInfMT21LNGField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string AddInfCodMT23 {
+            get {
+                return this.addInfCodMT23Field;
+            }
+            set {
+                this.addInfCodMT23Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string ExpFroECMT24 {
+            get {
+                return this.expFroECMT24Field;
+            }
+            set {
+                this.expFroECMT24Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string ExpFroCouMT25 {
+            get {
+                return this.expFroCouMT25Field;
+            }
+            set {
+                this.expFroCouMT25Field = value;
+            }
+        }
+    }
+
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.81.0")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="ntks:transit:messages")]
+    public class IE051_PRODOCDC2Type {
+        
+        private string docTypDC21Field;
+        
+        private string docRefDC23Field;
+        
+        private string docRefDCLNGField;
+        
+        private string comOfInfDC25Field;
+        
+        private string comOfInfDC25LNGField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string DocTypDC21 {
+            get {
+                return this.docTypDC21Field;
+            }
+            set {
+                this.docTypDC21Field = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string DocRefDC23 {
+            get {
+                return this.docRefDC23Field;
+            }
+            set {
+                this.docRefDC23Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string DocRefDCLNG {
+            get {
+                return this.docRefDCLNGField;
+            }
+            set {
+                this.docRefDCLNGField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string ComOfInfDC25 {
+            get {
+                return this.comOfInfDC25Field;
+            }
+            set {
+                this.comOfInfDC25Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string ComOfInfDC25LNG {
+            get {
+                return this.comOfInfDC25LNGField;
+            }
+            set {
+                this.comOfInfDC25LNGField = value;
+            }
+        }
+    }
+}

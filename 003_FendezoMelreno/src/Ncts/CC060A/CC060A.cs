@@ -1,0 +1,45 @@
+namespace Fendezo.Melreno.Ncts.CC060A
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.81.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="ntks:transit:messages")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="ntks:transit:messages", IsNullable=false)]
+    public class description
+    {
+        
+        private string valueField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="token")]
+        public string value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.81.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="ntks:transit:messages")]
+    public class IE060_CUSOFFDEPEPTType
+    {
+        
+        private string refNumEPT1Field;
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string RefNumEPT1 {
+            get {
+                return this.refNumEPT1Field;
+            }
+            set {
+                this.refNumEPT1Field = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+using System.Xml.Serialization;
+
+namespace Fendezo.Melreno.Ncts.CC928A
+{
+    /// <summary>
+    /// Anonymous type with its own XmlRoot, so a rule element can be read or written on its own.
+    /// </summary>
+    [Serializable]
+    [XmlType(Namespace = "ntks:transit:messages", AnonymousType = true)]
+    [XmlRoot(Namespace = "ntks:transit:messages", IsNullable = false)]
+    public class rule
+    {
+        [XmlAttribute(DataType = "token")]
+        public string name { get; set; }
+    }
+}

@@ -1,0 +1,32 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Schema;
+using System.Xml.Serialization;
+
+namespace Fendezo.Melreno.Ntks5.CC046C
+{
+	[Serializable]
+	[GeneratedCode("xsd", "4.8.3928.0")]
+	[DebuggerStepThrough]
+	[DesignerCategory("code")]
+	[XmlType(Namespace = "http://ncts.dgtaxud.ec")]
+	public class ResponseDocumentType
+	{
+		[XmlElement(Form = XmlSchemaForm.Unqualified, DataType = "integer")]
+		public string sequenceNumber { get; set; }
+
+		[XmlElement(Form = XmlSchemaForm.Unqualified, DataType = "normalizedString")]
+		public string mimeType { get; set; }
+
+		[XmlElement(Form = XmlSchemaForm.Unqualified, DataType = "base64Binary")]
+		public byte[] content { get; set; }
+
+		[XmlElement(Form = XmlSchemaForm.Unqualified, DataType = "normalizedString")]
+		public string name { get; set; }
+
+		[XmlElement(Form = XmlSchemaForm.Unqualified, DataType = "normalizedString")]
+		public string description { get; set; }
+	}
+}

@@ -1,0 +1,29 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Schema;
+using System.Xml.Serialization;
+
+namespace Fendezo.Melreno.Ntks5.CC051C
+{
+	[Serializable]
+	[GeneratedCode("xsd", "4.8.3928.0")]
+	[DebuggerStepThrough]
+	[DesignerCategory("code")]
+	[XmlType(Namespace = "http://ncts.dgtaxud.ec")]
+	public class TransitOperationType14
+	{
+		[XmlElement(Form = XmlSchemaForm.Unqualified, DataType = "normalizedString")]
+		public string MRN { get; set; }
+
+		[XmlElement(Form = XmlSchemaForm.Unqualified)]
+		public DateTime declarationSubmissionDateAndTime { get; set; }
+
+		[XmlElement(Form = XmlSchemaForm.Unqualified, DataType = "token")]
+		public string noReleaseMotivationCode { get; set; }
+
+		[XmlElement(Form = XmlSchemaForm.Unqualified, DataType = "normalizedString")]
+		public string noReleaseMotivationText { get; set; }
+	}
+}
