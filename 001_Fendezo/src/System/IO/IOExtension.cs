@@ -10,7 +10,7 @@ namespace System.IO
 		/// before it is deleted, because Delete without the recursive flag fails on a non-empty
 		/// directory.
 		/// </summary>
-		public static void ClearFolder(string FolderName)
+		public static void ClearFolder(this string FolderName)
 		{
 			DirectoryInfo dir = new DirectoryInfo(FolderName);
 
@@ -56,7 +56,7 @@ namespace System.IO
 			return new FileInfo(fullFileName);
 		}
 
-		public static string EnsureDirectory(string directory)
+		public static string EnsureDirectory(this string directory)
 		{
 			if (!Directory.Exists(directory))
 			{
