@@ -10,10 +10,6 @@ using MySql.Data.MySqlClient;
 
 namespace Fendezo.Framework.Core.Connector
 {
-    /// <summary>
-    /// The type is "LOG", "INFO" or "ERROR".
-    /// </summary>
-    public delegate void MySqlUtilsMessage(string type, string message);
  
     /// <summary>
     /// Runs a throw-away local MySQL server. Executables come from "bin" under mySqlDir, and

@@ -17,7 +17,7 @@ namespace Fendezo.Soldavik.Core.Orm
 
             bool isChanged = row.IsChanged;
 
-            if (state == BackgroundState.Started)
+            if (state == BackgroundState.Executing)
             {
                 ((IBackgroundStateRegistrator)row).IsUpdating = true;
             }

@@ -7,8 +7,6 @@ using Fendezo.Framework.Core.Application;
 
 namespace Fendezo.Soldavik.Core.Orm
 {
-    public delegate void SelectionEventDelegate(SelectionEventArgs args);
-
     /// <summary>
     /// One record with its serialization and its links to a parent record and a parent list.
     /// </summary>

@@ -32,7 +32,7 @@ namespace Fendezo.Soldavik.Core.Orm
 
             try
             {
-                MySqlConnectionStringBuilder builder = new MySqlConnectionStringBuilder(connectionString, false);
+                MySqlConnectionStringBuilder builder = new MySqlConnectionStringBuilder(connectionString);
 
                 Assembly assembly = typeof(MySqlConnectionStringBuilder).Assembly;
                 Type poolManagerType = assembly.GetType("MySql.Data.MySqlClient.MySqlPoolManager");
