@@ -5,3 +5,13 @@ namespace Fendezo.Soldavik.Core.Application
     /// </summary>
     public delegate void FoxCommandRequestEventHandler(FoxCommandRequestEventArgs args);
 }
+
+namespace Fendezo.Soldavik.Core.Application
+{
+    /// <summary>
+    /// Carries a command request to a FoxCommandRequestEventHandler.
+    /// </summary>
+    public class FoxCommandRequestEventArgs : System.EventArgs
+    {
+    }
+}
