@@ -28,7 +28,7 @@ namespace System.IO
 			}
 		}
 
-		public static void DeleteFile (string fullFileName)
+		public static void DeleteFile (this string fullFileName)
 		{
 			if (File.Exists(fullFileName))
 			{
@@ -137,7 +137,7 @@ namespace System.IO
 		/// A missing source is skipped silently. A file of the same name in destinationDirectory is
 		/// overwritten.
 		/// </summary>
-		public static void CopyFileIfExists(string source, string destinationDirectory)
+		public static void CopyFileIfExists(this string source, string destinationDirectory)
 		{
 			if (!File.Exists(source)) 
 			{
@@ -147,7 +147,7 @@ namespace System.IO
 			File.Copy(source, Path.Combine(destinationDirectory, Path.GetFileName(source)), true);
 		}
 
-		public static void CopyFileWithNewNameIfExists(string source, string destination)
+		public static void CopyFileWithNewNameIfExists(this string source, string destination)
 		{
 			if (!File.Exists(source))
 			{

@@ -168,11 +168,13 @@ namespace Fendezo.Framework.Core.Orm
                 case "minimum pool size":
                 case "min pool size":
                 case "minpoolsize":
+                case "minimumpoolsize":
                     MinConnections = int.Parse(option.Value);
                     break;
                 case "maximum pool size":
                 case "max pool size":
                 case "maxpoolsize":
+                case "maximumpoolsize":
                     MaxConnections = int.Parse(option.Value);
                     break;
                 case "allow user variables":
