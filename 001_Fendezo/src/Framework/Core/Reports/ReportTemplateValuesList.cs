@@ -1,11 +1,10 @@
 using Fendezo.Soldavik.Core.Orm;
-using Fendezo.Framework.Core.Reports.Office.TemplateOracle;
+using static Fendezo.Framework.Core.Reports.Office.TemplateOracle;
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Reflection;
 using System.Linq;
-using Fendezo.Soldavik.Core.Orm.DataEngine;
 
 namespace Fendezo.Framework.Core.Reports
 {

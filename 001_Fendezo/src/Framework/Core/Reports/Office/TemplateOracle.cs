@@ -1,6 +1,3 @@
-using Fendezo.Framework.Core.Types;
-using Fendezo.Soldavik.FendezoApplication.Core.CustomTypes;
-using Fendezo.Soldavik.FendezoApplication.Core.CustomTypes.ExpressionParser;
 using DocumentFormat.OpenXml;
 using System;
 using System.Collections;
@@ -10,17 +7,8 @@ using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Xml;
-using Fendezo.Soldavik.FendezoApplication;
-using Fendezo.Framework.Core.Reports.Office.FineCast;
-using Fendezo.Soldavik.Core.Contracts.Core.Dtos.Projects;
-using Fendezo.Framework.Core.Types.ExpressionParser;
+using static Fendezo.Soldavik.FendezoApplication;
 using Fendezo.Soldavik.Core.Utilities;
-using Fendezo.Soldavik.FendezoApplication.Core.CustomTypes.Helpers;
-using Fendezo.Framework.Core.Interfaces.Models;
-using Fendezo.Soldavik.Core.Interfaces;
-using Fendezo.Soldavik.FendezoApplication.Core.CustomTypes.Expressions;
-using Fendezo.Soldavik.Core.Contracts.Core.Dtos.Misc;
-using Fendezo.Framework.Core.Reports.Office.ExpressionParser;
 
 namespace Fendezo.Framework.Core.Reports.Office
 {

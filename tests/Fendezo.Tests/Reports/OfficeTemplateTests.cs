@@ -1,0 +1,197 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using DocumentFormat.OpenXml;
+using DocumentFormat.OpenXml.Packaging;
+using DocumentFormat.OpenXml.Spreadsheet;
+using Fendezo.Framework.Core.Reports;
+using Fendezo.Framework.Core.Reports.Office;
+using W = DocumentFormat.OpenXml.Wordprocessing;
+using Xunit;
+
+namespace Fendezo.Tests.Reports
+{
+    public class Line
+    {
+        public string Item { get; set; }
+        public int Qty { get; set; }
+    }
+
+    public class Order
+    {
+        public string Client { get; set; }
+        public decimal Total { get; set; }
+        public DateTime Date { get; set; }
+        public string Note { get; set; }
+        public List<Line> Lines { get; set; }
+    }
+
+    public class OfficeTemplateTests : IDisposable
+    {
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "reports-" + Guid.NewGuid().ToString("N"));
+
+        public OfficeTemplateTests()
+        {
+            Directory.CreateDirectory(folder);
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(folder, true);
+        }
+
+        private static Order SampleOrder()
+        {
+            return new Order
+            {
+                Client = "Acme",
+                Total = 150.5m,
+                Date = new DateTime(2024, 3, 5),
+                Lines = new List<Line> { new Line { Item = "Bolt", Qty = 3 }, new Line { Item = "Nut", Qty = 0 } }
+            };
+        }
+
+        private static RootReportTemplate Root(Order order)
+        {
+            return new RootReportTemplate(new XmlData(order)) { Culture = CultureInfo.InvariantCulture };
+        }
+
+        private static W.Paragraph P(string text)
+        {
+            return new W.Paragraph(new W.Run(new W.Text(text) { Space = SpaceProcessingModeValues.Preserve }));
+        }
+
+        private static W.TableCell Cell(string text)
+        {
+            return new W.TableCell(P(text));
+        }
+
+        [Fact]
+        public void WordTemplateFillsFieldsLoopsAndConditions()
+        {
+            var template = Path.Combine(folder, "t.docx");
+            using (var doc = WordprocessingDocument.Create(template, WordprocessingDocumentType.Document))
+            {
+                doc.AddMainDocumentPart().Document = new W.Document(new W.Body(
+                    P("Client: <<Client>>"),
+                    // The tag is split over two runs, as Word often stores it.
+                    new W.Paragraph(new W.Run(new W.Text("Total: <<To")), new W.Run(new W.Text("tal>>"))),
+                    P("<<IF Total > 100>>"),
+                    P("big <<Client>>"),
+                    P("<<ENDIF>>"),
+                    P("<<IF Total < 100>>"),
+                    P("small"),
+                    P("<<ENDIF>>"),
+                    new W.Table(
+                        new W.TableRow(Cell("Item"), Cell("Qty")),
+                        new W.TableRow(Cell("<<LOOP Lines |FOR Qty > 0|>><<Lines.Item>>"), Cell("<<Lines.Qty>><<ENDLOOP Lines>>"))),
+                    P("<<LOOP Lines>>"),
+                    P("- <<Lines.Item>>"),
+                    P("<<ENDLOOP Lines>>"),
+                    P("end")));
+            }
+
+            var output = Path.Combine(folder, "out.docx");
+            var processor = new OpenXMLWordProcessor { TemplateFile = template, TemplateOracle = new TemplateOracle(Root(SampleOrder())) };
+            processor.Process(output);
+
+            using (var doc = WordprocessingDocument.Open(output, false))
+            {
+                var body = doc.MainDocumentPart.Document.Body;
+                var paragraphs = body.Elements<W.Paragraph>().Select(p => p.InnerText).Where(t => t != "").ToList();
+                Assert.Equal(new[] { "Client: Acme", "Total: 150.5", "big Acme", "- Bolt", "- Nut", "end" }, paragraphs);
+                var rows = body.Descendants<W.TableRow>().Select(r => string.Join("/", r.Elements<W.TableCell>().Select(c => c.InnerText))).ToList();
+                Assert.Equal(new[] { "Item/Qty", "Bolt/3" }, rows);
+            }
+        }
+
+        [Fact]
+        public void ExcelCellTakesValueAndNumberFormat()
+        {
+            var path = Path.Combine(folder, "t.xlsx");
+            using (var doc = SpreadsheetDocument.Create(path, SpreadsheetDocumentType.Workbook))
+            {
+                var workbook = doc.AddWorkbookPart();
+                workbook.Workbook = new Workbook(new Sheets(new Sheet { Id = "rId1", SheetId = 1, Name = "Data" }));
+                var styles = workbook.AddNewPart<WorkbookStylesPart>();
+                styles.Stylesheet = new Stylesheet(new CellFormats(new CellFormat()) { Count = 1 });
+                var sheet = workbook.AddNewPart<WorksheetPart>("rId1");
+                var total = new Cell { CellReference = "A1", DataType = CellValues.SharedString, CellValue = new CellValue("0") };
+                var client = new Cell { CellReference = "B1", DataType = CellValues.SharedString, CellValue = new CellValue("1") };
+                var date = new Cell { CellReference = "C1" };
+                sheet.Worksheet = new Worksheet(new SheetData(new Row(total, client, date) { RowIndex = 1 }));
+
+                var root = Root(SampleOrder());
+                var totalValue = (IReportTemplateValue)root.GetValueFromString("Total");
+                totalValue.DecimalDigits = 2;
+                OpenXmlExcelTemplateValueCreator.ApplyCellValue(totalValue, total, styles.Stylesheet);
+                OpenXmlExcelTemplateValueCreator.ApplyCellValue((IReportTemplateValue)root.GetValueFromString("Client"), client, styles.Stylesheet);
+                OpenXmlExcelTemplateValueCreator.ApplyCellValue((IReportTemplateValue)root.GetValueFromString("Date"), date, styles.Stylesheet);
+            }
+
+            using (var doc = SpreadsheetDocument.Open(path, false))
+            {
+                var cells = doc.WorkbookPart.WorksheetParts.First().Worksheet.Descendants<Cell>().ToList();
+                var stylesheet = doc.WorkbookPart.WorkbookStylesPart.Stylesheet;
+                string Format(Cell cell)
+                {
+                    var id = ((CellFormat)stylesheet.CellFormats.ElementAt((int)cell.StyleIndex.Value)).NumberFormatId.Value;
+                    return stylesheet.NumberingFormats.Elements<NumberingFormat>().Single(f => f.NumberFormatId.Value == id).FormatCode.Value;
+                }
+
+                Assert.Equal(CellValues.Number, cells[0].DataType.Value);
+                Assert.Equal("150.50", cells[0].CellValue.Text);
+                Assert.Equal("0.00", Format(cells[0]));
+                Assert.Equal(CellValues.String, cells[1].DataType.Value);
+                Assert.Equal("Acme", cells[1].CellValue.Text);
+                Assert.Equal(new DateTime(2024, 3, 5).ToOADate().ToString(CultureInfo.InvariantCulture), cells[2].CellValue.Text);
+                Assert.Equal("yyyy-mm-dd", Format(cells[2]));
+            }
+        }
+
+        [Theory]
+        [InlineData("Total > 100", true)]
+        [InlineData("Total <= 150.5", true)]
+        [InlineData("Total = 150.50", true)]
+        [InlineData("Total > 200", false)]
+        [InlineData("Client = \"Acme\"", true)]
+        [InlineData("Client != 'Acme'", false)]
+        [InlineData("Date > {2024-01-01}", true)]
+        [InlineData("Date < {2024-01-01}", false)]
+        [InlineData("Note = \"x\"", false)]
+        [InlineData("Missing = 1", false)]
+        [InlineData("Total > 100 AND Client = 'Other'", false)]
+        [InlineData("Total > 200 OR Client = 'Acme'", true)]
+        [InlineData("(Total > 200 OR Client = 'Acme') AND Date < {2025-01-01}", true)]
+        public void ConditionsCompareNumbersDatesAndStrings(string expression, bool expected)
+        {
+            var root = Root(SampleOrder());
+            var condition = new TemplateConditionalExpression(expression);
+            condition.Initialize(root);
+            Assert.Equal(expected, condition.Check(root));
+        }
+
+        [Fact]
+        public void MissingValueMarksConditionInvalid()
+        {
+            var root = Root(SampleOrder());
+            var condition = new TemplateConditionalExpression("Missing = 1");
+            condition.Initialize(root);
+            condition.Check(root);
+            Assert.True(condition.IsInvalidCondition);
+        }
+
+        [Fact]
+        public void OracleMarksUnknownTagsAndFormatsValues()
+        {
+            var order = SampleOrder();
+            order.Total = 0m;
+            var oracle = new TemplateOracle(Root(order));
+            Assert.Equal("??Nope?? Acme 2024-03-05", oracle.ReplaceSimpleTags("<<Nope>> <<Client>> <<Date::d::>>", null).Replace("03/05/2024", "2024-03-05"));
+            Assert.Equal(2, ((System.Collections.ICollection)oracle.EvaluateFragment("<<Lines>>", null)).Count);
+            Assert.Equal("Bolt", oracle.ReplaceSimpleTags("<<Lines.Item>>", null));
+        }
+    }
+}
