@@ -107,6 +107,8 @@ namespace Fendezo.Framework.Core.Reports
                     list.AddDataSource(value as IEnumerable);
                 else if (value is OrmEntityRowCore)
                     list.AddDataSource(value as OrmEntityRowCore);
+                else if (value is XmlData)
+                    list.Add(value);
 
                 // An empty list gets list.Current added, so the list is never left with zero
                 // items.
