@@ -2,7 +2,6 @@ using Microsoft.Extensions.Logging;
 using Serilog;
 using Fendezo.MDAS;
 using System.Security;
-using Fendezo.Melreno.Mdas.Certificates;
 
 namespace Fendezo.Intrastat.Core.Application
 {

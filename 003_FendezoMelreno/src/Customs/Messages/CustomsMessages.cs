@@ -1,4 +1,6 @@
+#if CUSTOMS_MESSAGE_INFO_STATUS_COPY
 using Fendezo.Tarrifs;
+#endif
 using Fendezo.Melreno.Mdas.Messages;
 
 namespace Fendezo.Melreno.Customs.Messages
@@ -195,6 +197,9 @@ namespace Fendezo.Melreno.Customs.Messages
     _33
   }
 
+#if CUSTOMS_MESSAGE_INFO_STATUS_COPY
+  // A second CustomsMessageInfo: the one built is in Fendezo.Melreno.Customs.Messages.CustomsMessageInfo.cs
+  // (one copy of a class is built), so this copy stays out of the build.
   /// <summary>
   /// Human-readable status of a message, taken from the two translators.
   /// </summary>
@@ -224,4 +229,5 @@ namespace Fendezo.Melreno.Customs.Messages
 
     }
   }
+#endif
 }

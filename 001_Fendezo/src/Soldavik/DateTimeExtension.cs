@@ -1,0 +1,44 @@
+using System;
+using System.Globalization;
+
+namespace Fendezo.Soldavik
+{
+    public static partial class DateTimeExtension
+    {
+        private static readonly string[] ansiFormats =
+        {
+            "yyyy-MM-dd HH:mm:ss",
+            "yyyy-MM-dd HH:mm",
+            "yyyy-MM-ddTHH:mm:ss",
+            "yyyy-MM-dd",
+            "yyyyMMddHHmmss",
+            "yyyyMMddHHmm",
+            "yyyyMMdd",
+        };
+
+        /// <summary>
+        /// Reads a date written in an ANSI form (year first: "yyyy-MM-dd", "yyyy-MM-dd HH:mm:ss",
+        /// "yyyyMMdd", "yyyyMMddHHmm", ...), and otherwise any date the invariant culture reads,
+        /// such as DateTime.ToString(CultureInfo.InvariantCulture). Null when the text is blank or
+        /// is no date.
+        /// </summary>
+        public static DateTime? TryParseAnsiDateTime(this string value)
+        {
+            if (string.IsNullOrWhiteSpace(value))
+            {
+                return null;
+            }
+            value = value.Trim();
+
+            if (DateTime.TryParseExact(value, ansiFormats, CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime exact))
+            {
+                return exact;
+            }
+            if (DateTime.TryParse(value, CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime parsed))
+            {
+                return parsed;
+            }
+            return null;
+        }
+    }
+}
