@@ -29,8 +29,19 @@ namespace Fendezo.Melreno.Emv
     public class EmvResponseException : Framework.Core.FendezoException
     {
         /// <summary>
-        /// No constructor here sets Response, so it stays null unless a derived type sets it.
+        /// The response that failed; its rejection text (or, without one, its type) is the message.
         /// </summary>
+        public EmvResponseException(EmvResponse response) : base(GetResponseText(response))
+        {
+            Response = response;
+        }
+
         public EmvResponse Response { get;  }
+
+        private static string GetResponseText(EmvResponse response)
+        {
+            var text = (response?.ResponseMessage as Mdas.Rejection.Rejection)?.ToTitle();
+            return string.IsNullOrWhiteSpace(text) ? $"EM-Vartai response {response?.Type}" : text;
+        }
     }
 }

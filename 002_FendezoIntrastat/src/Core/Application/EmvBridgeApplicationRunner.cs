@@ -168,7 +168,7 @@ namespace Fendezo.Intrastat.Core.Application
             request.Connection.UserCertificate = arguments.CertificateThumbprint;
             // ProxyWindows is always enabled.
             request.Connection.ProxyWindows = true;
-            request.Filter.CustomsSystem = Fendezo.Melreno.Customs.Messages.CustomsSystemName.EMV;
+            request.Filter.CustomsSystem = Fendezo.Melreno.Customs.Messages.CustomsSystemName.Idais;
             configureRequest?.Invoke(request);
             return request;
         }
@@ -379,6 +379,7 @@ namespace Fendezo.Intrastat.Core.Application
                     // Older messages cannot be found by this mode.
                     r.Filter.DateFrom = DateTime.Now.AddDays(-30);
                     r.Filter.DateTo = DateTime.Now.AddDays(1);
+                    r.Filter.DocId = arguments.MessageID;
                 });
                 IResponseMessage result = null;
                 ICustomsMessageEnvelope envelope = null;
@@ -392,6 +393,7 @@ namespace Fendezo.Intrastat.Core.Application
                     // The envelope found in the list is passed back to GetMessage, which downloads
                     // the full message.
                     r.MessageEnvelope = envelope as EmvMessageEnvelope;
+                    r.Filter.DocId = arguments.MessageID;
                 });
                 logger.LogTrace("Downloading message");
 

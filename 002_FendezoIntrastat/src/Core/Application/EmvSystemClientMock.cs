@@ -74,7 +74,7 @@ namespace Fendezo.Intrastat.Core.Application
             return response;
         }
 
-        public (string ticket, DateTime expiredAt) GetTicketInfo()
+        public (string ticket, DateTime ticketStartTime) GetTicketInfo()
         {
             // The second value is the time InitEnviroment or UpdateTicketInfo stored, not a
             // computed expiry.

@@ -12,7 +12,7 @@ namespace Fendezo.MDAS
 
         EmvResponse GetMessage(EmvRequest initialRequest);
         EmvResponse GetMessageList(EmvRequest initialRequest);
-        (string, DateTime) GetTicketInfo();
+        (string ticket, DateTime ticketStartTime) GetTicketInfo();
         EmvResponse InitEnviroment(EmvRequest initialRequest);
         void LogMDASrequestOnServer(object sender, EventArgs e);
         bool Ping();

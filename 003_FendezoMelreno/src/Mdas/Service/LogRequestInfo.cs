@@ -1,4 +1,3 @@
-using Fendezo.Melreno.Mdas.Enums;
 using System;
 
 namespace Fendezo.Melreno.Mdas.Service
