@@ -17,6 +17,22 @@ namespace Fendezo.Soldavik
         };
 
         /// <summary>
+        /// An empty date is one never set: DateTime.MinValue.
+        /// </summary>
+        public static bool IsEmpty(this DateTime value)
+        {
+            return value == DateTime.MinValue;
+        }
+
+        /// <summary>
+        /// An empty date is null or DateTime.MinValue.
+        /// </summary>
+        public static bool IsEmpty(this DateTime? value)
+        {
+            return !value.HasValue || value.Value.IsEmpty();
+        }
+
+        /// <summary>
         /// Reads a date written in an ANSI form (year first: "yyyy-MM-dd", "yyyy-MM-dd HH:mm:ss",
         /// "yyyyMMdd", "yyyyMMddHHmm", ...), and otherwise any date the invariant culture reads,
         /// such as DateTime.ToString(CultureInfo.InvariantCulture). Null when the text is blank or

@@ -1,12 +1,10 @@
 using Fendezo.Melreno.Customs.Messages;
 using Fendezo.Melreno.Emv.Service;
-using Fendezo.Melreno.Core.Tools;
 using Fendezo.Melreno.Gvs;
 using Fendezo.Melreno.Imdas;
 using Fendezo.Melreno.Mdas.Messages;
 using Fendezo.Melreno.Ncts.Messages;
 using Fendezo.Intrastat.Report;
-using Fendezo.Intrastat.Messages;
 using System;
 using System.Collections.Generic;
 using System.Linq;

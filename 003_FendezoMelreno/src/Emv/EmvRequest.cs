@@ -1,5 +1,4 @@
 using Fendezo.Melreno.Core.Messages;
-using Fendezo.Melreno.Core.Tools;
 using Fendezo.Melreno.Customs;
 using Fendezo.Melreno.Customs.Messages;
 

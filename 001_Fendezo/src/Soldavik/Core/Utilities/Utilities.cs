@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 
 namespace Fendezo.Soldavik.Core.Utilities
@@ -32,6 +33,37 @@ namespace Fendezo.Soldavik.Core.Utilities
                 lines.Add(level >= 2 ? $"{current.GetType().Name}: {current.Message}" : current.Message);
             }
             return string.Join(Environment.NewLine, lines);
+        }
+
+        /// <summary>
+        /// True when the value equals one of the given values.
+        /// </summary>
+        public static bool InList<T>(this T value, params T[] list)
+        {
+            return list != null && list.Contains(value, EqualityComparer<T>.Default);
+        }
+
+        /// <summary>
+        /// Substring that never throws: the part of the text from start, length characters long
+        /// (a length of 0 takes the rest of the text), cut to what the text holds. A null text, a
+        /// start past the end or a negative length gives an empty string.
+        /// </summary>
+        public static string SubstringOrEmpty(this string value, int start, int length = 0)
+        {
+            if (value == null || start < 0 || start >= value.Length || length < 0)
+            {
+                return "";
+            }
+            if (length == 0 || start + length > value.Length)
+            {
+                return value.Substring(start);
+            }
+            return value.Substring(start, length);
+        }
+
+        public static bool IsNullOrEmpty(this string value)
+        {
+            return string.IsNullOrEmpty(value);
         }
 
         private static Exception Unwrap(Exception exception)

@@ -454,6 +454,12 @@ namespace Fendezo.Intrastat.Report.ProcessingResult {
 
         /// <remarks/>
         SUBMITTED,
+
+        /// <remarks/>
+        Accept,
+
+        /// <remarks/>
+        Null,
     }
 
     /// <remarks/>
