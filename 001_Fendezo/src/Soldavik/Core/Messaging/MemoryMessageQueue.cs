@@ -61,7 +61,7 @@ namespace Fendezo.Soldavik.Core.Messaging
                 {
                     tasksEnqueued--;
                 }
-            }), taskFactory);
+            }), null, taskFactory.Scheduler);
         }
 
         public void AttachRouter(MessageRouter router)
