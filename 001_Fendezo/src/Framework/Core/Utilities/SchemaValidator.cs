@@ -266,7 +266,7 @@ namespace Fendezo.Framework.Core.Utilities
             {
                 if (!showOnlyErrorMessages)
                 {
-                    LogBegin(string.Join(Environment.NewLine, string.Format("{0} [{1}]", patterns[i].GetType().Name, patterns[i].Value)));
+                    LogBegin(string.Join(System.Environment.NewLine, string.Format("{0} [{1}]", patterns[i].GetType().Name, patterns[i].Value)));
                 }
                 try
                 {
