@@ -1,4 +1,3 @@
-using Fendezo.Clevas.Tech.Core.Props;
 using Fendezo.Framework.Core.Application;
 using System;
 using System.Collections.Generic;

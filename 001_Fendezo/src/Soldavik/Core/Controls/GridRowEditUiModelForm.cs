@@ -1,4 +1,3 @@
-using Fendezo.Clevas.Tech.Core.Props;
 using Fendezo.Framework.Core;
 using Fendezo.Soldavik.Core.Application;
 using Fendezo.Soldavik.Core.Controls;

@@ -1,5 +1,4 @@
 using Fendezo.Soldavik.Core.Controls.Grid;
-using Fendezo.Soldavik.Core.Controls.List;
 using Fendezo.Soldavik.Core.Orm;
 using Fendezo.Soldavik.Core.Query;
 using System;

@@ -1,6 +1,5 @@
 using Fendezo.Soldavik.Core.Orm;
 using Fendezo.Soldavik.Core.Query;
-using Fendezo.Soldavik.Core.Reporting.Excel;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

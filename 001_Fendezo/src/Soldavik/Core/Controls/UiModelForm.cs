@@ -8,7 +8,6 @@ using Fendezo.Soldavik.Core.Parameters;
 using System.Drawing.Drawing2D;
 using Fendezo.Soldavik.Core.Orm;
 using System.Linq;
-using Fendezo.Soldavik.Core.Events;
 using System.Threading.Tasks;
 
 namespace Fendezo.Soldavik.Core.Controls

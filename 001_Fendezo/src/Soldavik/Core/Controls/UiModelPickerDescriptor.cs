@@ -1,4 +1,3 @@
-using Fendezo.Clevas.Tech.Core.Props;
 using Fendezo.Framework.Resources;
 using Fendezo.Soldavik.Core.Application;
 using System;

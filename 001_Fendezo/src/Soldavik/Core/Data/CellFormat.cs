@@ -1,6 +1,6 @@
 using System.Drawing;
 
-namespace Fendezo.Soldavik.Core.Data
+namespace Fendezo.Soldavik.Core.Controls
 {
     /// <summary>
     /// Any argument that is not a Font or Color, including null, keeps the default (generic sans

@@ -1,4 +1,5 @@
 using System;
+using Fendezo.Soldavik.Core.Controls;
 
 namespace Fendezo.Soldavik.Core.Data
 {

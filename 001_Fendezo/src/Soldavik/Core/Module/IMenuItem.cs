@@ -1,5 +1,4 @@
 using Fendezo.Soldavik.Core.Controls;
-using Fendezo.Soldavik.Core.Resources;
 using Fendezo.Soldavik.Core.UserInterface;
 using System;
 using System.Drawing;

@@ -6,7 +6,6 @@ using System.Threading;
 using System.Collections;
 using System.ComponentModel;
 using Fendezo.Soldavik.Core.Data;
-using Fendezo.Soldavik.Core.Logging;
 using Fendezo.Soldavik.Core.Application;
 
 namespace Fendezo.Soldavik.Core.Controls.Grid

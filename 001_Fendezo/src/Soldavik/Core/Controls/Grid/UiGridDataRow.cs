@@ -1,5 +1,4 @@
 using Fendezo.Soldavik.Core.Orm;
-using Fendezo.UI;
 
 namespace Fendezo.Soldavik.Core.Controls.Grid
 {

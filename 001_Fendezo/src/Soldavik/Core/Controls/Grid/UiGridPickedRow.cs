@@ -1,4 +1,3 @@
-using Fendezo.Soldavik.Core.Controls.Databinder;
 
 namespace Fendezo.Soldavik.Core.Controls.Grid
 {

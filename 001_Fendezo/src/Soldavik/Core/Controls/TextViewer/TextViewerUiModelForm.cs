@@ -10,8 +10,6 @@ using Fendezo.Soldavik.Core.Application;
 using Fendezo.Soldavik.Core;
 using Fendezo.Framework.Resources;
 using Fendezo.Soldavik.Core.Controls;
-using Fendezo.Soldavik.Core.Application.Logging;
-using Fendezo.Soldavik.Core.Application.Commanding;
 
 
 namespace Fendezo.Soldavik.Core.Controls.TextViewer

@@ -1,7 +1,6 @@
 using Fendezo.Framework.Core.Controls;
 using Fendezo.Soldavik.Core;
 using Fendezo.Soldavik.Core.Controls;
-using Fendezo.Soldavik.Core.Extensions;
 
 
 namespace Fendezo.Framework.Core.Controls.UiModel.UiModelControls
