@@ -34,6 +34,7 @@ namespace Fendezo.Soldavik.Core.Controls
         ControlLeave=0,
         AutoComplete=1,
         KeySearch=2,
-        None =3
+        None =3,
+        NormalPicker=4
     }
 }

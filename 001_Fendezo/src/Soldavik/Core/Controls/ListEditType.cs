@@ -7,6 +7,7 @@ namespace Fendezo.Soldavik.Core.Controls
     {
         Direct=0,
         GridForm=1,
-        Form=2
+        Form=2,
+        InGrid=3
     }
 }

@@ -6,7 +6,7 @@ namespace Fendezo.Soldavik.Core.Controls
     /// The child elements of a container. A platform container derives from it to place the
     /// children it is given.
     /// </summary>
-    public class UiElementCollection : Collection<IUiElement>
+    public class UiElementCollection : Collection<IUiControl>
     {
     }
 }

@@ -5,7 +5,6 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using Fendezo.Soldavik.Core.Orm;
-using Fendezo.Soldavik.Core.Reports.Parameters;
 
 namespace Fendezo.Soldavik.Core.Controls
 {

@@ -6,6 +6,7 @@ namespace Fendezo.Soldavik.Core.Controls.Grid
         Clone,
         Edit,
         Delete,
-        Move
+        Move,
+        Insert
     }
 }
