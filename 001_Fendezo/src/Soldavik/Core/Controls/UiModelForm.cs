@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Fendezo.Soldavik.Core.Connector;
 using System.Drawing;
-using Fendezo.Soldavik.Core.Connector.UserInterface;
 using Fendezo.Soldavik.Core.Parameters;
 using System.Drawing.Drawing2D;
 using Fendezo.Soldavik.Core.Orm;

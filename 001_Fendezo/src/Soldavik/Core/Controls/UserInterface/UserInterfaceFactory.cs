@@ -36,7 +36,7 @@ namespace Fendezo.Soldavik.Core.UserInterface
 
     public abstract class ButtonsFactory
     {
-        public abstract IUiControl Button { get; }
+        public abstract IUiBindableControl Button { get; }
         public abstract IUiControl FlatButton { get; }
         public abstract IUiControl Link { get; }
         public abstract IUiBindableControl PictureButton { get; }
