@@ -1,0 +1,27 @@
+using System.Xml.Serialization;
+
+namespace Fendezo.Melreno.ICS2.IE3A21
+{
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:wco:datamodel:eu:ics2:2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class ActualDateAndTimeOfDepartureType
+    {
+        private System.DateTime itemField;
+
+        [System.Xml.Serialization.XmlElementAttribute("DateTime")]
+        public System.DateTime Item
+        {
+            get
+            {
+                return this.itemField;
+            }
+            set
+            {
+                this.itemField = value;
+            }
+        }
+    }
+}

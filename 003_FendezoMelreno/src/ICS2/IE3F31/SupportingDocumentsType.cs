@@ -1,0 +1,42 @@
+using System.Xml.Serialization;
+
+namespace Fendezo.Melreno.ICS2.IE3F31
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:wco:datamodel:eu:ics2:2")]
+    public class SupportingDocumentsType
+    {
+
+        private string referenceNumberField;
+
+        private string typeField;
+
+        public string referenceNumber
+        {
+            get
+            {
+                return this.referenceNumberField;
+            }
+            set
+            {
+                this.referenceNumberField = value;
+            }
+        }
+
+        [XmlElement(DataType = "token")]
+        public string type
+        {
+            get
+            {
+                return this.typeField;
+            }
+            set
+            {
+                this.typeField = value;
+            }
+        }
+    }
+}

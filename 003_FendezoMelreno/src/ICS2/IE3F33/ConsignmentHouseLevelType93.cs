@@ -1,0 +1,272 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace Fendezo.Melreno.ICS2.IE3F33
+{
+    [GeneratedCode("xsd", "4.8.3928.0")]
+    [Serializable]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    [XmlType(Namespace = "urn:wco:datamodel:eu:ics2:2")]
+    public class ConsignmentHouseLevelType93
+    {
+        private string containerIndicatorField;
+        private decimal totalGrossMassField;
+        private PlaceOfAcceptanceType03 placeOfAcceptanceField;
+        private SupportingDocumentsType[] supportingDocumentsField;
+        private AdditionalInformationType[] additionalInformationField;
+        private AdditionalSupplyChainActorType06[] additionalSupplyChainActorField;
+        private TransportDocumentMasterLevelType transportDocumentMasterLevelField;
+        private CarrierType05 carrierField;
+        private ConsigneeType consigneeField;
+        private GoodsItemType79[] goodsItemField;
+        private ConsignorType consignorField;
+        private TransportChargesType02 transportChargesField;
+        private PlaceOfDeliveryType03 placeOfDeliveryField;
+        private CountriesOfRoutingOfConsignmentType03[] countriesOfRoutingOfConsignmentField;
+        private NotifyPartyType02 notifyPartyField;
+        private SupplementaryDeclarantType02[] supplementaryDeclarantField;
+        private TransportDocumentHouseLevelType transportDocumentHouseLevelField;
+        private TransportEquipmentType[] transportEquipmentField;
+        private ReferenceNumberUCRType referenceNumberUCRField;
+
+        [XmlElement(DataType = "token")]
+        public string containerIndicator
+        {
+            get
+            {
+                return this.containerIndicatorField;
+            }
+            set
+            {
+                this.containerIndicatorField = value;
+            }
+        }
+
+        public decimal totalGrossMass
+        {
+            get
+            {
+                return this.totalGrossMassField;
+            }
+            set
+            {
+                this.totalGrossMassField = value;
+            }
+        }
+
+        public PlaceOfAcceptanceType03 placeOfAcceptance
+        {
+            get
+            {
+                return this.placeOfAcceptanceField;
+            }
+            set
+            {
+                this.placeOfAcceptanceField = value;
+            }
+        }
+
+        [XmlElement("supportingDocuments")]
+        public SupportingDocumentsType[] supportingDocuments
+        {
+            get
+            {
+                return this.supportingDocumentsField;
+            }
+            set
+            {
+                this.supportingDocumentsField = value;
+            }
+        }
+
+        [XmlElement("additionalInformation")]
+        public AdditionalInformationType[] additionalInformation
+        {
+            get
+            {
+                return this.additionalInformationField;
+            }
+            set
+            {
+                this.additionalInformationField = value;
+            }
+        }
+
+        [XmlElement("additionalSupplyChainActor")]
+        public AdditionalSupplyChainActorType06[] additionalSupplyChainActor
+        {
+            get
+            {
+                return this.additionalSupplyChainActorField;
+            }
+            set
+            {
+                this.additionalSupplyChainActorField = value;
+            }
+        }
+
+        public TransportDocumentMasterLevelType transportDocumentMasterLevel
+        {
+            get
+            {
+                return this.transportDocumentMasterLevelField;
+            }
+            set
+            {
+                this.transportDocumentMasterLevelField = value;
+            }
+        }
+
+        public CarrierType05 carrier
+        {
+            get
+            {
+                return this.carrierField;
+            }
+            set
+            {
+                this.carrierField = value;
+            }
+        }
+
+        public ConsigneeType consignee
+        {
+            get
+            {
+                return this.consigneeField;
+            }
+            set
+            {
+                this.consigneeField = value;
+            }
+        }
+
+        [XmlElement("goodsItem")]
+        public GoodsItemType79[] goodsItem
+        {
+            get
+            {
+                return this.goodsItemField;
+            }
+            set
+            {
+                this.goodsItemField = value;
+            }
+        }
+
+        public ConsignorType consignor
+        {
+            get
+            {
+                return this.consignorField;
+            }
+            set
+            {
+                this.consignorField = value;
+            }
+        }
+
+        public TransportChargesType02 transportCharges
+        {
+            get
+            {
+                return this.transportChargesField;
+            }
+            set
+            {
+                this.transportChargesField = value;
+            }
+        }
+
+        public PlaceOfDeliveryType03 placeOfDelivery
+        {
+            get
+            {
+                return this.placeOfDeliveryField;
+            }
+            set
+            {
+                this.placeOfDeliveryField = value;
+            }
+        }
+
+        [XmlElement("countriesOfRoutingOfConsignment")]
+        public CountriesOfRoutingOfConsignmentType03[] countriesOfRoutingOfConsignment
+        {
+            get
+            {
+                return this.countriesOfRoutingOfConsignmentField;
+            }
+            set
+            {
+                this.countriesOfRoutingOfConsignmentField = value;
+            }
+        }
+
+        public NotifyPartyType02 notifyParty
+        {
+            get
+            {
+                return this.notifyPartyField;
+            }
+            set
+            {
+                this.notifyPartyField = value;
+            }
+        }
+
+        [XmlElement("supplementaryDeclarant")]
+        public SupplementaryDeclarantType02[] supplementaryDeclarant
+        {
+            get
+            {
+                return this.supplementaryDeclarantField;
+            }
+            set
+            {
+                this.supplementaryDeclarantField = value;
+            }
+        }
+
+        public TransportDocumentHouseLevelType transportDocumentHouseLevel
+        {
+            get
+            {
+                return this.transportDocumentHouseLevelField;
+            }
+            set
+            {
+                this.transportDocumentHouseLevelField = value;
+            }
+        }
+
+        [XmlElement("transportEquipment")]
+        public TransportEquipmentType[] transportEquipment
+        {
+            get
+            {
+                return this.transportEquipmentField;
+            }
+            set
+            {
+                this.transportEquipmentField = value;
+            }
+        }
+
+        public ReferenceNumberUCRType referenceNumberUCR
+        {
+            get
+            {
+                return this.referenceNumberUCRField;
+            }
+            set
+            {
+                this.referenceNumberUCRField = value;
+            }
+        }
+    }
+}

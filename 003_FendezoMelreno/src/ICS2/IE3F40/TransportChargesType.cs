@@ -1,0 +1,26 @@
+using System.Xml.Serialization;
+
+namespace Fendezo.Melreno.ICS2.IE3F40
+{
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:wco:datamodel:eu:ics2:3")]
+    public partial class TransportChargesType {
+
+        private string methodOfPaymentField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string methodOfPayment {
+            get {
+                return this.methodOfPaymentField;
+            }
+            set {
+                this.methodOfPaymentField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,102 @@
+using System.Xml.Serialization;
+
+namespace Fendezo.Melreno.ICS2.IE3F40
+{
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:wco:datamodel:eu:ics2:3")]
+    public partial class TransportEquipmentType05 {
+
+        private string containerSizeAndTypeField;
+
+        private string containerPackedStatusField;
+
+        private string containerSupplierTypeField;
+
+        private string containerIdentificationNumberField;
+
+        private decimal numberOfSealsField;
+
+        private bool numberOfSealsFieldSpecified;
+
+        private SealType[] sealField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string containerSizeAndType {
+            get {
+                return this.containerSizeAndTypeField;
+            }
+            set {
+                this.containerSizeAndTypeField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string containerPackedStatus {
+            get {
+                return this.containerPackedStatusField;
+            }
+            set {
+                this.containerPackedStatusField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string containerSupplierType {
+            get {
+                return this.containerSupplierTypeField;
+            }
+            set {
+                this.containerSupplierTypeField = value;
+            }
+        }
+
+        /// <remarks/>
+        public string containerIdentificationNumber {
+            get {
+                return this.containerIdentificationNumberField;
+            }
+            set {
+                this.containerIdentificationNumberField = value;
+            }
+        }
+
+        /// <remarks/>
+        public decimal numberOfSeals {
+            get {
+                return this.numberOfSealsField;
+            }
+            set {
+                this.numberOfSealsField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool numberOfSealsSpecified {
+            get {
+                return this.numberOfSealsFieldSpecified;
+            }
+            set {
+                this.numberOfSealsFieldSpecified = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("seal")]
+        public SealType[] seal {
+            get {
+                return this.sealField;
+            }
+            set {
+                this.sealField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,63 @@
+using System.Xml.Serialization;
+
+namespace Fendezo.Melreno.ICS2.IE3F51
+{
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:wco:datamodel:eu:ics2:3")]
+    public partial class CommodityType {
+
+        private string descriptionOfGoodsField;
+
+        private string cusCodeField;
+
+        private CommodityCodeType commodityCodeField;
+
+        private DangerousGoodsType[] dangerousGoodsField;
+
+        /// <remarks/>
+        public string descriptionOfGoods {
+            get {
+                return this.descriptionOfGoodsField;
+            }
+            set {
+                this.descriptionOfGoodsField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string cusCode {
+            get {
+                return this.cusCodeField;
+            }
+            set {
+                this.cusCodeField = value;
+            }
+        }
+
+        /// <remarks/>
+        public CommodityCodeType commodityCode {
+            get {
+                return this.commodityCodeField;
+            }
+            set {
+                this.commodityCodeField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("dangerousGoods")]
+        public DangerousGoodsType[] dangerousGoods {
+            get {
+                return this.dangerousGoodsField;
+            }
+            set {
+                this.dangerousGoodsField = value;
+            }
+        }
+    }
+}
