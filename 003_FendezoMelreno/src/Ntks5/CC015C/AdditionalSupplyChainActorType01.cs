@@ -1,0 +1,53 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Schema;
+
+namespace Fendezo.Melreno.Ntks5.CC015C {
+    
+    [Serializable()]
+    [GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace = "http://ncts.dgtaxud.ec")]
+    public class AdditionalSupplyChainActorType01 {
+        
+        private string sequenceNumberField;
+        
+        private string roleField;
+        
+        private string identificationNumberField;
+        
+        [XmlElementAttribute(Form=XmlSchemaForm.Unqualified, DataType="integer")]
+        public string sequenceNumber {
+            get {
+                return this.sequenceNumberField;
+            }
+            set {
+                this.sequenceNumberField = value;
+            }
+        }
+        
+        [XmlElementAttribute(Form=XmlSchemaForm.Unqualified, DataType="token")]
+        public string role {
+            get {
+                return this.roleField;
+            }
+            set {
+                this.roleField = value;
+            }
+        }
+        
+        [XmlElementAttribute(Form=XmlSchemaForm.Unqualified, DataType="normalizedString")]
+        public string identificationNumber {
+            get {
+                return this.identificationNumberField;
+            }
+            set {
+                this.identificationNumberField = value;
+            }
+        }
+    }
+}
