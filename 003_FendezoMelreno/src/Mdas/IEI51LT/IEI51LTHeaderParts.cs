@@ -1,0 +1,862 @@
+namespace Fendezo.Melreno.Mdas.IEI51LT {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://rep.xmlstandards.eu/icdts/LT/schemas/v1r11/IEI51LT.xsd")]
+    public partial class IEI51LTHeaderAdditionalPayment {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://rep.xmlstandards.eu/icdts/LT/schemas/v1r11/IEI51LT.xsd")]
+    public partial class IEI51LTHeaderBuyer {
+
+        
+        private string tinField;
+        
+        private string nameField;
+        
+        private string streetAndNumberField;
+        
+        private string postalCodeField;
+        
+        private string cityField;
+        
+        private string countryCodeField;
+
+        private string nadLNGField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string tin {
+            get {
+                return this.tinField;
+            }
+            set {
+                this.tinField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string streetAndNumber {
+            get {
+                return this.streetAndNumberField;
+            }
+            set {
+                this.streetAndNumberField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string postalCode {
+            get {
+                return this.postalCodeField;
+            }
+            set {
+                this.postalCodeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string city {
+            get {
+                return this.cityField;
+            }
+            set {
+                this.cityField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string countryCode {
+            get {
+                return this.countryCodeField;
+            }
+            set {
+                this.countryCodeField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string nadLNG {
+            get {
+                return this.nadLNGField;
+            }
+            set {
+                this.nadLNGField = value;
+            }
+        }
+        }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://rep.xmlstandards.eu/icdts/LT/schemas/v1r11/IEI51LT.xsd")]
+    public partial class IEI51LTHeaderControlResult {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://rep.xmlstandards.eu/icdts/LT/schemas/v1r11/IEI51LT.xsd")]
+    public partial class IEI51LTHeaderDeclarant {
+
+        
+        private string tinField;
+        
+        private string nameField;
+        
+        private string streetAndNumberField;
+        
+        private string postalCodeField;
+        
+        private string cityField;
+        
+        private string countryCodeField;
+
+        private string nadLNGField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string tin {
+            get {
+                return this.tinField;
+            }
+            set {
+                this.tinField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string streetAndNumber {
+            get {
+                return this.streetAndNumberField;
+            }
+            set {
+                this.streetAndNumberField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string postalCode {
+            get {
+                return this.postalCodeField;
+            }
+            set {
+                this.postalCodeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string city {
+            get {
+                return this.cityField;
+            }
+            set {
+                this.cityField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string countryCode {
+            get {
+                return this.countryCodeField;
+            }
+            set {
+                this.countryCodeField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string nadLNG {
+            get {
+                return this.nadLNGField;
+            }
+            set {
+                this.nadLNGField = value;
+            }
+        }
+        }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://rep.xmlstandards.eu/icdts/LT/schemas/v1r11/IEI51LT.xsd")]
+    public partial class IEI51LTHeaderDeliveryTerms {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://rep.xmlstandards.eu/icdts/LT/schemas/v1r11/IEI51LT.xsd")]
+    public partial class IEI51LTHeaderFinalConsignee {
+
+        
+        private string tinField;
+        
+        private string nameField;
+        
+        private string streetAndNumberField;
+        
+        private string postalCodeField;
+        
+        private string cityField;
+        
+        private string countryCodeField;
+
+        private string nadLNGField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string tin {
+            get {
+                return this.tinField;
+            }
+            set {
+                this.tinField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string streetAndNumber {
+            get {
+                return this.streetAndNumberField;
+            }
+            set {
+                this.streetAndNumberField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string postalCode {
+            get {
+                return this.postalCodeField;
+            }
+            set {
+                this.postalCodeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string city {
+            get {
+                return this.cityField;
+            }
+            set {
+                this.cityField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string countryCode {
+            get {
+                return this.countryCodeField;
+            }
+            set {
+                this.countryCodeField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string nadLNG {
+            get {
+                return this.nadLNGField;
+            }
+            set {
+                this.nadLNGField = value;
+            }
+        }
+        }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://rep.xmlstandards.eu/icdts/LT/schemas/v1r11/IEI51LT.xsd")]
+    public partial class IEI51LTHeaderGoodsItem {
+        
+        private decimal itemNumberField;
+        
+        private string descriptionOfGoodsField;
+        
+        private decimal grossMassField;
+        
+        private decimal netMassField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public decimal itemNumber {
+            get {
+                return this.itemNumberField;
+            }
+            set {
+                this.itemNumberField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string descriptionOfGoods {
+            get {
+                return this.descriptionOfGoodsField;
+            }
+            set {
+                this.descriptionOfGoodsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public decimal grossMass {
+            get {
+                return this.grossMassField;
+            }
+            set {
+                this.grossMassField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public decimal netMass {
+            get {
+                return this.netMassField;
+            }
+            set {
+                this.netMassField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://rep.xmlstandards.eu/icdts/LT/schemas/v1r11/IEI51LT.xsd")]
+    public partial class IEI51LTHeaderIdentityCrossingBorderListItem {
+        
+        private string identityField;
+        
+        private string identityLNGField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string identity {
+            get {
+                return this.identityField;
+            }
+            set {
+                this.identityField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string identityLNG {
+            get {
+                return this.identityLNGField;
+            }
+            set {
+                this.identityLNGField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://rep.xmlstandards.eu/icdts/LT/schemas/v1r11/IEI51LT.xsd")]
+    public partial class IEI51LTHeaderIdentityOnArrivalListItem {
+        
+        private string identityField;
+        
+        private string identityLNGField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string identity {
+            get {
+                return this.identityField;
+            }
+            set {
+                this.identityField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string identityLNG {
+            get {
+                return this.identityLNGField;
+            }
+            set {
+                this.identityLNGField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://rep.xmlstandards.eu/icdts/LT/schemas/v1r11/IEI51LT.xsd")]
+    public partial class IEI51LTHeaderImportCustomsOffice {
+        
+        private string referenceNumberField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string referenceNumber {
+            get {
+                return this.referenceNumberField;
+            }
+            set {
+                this.referenceNumberField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://rep.xmlstandards.eu/icdts/LT/schemas/v1r11/IEI51LT.xsd")]
+    public partial class IEI51LTHeaderImporter {
+
+        
+        private string tinField;
+        
+        private string nameField;
+        
+        private string streetAndNumberField;
+        
+        private string postalCodeField;
+        
+        private string cityField;
+        
+        private string countryCodeField;
+
+        private string nadLNGField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string tin {
+            get {
+                return this.tinField;
+            }
+            set {
+                this.tinField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string streetAndNumber {
+            get {
+                return this.streetAndNumberField;
+            }
+            set {
+                this.streetAndNumberField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string postalCode {
+            get {
+                return this.postalCodeField;
+            }
+            set {
+                this.postalCodeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string city {
+            get {
+                return this.cityField;
+            }
+            set {
+                this.cityField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string countryCode {
+            get {
+                return this.countryCodeField;
+            }
+            set {
+                this.countryCodeField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string nadLNG {
+            get {
+                return this.nadLNGField;
+            }
+            set {
+                this.nadLNGField = value;
+            }
+        }
+        }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://rep.xmlstandards.eu/icdts/LT/schemas/v1r11/IEI51LT.xsd")]
+    public partial class IEI51LTHeaderPostponedPayment {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://rep.xmlstandards.eu/icdts/LT/schemas/v1r11/IEI51LT.xsd")]
+    public partial class IEI51LTHeaderPresentationCustomsOffice {
+        
+        private string referenceNumberField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string referenceNumber {
+            get {
+                return this.referenceNumberField;
+            }
+            set {
+                this.referenceNumberField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://rep.xmlstandards.eu/icdts/LT/schemas/v1r11/IEI51LT.xsd")]
+    public partial class IEI51LTHeaderRepresentativeStatus {
+        
+        private string representativeStatusCodeField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string representativeStatusCode {
+            get {
+                return this.representativeStatusCodeField;
+            }
+            set {
+                this.representativeStatusCodeField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://rep.xmlstandards.eu/icdts/LT/schemas/v1r11/IEI51LT.xsd")]
+    public partial class IEI51LTHeaderResultOfControl {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://rep.xmlstandards.eu/icdts/LT/schemas/v1r11/IEI51LT.xsd")]
+    public partial class IEI51LTHeaderSecondDeclarant {
+
+        
+        private string tinField;
+        
+        private string nameField;
+        
+        private string streetAndNumberField;
+        
+        private string postalCodeField;
+        
+        private string cityField;
+        
+        private string countryCodeField;
+
+        private string nadLNGField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string tin {
+            get {
+                return this.tinField;
+            }
+            set {
+                this.tinField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string streetAndNumber {
+            get {
+                return this.streetAndNumberField;
+            }
+            set {
+                this.streetAndNumberField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string postalCode {
+            get {
+                return this.postalCodeField;
+            }
+            set {
+                this.postalCodeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string city {
+            get {
+                return this.cityField;
+            }
+            set {
+                this.cityField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string countryCode {
+            get {
+                return this.countryCodeField;
+            }
+            set {
+                this.countryCodeField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string nadLNG {
+            get {
+                return this.nadLNGField;
+            }
+            set {
+                this.nadLNGField = value;
+            }
+        }
+        }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://rep.xmlstandards.eu/icdts/LT/schemas/v1r11/IEI51LT.xsd")]
+    public partial class IEI51LTHeaderSecondRepresentativeStatus {
+        
+        private string representativeStatusCodeField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string representativeStatusCode {
+            get {
+                return this.representativeStatusCodeField;
+            }
+            set {
+                this.representativeStatusCodeField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://rep.xmlstandards.eu/icdts/LT/schemas/v1r11/IEI51LT.xsd")]
+    public partial class IEI51LTHeaderSeller {
+
+        
+        private string tinField;
+        
+        private string nameField;
+        
+        private string streetAndNumberField;
+        
+        private string postalCodeField;
+        
+        private string cityField;
+        
+        private string countryCodeField;
+
+        private string nadLNGField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string tin {
+            get {
+                return this.tinField;
+            }
+            set {
+                this.tinField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string streetAndNumber {
+            get {
+                return this.streetAndNumberField;
+            }
+            set {
+                this.streetAndNumberField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string postalCode {
+            get {
+                return this.postalCodeField;
+            }
+            set {
+                this.postalCodeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string city {
+            get {
+                return this.cityField;
+            }
+            set {
+                this.cityField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string countryCode {
+            get {
+                return this.countryCodeField;
+            }
+            set {
+                this.countryCodeField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string nadLNG {
+            get {
+                return this.nadLNGField;
+            }
+            set {
+                this.nadLNGField = value;
+            }
+        }
+        }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://rep.xmlstandards.eu/icdts/LT/schemas/v1r11/IEI51LT.xsd")]
+    public partial class IEI51LTHeaderTransactionData {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://rep.xmlstandards.eu/icdts/LT/schemas/v1r11/IEI51LT.xsd")]
+    public partial class IEI51LTHeaderValueAdjustmentSummary {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://rep.xmlstandards.eu/icdts/LT/schemas/v1r11/IEI51LT.xsd")]
+    public partial class IEI51LTHeaderWarehouse {
+        
+        private string typeField;
+        
+        private string identificationField;
+        
+        private string countryField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string type {
+            get {
+                return this.typeField;
+            }
+            set {
+                this.typeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string identification {
+            get {
+                return this.identificationField;
+            }
+            set {
+                this.identificationField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string country {
+            get {
+                return this.countryField;
+            }
+            set {
+                this.countryField = value;
+            }
+        }
+    }
+}
