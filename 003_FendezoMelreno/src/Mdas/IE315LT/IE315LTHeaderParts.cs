@@ -201,6 +201,8 @@ namespace Fendezo.Melreno.Mdas.IE315LT {
         
         private string referenceNumberField;
         
+        private System.DateTime expectedDateOfArrivalField;
+        
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string referenceNumber {
             get {
@@ -210,7 +212,17 @@ namespace Fendezo.Melreno.Mdas.IE315LT {
                 this.referenceNumberField = value;
             }
         }
-    }
+            
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime expectedDateOfArrival {
+            get {
+                return this.expectedDateOfArrivalField;
+            }
+            set {
+                this.expectedDateOfArrivalField = value;
+            }
+        }
+}
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
     [System.SerializableAttribute()]
@@ -319,6 +331,8 @@ namespace Fendezo.Melreno.Mdas.IE315LT {
         
         private string nadLNGField;
         
+        private string aeoStatusField;
+        
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string tin {
             get {
@@ -389,7 +403,17 @@ namespace Fendezo.Melreno.Mdas.IE315LT {
             }
         }
         #endregion
+                
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string aeoStatus {
+            get {
+                return this.aeoStatusField;
+            }
+            set {
+                this.aeoStatusField = value;
+            }
         }
+}
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
     [System.SerializableAttribute()]

@@ -1,5 +1,3 @@
-using Fendezo.Can.Simulator.Models;
-using Fendezo.Customs.Communications.Extensions;
 using Fendezo.Melreno.Customs.Messages;
 using System.Xml.Serialization;
 

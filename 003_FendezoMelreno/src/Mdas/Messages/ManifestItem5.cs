@@ -1,7 +1,4 @@
 using Fendezo.Melreno.Mdas.IE347LT;
-using Fendezo.Melreno.Mdas.IE417LT;
-using Fendezo.Melreno.Mdas.IE527LT;
-using Fendezo.Melreno.Mdas.IE546LT;
 using Fendezo.Melreno.Mdas.IE547LT;
 using System.Xml.Serialization;
 

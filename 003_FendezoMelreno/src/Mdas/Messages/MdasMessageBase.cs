@@ -2,7 +2,6 @@ using Fendezo.Soldavik.Core.Utilities;
 using Fendezo.Melreno.Customs.Messages;
 using Fendezo.Melreno.Imdas;
 using Fendezo.Melreno.Mdas.IE315LT;
-using Fendezo.Melreno.Mdas.IEE315LT;
 using Fendezo.Melreno.Mdas.IEI15LT;
 using Fendezo.Melreno.Mdas.IES15LT;
 using Fendezo.Melreno.Ntks5;

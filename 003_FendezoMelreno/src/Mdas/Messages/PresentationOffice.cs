@@ -1,6 +1,5 @@
 using Fendezo.Melreno.Mdas.IEI13LT;
 using Fendezo.Melreno.Mdas.IEI15LT;
-using Fendezo.Melreno.Mdas.IEI20LT;
 using Fendezo.Melreno.Mdas.IES15LT;
 
 namespace Fendezo.Melreno.Mdas.Messages

@@ -1,9 +1,7 @@
 using Fendezo.Melreno.Customs.Messages;
-using Fendezo.Melreno.Mdas.DataTypeManagement;
 using Fendezo.Melreno.Mdas.IE313LT;
 using Fendezo.Melreno.Mdas.IE315LT;
 using Fendezo.Melreno.Mdas.IE347LT;
-using Fendezo.Melreno.Mdas.IE472LT;
 using Fendezo.Melreno.Mdas.IE615LT;
 using Fendezo.Melreno.Mdas.Rejection;
 using System.Collections;

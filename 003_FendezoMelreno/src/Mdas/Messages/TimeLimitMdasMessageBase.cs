@@ -1,6 +1,4 @@
 using Fendezo.Melreno.Customs.Messages;
-using Fendezo.Melreno.Mdas.DataTypeManagement;
-using Fendezo.Melreno.Mdas.Messages.Utils;
 using System;
 using System.Security.Cryptography;
 

@@ -1,6 +1,3 @@
-using Fendezo.Melreno.Mdas.IE417LT;
-using Fendezo.Melreno.Mdas.IE527LT;
-using Fendezo.Melreno.Mdas.IE546LT;
 using Fendezo.Melreno.Mdas.IE547LT;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,0 +1,702 @@
+namespace Fendezo.Melreno.Mdas.IE313LT {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://rep.xmlstandards.eu/icdts/LT/schemas/v1r3/IE313LT.xsd")]
+    public partial class IE313LTHeaderConsignee {
+
+        #region Attributes
+        
+        private string tinField;
+        
+        private string nameField;
+        
+        private string streetAndNumberField;
+        
+        private string postalCodeField;
+        
+        private string cityField;
+        
+        private string countryCodeField;
+        
+        private string nadLNGField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string tin {
+            get {
+                return this.tinField;
+            }
+            set {
+                this.tinField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string streetAndNumber {
+            get {
+                return this.streetAndNumberField;
+            }
+            set {
+                this.streetAndNumberField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string postalCode {
+            get {
+                return this.postalCodeField;
+            }
+            set {
+                this.postalCodeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string city {
+            get {
+                return this.cityField;
+            }
+            set {
+                this.cityField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string countryCode {
+            get {
+                return this.countryCodeField;
+            }
+            set {
+                this.countryCodeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string nadLNG {
+            get {
+                return this.nadLNGField;
+            }
+            set {
+                this.nadLNGField = value;
+            }
+        }
+        #endregion
+        }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://rep.xmlstandards.eu/icdts/LT/schemas/v1r3/IE313LT.xsd")]
+    public partial class IE313LTHeaderEntryCarrier {
+
+        #region Attributes
+        
+        private string tinField;
+        
+        private string nameField;
+        
+        private string streetAndNumberField;
+        
+        private string postalCodeField;
+        
+        private string cityField;
+        
+        private string countryCodeField;
+        
+        private string nadLNGField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string tin {
+            get {
+                return this.tinField;
+            }
+            set {
+                this.tinField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string streetAndNumber {
+            get {
+                return this.streetAndNumberField;
+            }
+            set {
+                this.streetAndNumberField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string postalCode {
+            get {
+                return this.postalCodeField;
+            }
+            set {
+                this.postalCodeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string city {
+            get {
+                return this.cityField;
+            }
+            set {
+                this.cityField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string countryCode {
+            get {
+                return this.countryCodeField;
+            }
+            set {
+                this.countryCodeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string nadLNG {
+            get {
+                return this.nadLNGField;
+            }
+            set {
+                this.nadLNGField = value;
+            }
+        }
+        #endregion
+        }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://rep.xmlstandards.eu/icdts/LT/schemas/v1r3/IE313LT.xsd")]
+    public partial class IE313LTHeaderFirstEntryCustomsOffice {
+        
+        private string referenceNumberField;
+        
+        private System.DateTime expectedDateOfArrivalField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string referenceNumber {
+            get {
+                return this.referenceNumberField;
+            }
+            set {
+                this.referenceNumberField = value;
+            }
+        }
+            
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime expectedDateOfArrival {
+            get {
+                return this.expectedDateOfArrivalField;
+            }
+            set {
+                this.expectedDateOfArrivalField = value;
+            }
+        }
+}
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://rep.xmlstandards.eu/icdts/LT/schemas/v1r3/IE313LT.xsd")]
+    public partial class IE313LTHeaderGoodsItem {
+        
+        private decimal itemNumberField;
+        
+        private string descriptionOfGoodsField;
+        
+        private decimal grossMassField;
+        
+        private decimal netMassField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public decimal itemNumber {
+            get {
+                return this.itemNumberField;
+            }
+            set {
+                this.itemNumberField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string descriptionOfGoods {
+            get {
+                return this.descriptionOfGoodsField;
+            }
+            set {
+                this.descriptionOfGoodsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public decimal grossMass {
+            get {
+                return this.grossMassField;
+            }
+            set {
+                this.grossMassField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public decimal netMass {
+            get {
+                return this.netMassField;
+            }
+            set {
+                this.netMassField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://rep.xmlstandards.eu/icdts/LT/schemas/v1r3/IE313LT.xsd")]
+    public partial class IE313LTHeaderItinerary {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://rep.xmlstandards.eu/icdts/LT/schemas/v1r3/IE313LT.xsd")]
+    public partial class IE313LTHeaderLodgementCustomsOffice {
+        
+        private string referenceNumberField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string referenceNumber {
+            get {
+                return this.referenceNumberField;
+            }
+            set {
+                this.referenceNumberField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://rep.xmlstandards.eu/icdts/LT/schemas/v1r3/IE313LT.xsd")]
+    public partial class IE313LTHeaderLodgingPerson {
+
+        #region Attributes
+        
+        private string tinField;
+        
+        private string nameField;
+        
+        private string streetAndNumberField;
+        
+        private string postalCodeField;
+        
+        private string cityField;
+        
+        private string countryCodeField;
+        
+        private string nadLNGField;
+        
+        private string aeoStatusField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string tin {
+            get {
+                return this.tinField;
+            }
+            set {
+                this.tinField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string streetAndNumber {
+            get {
+                return this.streetAndNumberField;
+            }
+            set {
+                this.streetAndNumberField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string postalCode {
+            get {
+                return this.postalCodeField;
+            }
+            set {
+                this.postalCodeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string city {
+            get {
+                return this.cityField;
+            }
+            set {
+                this.cityField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string countryCode {
+            get {
+                return this.countryCodeField;
+            }
+            set {
+                this.countryCodeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string nadLNG {
+            get {
+                return this.nadLNGField;
+            }
+            set {
+                this.nadLNGField = value;
+            }
+        }
+        #endregion
+                
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string aeoStatus {
+            get {
+                return this.aeoStatusField;
+            }
+            set {
+                this.aeoStatusField = value;
+            }
+        }
+}
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://rep.xmlstandards.eu/icdts/LT/schemas/v1r3/IE313LT.xsd")]
+    public partial class IE313LTHeaderNotifyParty {
+
+        #region Attributes
+        
+        private string tinField;
+        
+        private string nameField;
+        
+        private string streetAndNumberField;
+        
+        private string postalCodeField;
+        
+        private string cityField;
+        
+        private string countryCodeField;
+        
+        private string nadLNGField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string tin {
+            get {
+                return this.tinField;
+            }
+            set {
+                this.tinField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string streetAndNumber {
+            get {
+                return this.streetAndNumberField;
+            }
+            set {
+                this.streetAndNumberField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string postalCode {
+            get {
+                return this.postalCodeField;
+            }
+            set {
+                this.postalCodeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string city {
+            get {
+                return this.cityField;
+            }
+            set {
+                this.cityField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string countryCode {
+            get {
+                return this.countryCodeField;
+            }
+            set {
+                this.countryCodeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string nadLNG {
+            get {
+                return this.nadLNGField;
+            }
+            set {
+                this.nadLNGField = value;
+            }
+        }
+        #endregion
+        }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://rep.xmlstandards.eu/icdts/LT/schemas/v1r3/IE313LT.xsd")]
+    public partial class IE313LTHeaderRepresentative {
+
+        #region Attributes
+        
+        private string tinField;
+        
+        private string nameField;
+        
+        private string streetAndNumberField;
+        
+        private string postalCodeField;
+        
+        private string cityField;
+        
+        private string countryCodeField;
+        
+        private string nadLNGField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string tin {
+            get {
+                return this.tinField;
+            }
+            set {
+                this.tinField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string streetAndNumber {
+            get {
+                return this.streetAndNumberField;
+            }
+            set {
+                this.streetAndNumberField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string postalCode {
+            get {
+                return this.postalCodeField;
+            }
+            set {
+                this.postalCodeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string city {
+            get {
+                return this.cityField;
+            }
+            set {
+                this.cityField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string countryCode {
+            get {
+                return this.countryCodeField;
+            }
+            set {
+                this.countryCodeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string nadLNG {
+            get {
+                return this.nadLNGField;
+            }
+            set {
+                this.nadLNGField = value;
+            }
+        }
+        #endregion
+        }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://rep.xmlstandards.eu/icdts/LT/schemas/v1r3/IE313LT.xsd")]
+    public partial class IE313LTHeaderSealsId {
+        
+        private string identityField;
+        
+        private string identityLNGField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string identity {
+            get {
+                return this.identityField;
+            }
+            set {
+                this.identityField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string identityLNG {
+            get {
+                return this.identityLNGField;
+            }
+            set {
+                this.identityLNGField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://rep.xmlstandards.eu/icdts/LT/schemas/v1r3/IE313LT.xsd")]
+    public partial class IE313LTHeaderSubsequentEntryCustomsOffice {
+        
+        private string referenceNumberField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string referenceNumber {
+            get {
+                return this.referenceNumberField;
+            }
+            set {
+                this.referenceNumberField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://rep.xmlstandards.eu/icdts/LT/schemas/v1r3/IE313LT.xsd")]
+    public enum IE313LTSender {
+        
+        trader,
+        
+        customs,
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.w3.org/2000/09/xmldsig#")]
+    [System.Xml.Serialization.XmlRootAttribute("Signature", Namespace="http://www.w3.org/2000/09/xmldsig#", IsNullable=false)]
+    public partial class SignatureType {
+        
+        private System.Xml.XmlElement[] anyField;
+        
+        private string idField;
+        
+        [System.Xml.Serialization.XmlAnyElementAttribute()]
+        public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
+            set {
+                this.anyField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="ID")]
+        public string Id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+    }
+}
