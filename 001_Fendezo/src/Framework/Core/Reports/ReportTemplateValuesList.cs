@@ -1,11 +1,10 @@
 using Fendezo.Soldavik.Core.Orm;
-using Fendezo.Framework.Core.Reports.Office.TemplateOracle;
+using static Fendezo.Framework.Core.Reports.Office.TemplateOracle;
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Reflection;
 using System.Linq;
-using Fendezo.Soldavik.Core.Orm.DataEngine;
 
 namespace Fendezo.Framework.Core.Reports
 {
@@ -108,6 +107,8 @@ namespace Fendezo.Framework.Core.Reports
                     list.AddDataSource(value as IEnumerable);
                 else if (value is OrmEntityRowCore)
                     list.AddDataSource(value as OrmEntityRowCore);
+                else if (value is XmlData)
+                    list.Add(value);
 
                 // An empty list gets list.Current added, so the list is never left with zero
                 // items.
