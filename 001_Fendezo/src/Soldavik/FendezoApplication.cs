@@ -1,17 +1,12 @@
 using System;
 using System.IO;
 using Fendezo.Framework.Core.Application;
-using Fendezo.Framework.Core.Application.Parameters;
-using Fendezo.Greeting;
 using Fendezo.Soldavik.Core.Controls;
 using Fendezo.Soldavik.Core.Application;
-using Fendezo.Framework.Core.Application.Global;
-using Fendezo.Core.IO.Core.Files;
 using Fendezo.Framework.Core.Application.DataDispatcher;
 using System.Threading;
 using Microsoft.Extensions.Logging;
 using Microsoft.Extensions.DependencyInjection;
-using Fendezo.Greeting.Dialogs;
 using Serilog;
 
 namespace Fendezo.Soldavik

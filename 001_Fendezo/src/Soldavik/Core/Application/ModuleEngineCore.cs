@@ -2,17 +2,10 @@ using Fendezo.Framework.Core.Application.DataDispatcher;
 using System;
 using System.Reflection;
 using Fendezo.Framework.Core;
-using Fendezo.Greeting.Dialogs;
-using Fendezo.Soldavik.Core.Collections;
-using Fendezo.Soldavik.FileReports;
 
-using Fendezo.Framework.Core.Application.Parameters;
-using Fendezo.Framework.Core.Module;
 using Fendezo.Soldavik.Core.Application;
 using Fendezo.Framework.Core.Application;
 
-using Fendezo.Framework.Core.Connection;
-using Fendezo.Framework.Core.Data;
 using ApplicationMode = Fendezo.Framework.Core.Application.ApplicationMode;
 using Fendezo.Soldavik.Core.Parameters;
 
