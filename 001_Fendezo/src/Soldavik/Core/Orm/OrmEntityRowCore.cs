@@ -34,13 +34,27 @@ namespace Fendezo.Soldavik.Core.Orm
         public ApplicationEnvironmentCore EnvironmentCore { get; set; }
 
         [XmlIgnore]
-        public bool IsNew { get; set; }
+        public virtual bool IsNew { get; set; }
 
         [XmlIgnore]
-        public bool IsDeleted { get; set; }
+        public virtual bool IsDeleted { get; set; }
 
         [XmlIgnore]
-        public bool IsChanged { get; set; }
+        public virtual bool IsChanged { get; set; }
+
+        /// <summary>
+        /// The object UI controls bind to for this record's properties: the record itself unless a
+        /// subclass puts a wrapper in front of it.
+        /// </summary>
+        [XmlIgnore]
+        public virtual object BindableComponent => this;
+
+        /// <summary>
+        /// When true, an edit form works on a fresh copy read from the database
+        /// (LoadFromDatabaseClean) instead of the record shown.
+        /// </summary>
+        [XmlIgnore]
+        public virtual bool ReloadSourceOnEdit { get; set; }
 
         [XmlIgnore]
         public bool IsLoaded { get; set; }
@@ -277,6 +291,27 @@ namespace Fendezo.Soldavik.Core.Orm
             return result;
         }
 
+        /// <summary>
+        /// A new instance of this record read again from the database by its primary key (not
+        /// taken from any identity map), loaded in the given mode; null when it is no longer
+        /// stored.
+        /// </summary>
+        public virtual OrmEntityRowCore LoadFromDatabaseClean(DocumentEngineMode mode)
+        {
+            Table table = Table;
+            Field key = table?.GetPrimaryKeyField();
+            if (key == null || Identity == null)
+            {
+                return null;
+            }
+
+            List<OrmEntityRowCore> rows = new List<OrmEntityRowCore>();
+            new ObjectHandler(GetDatabase()).Select(GetType(), new Expression().Eq(string.IsNullOrWhiteSpace(key.Alias) ? key.Name : key.Alias, Identity), rows);
+            OrmEntityRowCore result = rows.FirstOrDefault();
+            result?.Load(mode);
+            return result;
+        }
+
         public virtual void FillFrom(IOrmDataRow sourceRow)
         {
             if (sourceRow == null)
@@ -299,7 +334,7 @@ namespace Fendezo.Soldavik.Core.Orm
 
         #region Saving
 
-        public void Save()
+        public virtual void Save()
         {
             Save(false);
         }
@@ -437,9 +472,9 @@ namespace Fendezo.Soldavik.Core.Orm
         }
 
         /// <summary>
-        /// The text that names this record in error lists: its table caption and identity.
+        /// The text that names this record to the user: its table caption and identity.
         /// </summary>
-        public virtual string ToErrorTitle()
+        public virtual string ToTitle()
         {
             Table table = Table;
             if (table == null || Identity == null)
@@ -447,6 +482,14 @@ namespace Fendezo.Soldavik.Core.Orm
                 return string.Empty;
             }
             return string.Format("{0} {1}", string.IsNullOrEmpty(table.Caption) ? table.Name : table.Caption, Identity).Trim();
+        }
+
+        /// <summary>
+        /// The text that names this record in error lists.
+        /// </summary>
+        public virtual string ToErrorTitle()
+        {
+            return ToTitle();
         }
 
         public virtual object Clone()
