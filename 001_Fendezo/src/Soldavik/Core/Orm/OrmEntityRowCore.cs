@@ -85,8 +85,38 @@ namespace Fendezo.Soldavik.Core.Orm
         [XmlIgnore]
         public Exception LoadException { get; protected set; }
 
+        private IDataEngine dataEngine;
+
+        /// <summary>
+        /// The engine that holds this record; made by GetDefaultDataEngine on first use.
+        /// </summary>
         [XmlIgnore]
-        public IDataEngine DataEngine { get; set; }
+        public IDataEngine DataEngine
+        {
+            get
+            {
+                if (dataEngine == null)
+                {
+                    dataEngine = GetDefaultDataEngine();
+                    dataEngine?.SetDataSource(this);
+                }
+                return dataEngine;
+            }
+            set { dataEngine = value; }
+        }
+
+        /// <summary>
+        /// A DataEngine of this record's own type; the SimpleDataEngine for a type that cannot
+        /// be made without arguments.
+        /// </summary>
+        protected virtual IDataEngine GetDefaultDataEngine()
+        {
+            if (GetType().GetConstructor(Type.EmptyTypes) != null)
+            {
+                return (IDataEngine)Activator.CreateInstance(typeof(DataEngine<>).MakeGenericType(GetType()), EnvironmentCore);
+            }
+            return new SimpleDataEngine(EnvironmentCore);
+        }
 
         [XmlIgnore]
         public ReferenceAttribute ReferenceInfo { get; set; }
@@ -126,10 +156,11 @@ namespace Fendezo.Soldavik.Core.Orm
         public virtual bool MustSaveCachedDocument => IsChanged && !IsDeleted && !IsTemporary;
 
         /// <summary>
-        /// The table this record's type maps to; null for a type without RecordAttribute.
+        /// The table this record's type maps to; null for a type without RecordAttribute. It is
+        /// read from the type's attributes, without a database connection.
         /// </summary>
         [XmlIgnore]
-        public Table Table => GetDatabase()?.GetTable(GetType());
+        public Table Table => new DefaultTableFactory().GetTable(EnvironmentCore, GetType());
 
         protected Database GetDatabase()
         {
@@ -314,20 +345,53 @@ namespace Fendezo.Soldavik.Core.Orm
 
         public virtual void FillFrom(IOrmDataRow sourceRow)
         {
-            if (sourceRow == null)
+            if (sourceRow is OrmEntityRowCore row)
+            {
+                FillFrom(row, Mode);
+            }
+        }
+
+        /// <summary>
+        /// Copies the stored fields of a record of the same type; reference properties too
+        /// unless ignoreReferences, and the new/changed/deleted marks unless ignoreEditMarks
+        /// (then the record counts as changed).
+        /// </summary>
+        protected virtual void FillFrom(OrmEntityRowCore sourceRow, DocumentEngineMode mode, bool ignoreReferences = false, bool ignoreEditMarks = true)
+        {
+            if (sourceRow == null || ReferenceEquals(sourceRow, this) || !GetType().IsInstanceOfType(sourceRow))
             {
                 return;
             }
+
             Table table = Table;
-            if (table == null || !table.Type.IsInstanceOfType(sourceRow))
+            if (table != null)
             {
-                return;
+                foreach (Field field in table.Fields.Where(item => item.CanRead && item.CanWrite))
+                {
+                    field.SetValue(this, field.GetValue(sourceRow));
+                }
             }
-            foreach (Field field in table.Fields.Where(item => item.CanRead && item.CanWrite))
+
+            if (!ignoreReferences)
             {
-                field.SetValue(this, field.GetValue(sourceRow));
+                foreach (var property in GetType().GetProperties().Where(item => item.CanRead && item.CanWrite
+                                                                                 && OrmUtilities.GetAttribute<ReferenceAttribute>(item) != null))
+                {
+                    property.SetValue(this, property.GetValue(sourceRow, null), null);
+                }
             }
-            IsChanged = true;
+
+            Mode = mode;
+            if (ignoreEditMarks)
+            {
+                IsChanged = true;
+            }
+            else
+            {
+                IsNew = sourceRow.IsNew;
+                IsDeleted = sourceRow.IsDeleted;
+                IsChanged = sourceRow.IsChanged;
+            }
         }
 
         #endregion
