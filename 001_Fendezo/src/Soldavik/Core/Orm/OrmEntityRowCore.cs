@@ -34,13 +34,27 @@ namespace Fendezo.Soldavik.Core.Orm
         public ApplicationEnvironmentCore EnvironmentCore { get; set; }
 
         [XmlIgnore]
-        public bool IsNew { get; set; }
+        public virtual bool IsNew { get; set; }
 
         [XmlIgnore]
-        public bool IsDeleted { get; set; }
+        public virtual bool IsDeleted { get; set; }
 
         [XmlIgnore]
-        public bool IsChanged { get; set; }
+        public virtual bool IsChanged { get; set; }
+
+        /// <summary>
+        /// The object UI controls bind to for this record's properties: the record itself unless a
+        /// subclass puts a wrapper in front of it.
+        /// </summary>
+        [XmlIgnore]
+        public virtual object BindableComponent => this;
+
+        /// <summary>
+        /// When true, an edit form works on a fresh copy read from the database
+        /// (LoadFromDatabaseClean) instead of the record shown.
+        /// </summary>
+        [XmlIgnore]
+        public virtual bool ReloadSourceOnEdit { get; set; }
 
         [XmlIgnore]
         public bool IsLoaded { get; set; }
@@ -71,8 +85,38 @@ namespace Fendezo.Soldavik.Core.Orm
         [XmlIgnore]
         public Exception LoadException { get; protected set; }
 
+        private IDataEngine dataEngine;
+
+        /// <summary>
+        /// The engine that holds this record; made by GetDefaultDataEngine on first use.
+        /// </summary>
         [XmlIgnore]
-        public IDataEngine DataEngine { get; set; }
+        public IDataEngine DataEngine
+        {
+            get
+            {
+                if (dataEngine == null)
+                {
+                    dataEngine = GetDefaultDataEngine();
+                    dataEngine?.SetDataSource(this);
+                }
+                return dataEngine;
+            }
+            set { dataEngine = value; }
+        }
+
+        /// <summary>
+        /// A DataEngine of this record's own type; the SimpleDataEngine for a type that cannot
+        /// be made without arguments.
+        /// </summary>
+        protected virtual IDataEngine GetDefaultDataEngine()
+        {
+            if (GetType().GetConstructor(Type.EmptyTypes) != null)
+            {
+                return (IDataEngine)Activator.CreateInstance(typeof(DataEngine<>).MakeGenericType(GetType()), EnvironmentCore);
+            }
+            return new SimpleDataEngine(EnvironmentCore);
+        }
 
         [XmlIgnore]
         public ReferenceAttribute ReferenceInfo { get; set; }
@@ -112,10 +156,11 @@ namespace Fendezo.Soldavik.Core.Orm
         public virtual bool MustSaveCachedDocument => IsChanged && !IsDeleted && !IsTemporary;
 
         /// <summary>
-        /// The table this record's type maps to; null for a type without RecordAttribute.
+        /// The table this record's type maps to; null for a type without RecordAttribute. It is
+        /// read from the type's attributes, without a database connection.
         /// </summary>
         [XmlIgnore]
-        public Table Table => GetDatabase()?.GetTable(GetType());
+        public Table Table => new DefaultTableFactory().GetTable(EnvironmentCore, GetType());
 
         protected Database GetDatabase()
         {
@@ -277,29 +322,83 @@ namespace Fendezo.Soldavik.Core.Orm
             return result;
         }
 
+        /// <summary>
+        /// A new instance of this record read again from the database by its primary key (not
+        /// taken from any identity map), loaded in the given mode; null when it is no longer
+        /// stored.
+        /// </summary>
+        public virtual OrmEntityRowCore LoadFromDatabaseClean(DocumentEngineMode mode)
+        {
+            Table table = Table;
+            Field key = table?.GetPrimaryKeyField();
+            if (key == null || Identity == null)
+            {
+                return null;
+            }
+
+            List<OrmEntityRowCore> rows = new List<OrmEntityRowCore>();
+            new ObjectHandler(GetDatabase()).Select(GetType(), new Expression().Eq(string.IsNullOrWhiteSpace(key.Alias) ? key.Name : key.Alias, Identity), rows);
+            OrmEntityRowCore result = rows.FirstOrDefault();
+            result?.Load(mode);
+            return result;
+        }
+
         public virtual void FillFrom(IOrmDataRow sourceRow)
         {
-            if (sourceRow == null)
+            if (sourceRow is OrmEntityRowCore row)
+            {
+                FillFrom(row, Mode);
+            }
+        }
+
+        /// <summary>
+        /// Copies the stored fields of a record of the same type; reference properties too
+        /// unless ignoreReferences, and the new/changed/deleted marks unless ignoreEditMarks
+        /// (then the record counts as changed).
+        /// </summary>
+        protected virtual void FillFrom(OrmEntityRowCore sourceRow, DocumentEngineMode mode, bool ignoreReferences = false, bool ignoreEditMarks = true)
+        {
+            if (sourceRow == null || ReferenceEquals(sourceRow, this) || !GetType().IsInstanceOfType(sourceRow))
             {
                 return;
             }
+
             Table table = Table;
-            if (table == null || !table.Type.IsInstanceOfType(sourceRow))
+            if (table != null)
             {
-                return;
+                foreach (Field field in table.Fields.Where(item => item.CanRead && item.CanWrite))
+                {
+                    field.SetValue(this, field.GetValue(sourceRow));
+                }
             }
-            foreach (Field field in table.Fields.Where(item => item.CanRead && item.CanWrite))
+
+            if (!ignoreReferences)
             {
-                field.SetValue(this, field.GetValue(sourceRow));
+                foreach (var property in GetType().GetProperties().Where(item => item.CanRead && item.CanWrite
+                                                                                 && OrmUtilities.GetAttribute<ReferenceAttribute>(item) != null))
+                {
+                    property.SetValue(this, property.GetValue(sourceRow, null), null);
+                }
             }
-            IsChanged = true;
+
+            Mode = mode;
+            if (ignoreEditMarks)
+            {
+                IsChanged = true;
+            }
+            else
+            {
+                IsNew = sourceRow.IsNew;
+                IsDeleted = sourceRow.IsDeleted;
+                IsChanged = sourceRow.IsChanged;
+            }
         }
 
         #endregion
 
         #region Saving
 
-        public void Save()
+        public virtual void Save()
         {
             Save(false);
         }
@@ -437,9 +536,9 @@ namespace Fendezo.Soldavik.Core.Orm
         }
 
         /// <summary>
-        /// The text that names this record in error lists: its table caption and identity.
+        /// The text that names this record to the user: its table caption and identity.
         /// </summary>
-        public virtual string ToErrorTitle()
+        public virtual string ToTitle()
         {
             Table table = Table;
             if (table == null || Identity == null)
@@ -447,6 +546,14 @@ namespace Fendezo.Soldavik.Core.Orm
                 return string.Empty;
             }
             return string.Format("{0} {1}", string.IsNullOrEmpty(table.Caption) ? table.Name : table.Caption, Identity).Trim();
+        }
+
+        /// <summary>
+        /// The text that names this record in error lists.
+        /// </summary>
+        public virtual string ToErrorTitle()
+        {
+            return ToTitle();
         }
 
         public virtual object Clone()
