@@ -1,7 +1,6 @@
 using Fendezo.Intrastat.Core.Application;
 using Fendezo.Soldavik;
 using Fendezo.Soldavik.Core.Application;
-using fendezo.system;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
 using Serilog;

@@ -40,7 +40,7 @@ namespace Fendezo.Melreno.Emv
         public void FillOk()
         {
             Type = EmvResponseType.Ok;
-            ResponseMessage = new Acknowledgement { Header = new Header { time = DateTime.Now } };
+            ResponseMessage = new Acknowledgement { Header = new Mdas.Acknowledgement.Header { time = DateTime.Now } };
         }
 
         /// <summary>

@@ -130,7 +130,7 @@ namespace Fendezo.Intrastat.Core.Application
             File.WriteAllText(Path.Combine(OutDirectory, "certificates.csv"), sb.ToString(), Encoding.UTF8);
             // Writes a synthetic acknowledgement as "<TIN>_certificates_ack.xml" in the processed
             // folder, so this mode leaves the same kind of ack file as the other modes.
-            ProcessRequestResultMessage(new Acknowledgement { Header = new Header { time = DateTime.Now } }, "certificates");
+            ProcessRequestResultMessage(new Acknowledgement { Header = new Fendezo.Melreno.Mdas.Acknowledgement.Header { time = DateTime.Now } }, "certificates");
         }
 
         /// <summary>

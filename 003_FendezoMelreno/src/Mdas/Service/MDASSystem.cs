@@ -8,6 +8,11 @@ namespace Fendezo.Melreno.Mdas.Service
     public static class MDASSystem
     {
         /// <summary>
+        /// The gateway's time of the latest answer that carried one.
+        /// </summary>
+        public static DateTime LastRequestTime { get; set; }
+
+        /// <summary>
         /// True when the address names a test server: its host name has "test" in it (any case).
         /// A blank or unreadable address is not a test server.
         /// </summary>

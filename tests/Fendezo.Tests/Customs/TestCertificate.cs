@@ -1,0 +1,51 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Security.Cryptography.X509Certificates;
+
+namespace Fendezo.Tests.Customs
+{
+    /// <summary>
+    /// Makes a throw-away self-signed certificate with its private key, written by openssl as a
+    /// PKCS#12 file that Mono can read (SHA1-3DES encryption).
+    /// </summary>
+    internal static class TestCertificate
+    {
+        public static X509Certificate2 Create(string commonName)
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(folder);
+            try
+            {
+                OpenSsl(folder, $"req -x509 -newkey rsa:2048 -nodes -keyout key.pem -out cert.pem -days 2 -subj \"/CN={commonName}/O=Fendezo Tests\"");
+                OpenSsl(folder, "pkcs12 -export -certpbe PBE-SHA1-3DES -keypbe PBE-SHA1-3DES -macalg sha1 -inkey key.pem -in cert.pem -out cert.pfx -passout pass:test");
+                return new X509Certificate2(Path.Combine(folder, "cert.pfx"), "test", X509KeyStorageFlags.Exportable);
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
+
+        private static void OpenSsl(string folder, string arguments)
+        {
+            var start = new ProcessStartInfo("openssl", arguments)
+            {
+                WorkingDirectory = folder,
+                UseShellExecute = false,
+                RedirectStandardError = true,
+                RedirectStandardOutput = true,
+            };
+            using (var process = Process.Start(start))
+            {
+                string error = process.StandardError.ReadToEnd();
+                process.StandardOutput.ReadToEnd();
+                process.WaitForExit();
+                if (process.ExitCode != 0)
+                {
+                    throw new InvalidOperationException("openssl " + arguments + ": " + error);
+                }
+            }
+        }
+    }
+}
