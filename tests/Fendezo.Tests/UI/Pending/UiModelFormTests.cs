@@ -1,0 +1,114 @@
+using System;
+using System.Threading.Tasks;
+using Fendezo.Soldavik.Core.Application;
+using Fendezo.Soldavik.Core.Controls;
+using Moq;
+using Xunit;
+
+namespace Fendezo.Tests.UI
+{
+    [Collection("UiSystem")]
+    public class UiModelFormTests : IDisposable
+    {
+        private readonly Mock<IUiWarnBox> warnBox = new Mock<IUiWarnBox>();
+
+        public UiModelFormTests()
+        {
+            var fakes = new UiFakes();
+            fakes.Forms.Setup(f => f.WarnBox).Returns(() => warnBox.Object);
+            UiSystem.Initialize(fakes.Factory, false, true);
+        }
+
+        public void Dispose()
+        {
+            UiSystem.Close();
+        }
+
+        private class EditForm : UiModelForm
+        {
+            public bool Saves = true;
+            public Exception Fails;
+            public int Answer;
+            public bool Changed;
+            public int Closings;
+
+            public EditForm()
+            {
+                this.Closed += (s, e) => Closings++;
+            }
+
+            protected override bool IsChanged { get { return Changed; } set { Changed = value; } }
+
+            protected override Task AcceptAction()
+            {
+                if (Fails != null) throw Fails;
+                this.IsAcceptActionSuccess = Saves;
+                return Task.CompletedTask;
+            }
+
+            protected override int AcceptChangesWarnBox()
+            {
+                return Answer;
+            }
+        }
+
+        [Fact]
+        public async Task Accept_ClosesWithResultOneOnlyWhenTheActionSucceeds()
+        {
+            var saved = new EditForm();
+            var refused = new EditForm { Saves = false };
+            var refusedArgs = new AcceptEventArgs();
+
+            await saved.OnAcceptClickAwaitable(this, EventArgs.Empty);
+            await refused.OnAcceptClickAwaitable(this, refusedArgs);
+
+            Assert.Equal(1, saved.Result);
+            Assert.Equal(1, saved.Closings);
+            Assert.Equal(2, refused.Result);
+            Assert.False(refusedArgs.CanCloseForm);
+            Assert.Equal(0, refused.Closings);
+        }
+
+        [Fact]
+        public async Task Accept_ShowsTheErrorAndKeepsTheFormOpenWhenTheActionThrows()
+        {
+            var error = new InvalidOperationException("no");
+            var form = new EditForm { Fails = error };
+            var args = new AcceptEventArgs();
+
+            await form.OnAcceptClickAwaitable(this, args);
+
+            Assert.False(args.CanCloseForm);
+            Assert.Equal(0, form.Closings);
+            warnBox.Verify(b => b.Initialize(error, null), Times.Once());
+            warnBox.Verify(b => b.UiShowDialog(), Times.Once());
+        }
+
+        [Theory]
+        [InlineData(1, 1, 1, true)]
+        [InlineData(2, 2, 1, false)]
+        [InlineData(3, 2, 0, true)]
+        public async Task Cancel_OfAnEditedFormFollowsTheAnswer(int answer, int result, int closings, bool stillChanged)
+        {
+            var form = new EditForm { IsPreviewForm = false, Changed = true, Answer = answer };
+
+            form.OnCancelClick(this, EventArgs.Empty);
+            await Task.Delay(50);
+
+            Assert.Equal(result, form.Result);
+            Assert.Equal(closings, form.Closings);
+            Assert.Equal(stillChanged, form.Changed);
+        }
+
+        [Fact]
+        public void Cancel_OfAPreviewFormClosesWithoutAsking()
+        {
+            var form = new EditForm { Changed = true, Answer = 1 };
+
+            form.OnCancelClick(this, EventArgs.Empty);
+
+            Assert.Equal(2, form.Result);
+            Assert.Equal(1, form.Closings);
+        }
+    }
+}
