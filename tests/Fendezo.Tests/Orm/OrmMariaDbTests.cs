@@ -1,8 +1,11 @@
 using System;
+using System.IO;
+using System.Xml.Serialization;
 using System.Linq;
 using Fendezo.Framework.Core.Orm;
 using Fendezo.Framework.Core.Orm.MySql;
 using Fendezo.Framework.Core.Orm.TableDispatcher;
+using Fendezo.Soldavik.Core.Login;
 using Fendezo.Soldavik.Core.Orm;
 using Xunit;
 
@@ -41,13 +44,30 @@ namespace Fendezo.Tests.Orm
         }
 
         [Fact]
-        public void ConnectsWithItsConnectionData()
+        public void ConnectsWithTheConnectionDataOfItsSettingsFile()
         {
-            Database database = environment.Database;
+            string file = Path.Combine(Path.GetTempPath(), "orm-settings-" + Guid.NewGuid().ToString("N") + ".xml");
+            try
+            {
+                using (var writer = new StreamWriter(file))
+                {
+                    new XmlSerializer(typeof(ConnectionParameters)).Serialize(writer, OrmTestEnvironment.Settings());
+                }
 
-            Assert.True(database.IsConnectionOpen);
-            Assert.True(database.GetServerVersionNumber() >= new Version(10, 0, 0));
-            Assert.Equal(OrmTestEnvironment.Settings().Database, database.Query("SELECT DATABASE()")[0][0]);
+                var connectionData = new MySqlConnectionData(ConnectionParameters.Load(file));
+                using (Database database = environment.DatabaseFactory(connectionData))
+                {
+                    database.Connect();
+
+                    Assert.True(database.IsConnectionOpen);
+                    Assert.True(database.GetServerVersionNumber() >= new Version(10, 0, 0));
+                    Assert.Equal(connectionData.Database, database.Query("SELECT DATABASE()")[0][0]);
+                }
+            }
+            finally
+            {
+                File.Delete(file);
+            }
         }
 
         [Fact]
