@@ -149,6 +149,33 @@ namespace Fendezo.Tests.Orm
             Assert.Empty(list);
         }
 
+        [Record(Table = "orm_item")]
+        public class OrmItemWithoutKey : OrmEntityRowCore
+        {
+            [Field]
+            public string Code { get; set; }
+
+            [Field]
+            public decimal Amount { get; set; }
+        }
+
+        [Fact]
+        public void ARecordWithoutKeyIsNeverUpdatedByAWholeTableStatement()
+        {
+            NewItem("K-1", 1m).Save();
+            NewItem("K-2", 2m).Save();
+            var rows = new OrmEntity<OrmItemWithoutKey>(environment);
+            rows.Load(new Expression().Eq("Code", "K-1"));
+            OrmItemWithoutKey row = rows.Single();
+            row.Amount = 50m;
+
+            Assert.Throws<InvalidOperationException>(() => row.Save());
+            Assert.Throws<InvalidOperationException>(() => row.Delete());
+
+            rows.Load(null);
+            Assert.Equal(new[] { 1m, 2m }, rows.Select(item => item.Amount));
+        }
+
         [Fact]
         public void SavingWithoutARequiredValueFails()
         {

@@ -22,6 +22,18 @@ namespace Fendezo.Soldavik.Core.Orm
 
         public Database Database => database;
 
+        /// <summary>
+        /// A record is updated or deleted by its key; a table without key or identity field has
+        /// no way to name one record.
+        /// </summary>
+        private static void CheckKey(TableView view)
+        {
+            if (view.Keys.Length == 0 && string.IsNullOrEmpty(view.Identity))
+            {
+                throw new InvalidOperationException(string.Format("Table {0} has no key field to find the record by.", view.Name));
+            }
+        }
+
         private Table GetTable(Type type)
         {
             Table table = database.GetTable(type);
@@ -125,6 +137,7 @@ namespace Fendezo.Soldavik.Core.Orm
         {
             Table table = GetTable(record.GetType());
             TableView view = new TableView(table);
+            CheckKey(view);
             if (fieldNames != null && fieldNames.Length > 0)
             {
                 Field[] chosen = fieldNames.Select(name => table.GetField(name)).Where(item => item != null).ToArray();
@@ -143,6 +156,7 @@ namespace Fendezo.Soldavik.Core.Orm
         {
             Table table = GetTable(record.GetType());
             TableView view = new TableView(table);
+            CheckKey(view);
             string[] keys = view.Keys.Length > 0 ? view.Keys : new[] { view.Identity };
             RowSet data = new RowSet(1);
             data.Add(keys.Select(name => table.GetField(name).GetValue(record)).ToArray());
