@@ -2,17 +2,20 @@ using System.Xml.Serialization;
 
 namespace Fendezo.Melreno.ICS2.IE3A42
 {
-    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:wco:datamodel:eu:ics2:2")]
-    public class ActiveBorderTransportMeansType14 {
+    public partial class ActiveBorderTransportMeansType14 {
+        
+        private string identificationNumberField;
+        
+        private string typeOfIdentificationField;
         
         private string modeOfTransportField;
         
-        private ActualDateAndTimeOfDepartureType actualDateAndTimeOfDepartureField;
+        private EstimatedDateAndTimeOfDepartureType estimatedDateAndTimeOfDepartureField;
         
         private EstimatedDateAndTimeOfArrivalType estimatedDateAndTimeOfArrivalField;
         
@@ -20,7 +23,25 @@ namespace Fendezo.Melreno.ICS2.IE3A42
         
         private CountriesOfRoutingOfMeansOfTransportType03[] countriesOfRoutingOfMeansOfTransportField;
         
-        /// <remarks/>
+        public string identificationNumber {
+            get {
+                return this.identificationNumberField;
+            }
+            set {
+                this.identificationNumberField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string typeOfIdentification {
+            get {
+                return this.typeOfIdentificationField;
+            }
+            set {
+                this.typeOfIdentificationField = value;
+            }
+        }
+        
         [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
         public string ModeOfTransport {
             get {
@@ -31,17 +52,15 @@ namespace Fendezo.Melreno.ICS2.IE3A42
             }
         }
         
-        /// <remarks/>
-        public ActualDateAndTimeOfDepartureType actualDateAndTimeOfDeparture {
+        public EstimatedDateAndTimeOfDepartureType estimatedDateAndTimeOfDeparture {
             get {
-                return this.actualDateAndTimeOfDepartureField;
+                return this.estimatedDateAndTimeOfDepartureField;
             }
             set {
-                this.actualDateAndTimeOfDepartureField = value;
+                this.estimatedDateAndTimeOfDepartureField = value;
             }
         }
         
-        /// <remarks/>
         public EstimatedDateAndTimeOfArrivalType estimatedDateAndTimeOfArrival {
             get {
                 return this.estimatedDateAndTimeOfArrivalField;
@@ -51,7 +70,6 @@ namespace Fendezo.Melreno.ICS2.IE3A42
             }
         }
         
-        /// <remarks/>
         public string conveyanceReferenceNumber {
             get {
                 return this.conveyanceReferenceNumberField;
@@ -61,7 +79,6 @@ namespace Fendezo.Melreno.ICS2.IE3A42
             }
         }
         
-        /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("countriesOfRoutingOfMeansOfTransport")]
         public CountriesOfRoutingOfMeansOfTransportType03[] countriesOfRoutingOfMeansOfTransport {
             get {

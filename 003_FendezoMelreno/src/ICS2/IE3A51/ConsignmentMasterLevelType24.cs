@@ -1,66 +1,50 @@
-using System;
-using System.CodeDom.Compiler;
-using System.ComponentModel;
-using System.Diagnostics;
 using System.Xml.Serialization;
 
 namespace Fendezo.Melreno.ICS2.IE3A51
 {
-    [System.Serializable]
-    [GeneratedCode("xsd", "4.8.3928.0")]
-    [DebuggerStepThrough()]
-    [DesignerCategory("code")]
-    [XmlType(Namespace="urn:wco:datamodel:eu:ics2:3")]
-    public partial class ConsignmentMasterLevelType24 {
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:wco:datamodel:eu:ics2:3")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class ConsignmentMasterLevelType24 {
         
-        private string containerIndicatorField;
-        
-        private ReceptacleType[] receptacleField;
+        private PlaceOfAcceptanceType placeOfAcceptanceField;
         
         private SupportingDocumentsType[] supportingDocumentsField;
         
         private AdditionalSupplyChainActorType[] additionalSupplyChainActorField;
         
-        private CarrierType03 carrierField;
+        private CarrierType02 carrierField;
         
         private ConsigneeType consigneeField;
         
         private ConsignorType consignorField;
         
+        private TransportChargesType transportChargesField;
+        
+        private PlaceOfDeliveryType placeOfDeliveryField;
+        
+        private ConsignmentHouseLevelType16[] consignmentHouseLevelField;
+        
         private PlaceOfLoadingType placeOfLoadingField;
         
-        private PassiveBorderTransportMeansType03[] passiveBorderTransportMeansField;
-        
-        private TransportDocumentMasterLevelType transportDocumentMasterLevelField;
-        
-        private TransportEquipmentType[] transportEquipmentField;
+        private TransportDocumentMasterLevelType02 transportDocumentMasterLevelField;
         
         private ReferenceNumberUCRType referenceNumberUCRField;
         
         private PlaceOfUnloadingType placeOfUnloadingField;
         
-
-        [XmlElement(DataType="token")]
-        public string containerIndicator {
+        public PlaceOfAcceptanceType placeOfAcceptance {
             get {
-                return this.containerIndicatorField;
+                return this.placeOfAcceptanceField;
             }
             set {
-                this.containerIndicatorField = value;
+                this.placeOfAcceptanceField = value;
             }
         }
         
-        [XmlElement("receptacle")]
-        public ReceptacleType[] receptacle {
-            get {
-                return this.receptacleField;
-            }
-            set {
-                this.receptacleField = value;
-            }
-        }
-        
-        [XmlElement("supportingDocuments")]
+        [System.Xml.Serialization.XmlElementAttribute("supportingDocuments")]
         public SupportingDocumentsType[] supportingDocuments {
             get {
                 return this.supportingDocumentsField;
@@ -70,7 +54,7 @@ namespace Fendezo.Melreno.ICS2.IE3A51
             }
         }
         
-        [XmlElement("additionalSupplyChainActor")]
+        [System.Xml.Serialization.XmlElementAttribute("additionalSupplyChainActor")]
         public AdditionalSupplyChainActorType[] additionalSupplyChainActor {
             get {
                 return this.additionalSupplyChainActorField;
@@ -80,7 +64,7 @@ namespace Fendezo.Melreno.ICS2.IE3A51
             }
         }
         
-        public CarrierType03 carrier {
+        public CarrierType02 carrier {
             get {
                 return this.carrierField;
             }
@@ -107,6 +91,34 @@ namespace Fendezo.Melreno.ICS2.IE3A51
             }
         }
         
+        public TransportChargesType transportCharges {
+            get {
+                return this.transportChargesField;
+            }
+            set {
+                this.transportChargesField = value;
+            }
+        }
+        
+        public PlaceOfDeliveryType placeOfDelivery {
+            get {
+                return this.placeOfDeliveryField;
+            }
+            set {
+                this.placeOfDeliveryField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("consignmentHouseLevel")]
+        public ConsignmentHouseLevelType16[] consignmentHouseLevel {
+            get {
+                return this.consignmentHouseLevelField;
+            }
+            set {
+                this.consignmentHouseLevelField = value;
+            }
+        }
+        
         public PlaceOfLoadingType placeOfLoading {
             get {
                 return this.placeOfLoadingField;
@@ -116,32 +128,12 @@ namespace Fendezo.Melreno.ICS2.IE3A51
             }
         }
         
-        [XmlElement("passiveBorderTransportMeans")]
-        public PassiveBorderTransportMeansType03[] passiveBorderTransportMeans {
-            get {
-                return this.passiveBorderTransportMeansField;
-            }
-            set {
-                this.passiveBorderTransportMeansField = value;
-            }
-        }
-        
-        public TransportDocumentMasterLevelType transportDocumentMasterLevel {
+        public TransportDocumentMasterLevelType02 transportDocumentMasterLevel {
             get {
                 return this.transportDocumentMasterLevelField;
             }
             set {
                 this.transportDocumentMasterLevelField = value;
-            }
-        }
-        
-        [XmlElement("transportEquipment")]
-        public TransportEquipmentType[] transportEquipment {
-            get {
-                return this.transportEquipmentField;
-            }
-            set {
-                this.transportEquipmentField = value;
             }
         }
         

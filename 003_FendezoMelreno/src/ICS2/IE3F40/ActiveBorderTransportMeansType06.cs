@@ -1,123 +1,94 @@
 using System;
+using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Diagnostics;
-using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 
 namespace Fendezo.Melreno.ICS2.IE3F40
 {
-    /// <remarks/>
-    [GeneratedCodeAttribute("xsd", "4.8.3928.0")]
-    [SerializableAttribute()]
-    [DebuggerStepThroughAttribute()]
-    [DesignerCategoryAttribute("code")]
-    [XmlTypeAttribute(Namespace = "urn:wco:datamodel:eu:ics2:3")]
-    public partial class ActiveBorderTransportMeansType06
-    {
+    [System.Serializable]
+    [GeneratedCode("xsd", "4.8.3928.0")]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    [XmlType(Namespace="urn:wco:datamodel:eu:ics2:3")]
+    public partial class ActiveBorderTransportMeansType06 {
+        
         private string typeOfMeansOfTransportField;
-
+        
         private string modeOfTransportField;
-
+        
         private ActualDateAndTimeOfDepartureType actualDateAndTimeOfDepartureField;
-
+        
         private EstimatedDateAndTimeOfDepartureType estimatedDateAndTimeOfDepartureField;
-
+        
         private EstimatedDateAndTimeOfArrivalType estimatedDateAndTimeOfArrivalField;
-
+        
         private string conveyanceReferenceNumberField;
-
+        
         private CountriesOfRoutingOfMeansOfTransportType[] countriesOfRoutingOfMeansOfTransportField;
-
-        /// <remarks/>
-        [XmlElementAttribute(DataType = "token")]
-        public string typeOfMeansOfTransport
-        {
-            get
-            {
+        
+        [XmlElement(DataType="token")]
+        public string typeOfMeansOfTransport {
+            get {
                 return this.typeOfMeansOfTransportField;
             }
-            set
-            {
+            set {
                 this.typeOfMeansOfTransportField = value;
             }
         }
-
-        /// <remarks/>
-        [XmlElementAttribute(DataType = "token")]
-        public string ModeOfTransport
-        {
-            get
-            {
+        
+        [XmlElement(DataType="token")]
+        public string ModeOfTransport {
+            get {
                 return this.modeOfTransportField;
             }
-            set
-            {
+            set {
                 this.modeOfTransportField = value;
             }
         }
-
-        /// <remarks/>
-        public ActualDateAndTimeOfDepartureType actualDateAndTimeOfDeparture
-        {
-            get
-            {
+        
+        public ActualDateAndTimeOfDepartureType actualDateAndTimeOfDeparture {
+            get {
                 return this.actualDateAndTimeOfDepartureField;
             }
-            set
-            {
+            set {
                 this.actualDateAndTimeOfDepartureField = value;
             }
         }
-
-        /// <remarks/>
-        public EstimatedDateAndTimeOfDepartureType estimatedDateAndTimeOfDeparture
-        {
-            get
-            {
+        
+        public EstimatedDateAndTimeOfDepartureType estimatedDateAndTimeOfDeparture {
+            get {
                 return this.estimatedDateAndTimeOfDepartureField;
             }
-            set
-            {
+            set {
                 this.estimatedDateAndTimeOfDepartureField = value;
             }
         }
-
-        /// <remarks/>
-        public EstimatedDateAndTimeOfArrivalType estimatedDateAndTimeOfArrival
-        {
-            get
-            {
+        
+        public EstimatedDateAndTimeOfArrivalType estimatedDateAndTimeOfArrival {
+            get {
                 return this.estimatedDateAndTimeOfArrivalField;
             }
-            set
-            {
+            set {
                 this.estimatedDateAndTimeOfArrivalField = value;
             }
         }
-
-        /// <remarks/>
-        public string conveyanceReferenceNumber
-        {
-            get
-            {
+        
+        public string conveyanceReferenceNumber {
+            get {
                 return this.conveyanceReferenceNumberField;
             }
-            set
-            {
+            set {
                 this.conveyanceReferenceNumberField = value;
             }
         }
-
-        /// <remarks/>
-        [XmlElementAttribute("countriesOfRoutingOfMeansOfTransport")]
-        public CountriesOfRoutingOfMeansOfTransportType[] countriesOfRoutingOfMeansOfTransport
-        {
-            get
-            {
+        
+        [XmlElement("countriesOfRoutingOfMeansOfTransport")]
+        public CountriesOfRoutingOfMeansOfTransportType[] countriesOfRoutingOfMeansOfTransport {
+            get {
                 return this.countriesOfRoutingOfMeansOfTransportField;
             }
-            set
-            {
+            set {
                 this.countriesOfRoutingOfMeansOfTransportField = value;
             }
         }

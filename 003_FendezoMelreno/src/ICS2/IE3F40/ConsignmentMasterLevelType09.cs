@@ -1,15 +1,21 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
 using System.Xml.Serialization;
 
 namespace Fendezo.Melreno.ICS2.IE3F40
 {
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:wco:datamodel:eu:ics2:3")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public class ConsignmentMasterLevelType09 {
+    [System.Serializable]
+    [GeneratedCode("xsd", "4.8.3928.0")]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    [XmlType(Namespace="urn:wco:datamodel:eu:ics2:3")]
+    public partial class ConsignmentMasterLevelType09 {
         
-        private PlaceOfAcceptanceType placeOfAcceptanceField;
+        private string containerIndicatorField;
+        
+        private ReceptacleType[] receptacleField;
         
         private SupportingDocumentsType[] supportingDocumentsField;
         
@@ -21,30 +27,40 @@ namespace Fendezo.Melreno.ICS2.IE3F40
         
         private ConsignorType consignorField;
         
-        private TransportChargesType transportChargesField;
-        
-        private PlaceOfDeliveryType placeOfDeliveryField;
-        
-        private ConsignmentHouseLevelType05[] consignmentHouseLevelField;
-        
         private PlaceOfLoadingType placeOfLoadingField;
         
+        private PassiveBorderTransportMeansType03[] passiveBorderTransportMeansField;
+        
         private TransportDocumentMasterLevelType transportDocumentMasterLevelField;
-
+        
+        private TransportEquipmentType[] transportEquipmentField;
+        
         private ReferenceNumberUCRType referenceNumberUCRField;
         
         private PlaceOfUnloadingType placeOfUnloadingField;
         
-        public PlaceOfAcceptanceType placeOfAcceptance {
+
+        [XmlElement(DataType="token")]
+        public string containerIndicator {
             get {
-                return this.placeOfAcceptanceField;
+                return this.containerIndicatorField;
             }
             set {
-                this.placeOfAcceptanceField = value;
+                this.containerIndicatorField = value;
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("supportingDocuments")]
+        [XmlElement("receptacle")]
+        public ReceptacleType[] receptacle {
+            get {
+                return this.receptacleField;
+            }
+            set {
+                this.receptacleField = value;
+            }
+        }
+        
+        [XmlElement("supportingDocuments")]
         public SupportingDocumentsType[] supportingDocuments {
             get {
                 return this.supportingDocumentsField;
@@ -54,7 +70,7 @@ namespace Fendezo.Melreno.ICS2.IE3F40
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("additionalSupplyChainActor")]
+        [XmlElement("additionalSupplyChainActor")]
         public AdditionalSupplyChainActorType[] additionalSupplyChainActor {
             get {
                 return this.additionalSupplyChainActorField;
@@ -91,34 +107,6 @@ namespace Fendezo.Melreno.ICS2.IE3F40
             }
         }
         
-        public TransportChargesType transportCharges {
-            get {
-                return this.transportChargesField;
-            }
-            set {
-                this.transportChargesField = value;
-            }
-        }
-        
-        public PlaceOfDeliveryType placeOfDelivery {
-            get {
-                return this.placeOfDeliveryField;
-            }
-            set {
-                this.placeOfDeliveryField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute("consignmentHouseLevel")]
-        public ConsignmentHouseLevelType05[] consignmentHouseLevel {
-            get {
-                return this.consignmentHouseLevelField;
-            }
-            set {
-                this.consignmentHouseLevelField = value;
-            }
-        }
-        
         public PlaceOfLoadingType placeOfLoading {
             get {
                 return this.placeOfLoadingField;
@@ -128,12 +116,32 @@ namespace Fendezo.Melreno.ICS2.IE3F40
             }
         }
         
+        [XmlElement("passiveBorderTransportMeans")]
+        public PassiveBorderTransportMeansType03[] passiveBorderTransportMeans {
+            get {
+                return this.passiveBorderTransportMeansField;
+            }
+            set {
+                this.passiveBorderTransportMeansField = value;
+            }
+        }
+        
         public TransportDocumentMasterLevelType transportDocumentMasterLevel {
             get {
                 return this.transportDocumentMasterLevelField;
             }
             set {
                 this.transportDocumentMasterLevelField = value;
+            }
+        }
+        
+        [XmlElement("transportEquipment")]
+        public TransportEquipmentType[] transportEquipment {
+            get {
+                return this.transportEquipmentField;
+            }
+            set {
+                this.transportEquipmentField = value;
             }
         }
         

@@ -21,7 +21,7 @@ namespace Fendezo.Melreno.ICS2.IE3R03
 
         private BinaryFileType[] binaryFileField;
 
-        private FacilityPlaceType facilityPlaceField;
+        private FacilityPlaceType02 facilityPlaceField;
 
         private TransportDocumentHouseLevelType transportDocumentHouseLevelField;
 
@@ -89,7 +89,7 @@ namespace Fendezo.Melreno.ICS2.IE3R03
             }
         }
 
-        public FacilityPlaceType facilityPlace
+        public FacilityPlaceType02 facilityPlace
         {
             get
             {

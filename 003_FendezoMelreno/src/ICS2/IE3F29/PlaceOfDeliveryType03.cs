@@ -1,22 +1,20 @@
 using System.Xml.Serialization;
 
-namespace Fendezo.Melreno.ICS2.IE3F40
+namespace Fendezo.Melreno.ICS2.IE3F29
 {
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
     [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:wco:datamodel:eu:ics2:3")]
-    public partial class PlaceOfDeliveryType {
-
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:wco:datamodel:eu:ics2:2")]
+    public class PlaceOfDeliveryType03 {
+        
         private string locationField;
-
+        
         private string uNLOCODEField;
+        
+        private AddressType05 addressField;
 
-        private AddressType02 addressField;
-
-        /// <remarks/>
         public string location {
             get {
                 return this.locationField;
@@ -26,7 +24,6 @@ namespace Fendezo.Melreno.ICS2.IE3F40
             }
         }
 
-        /// <remarks/>
         public string UNLOCODE {
             get {
                 return this.uNLOCODEField;
@@ -36,8 +33,7 @@ namespace Fendezo.Melreno.ICS2.IE3F40
             }
         }
 
-        /// <remarks/>
-        public AddressType02 address {
+        public AddressType05 address {
             get {
                 return this.addressField;
             }

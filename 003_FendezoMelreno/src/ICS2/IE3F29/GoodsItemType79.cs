@@ -2,13 +2,12 @@ using System.Xml.Serialization;
 
 namespace Fendezo.Melreno.ICS2.IE3F29
 {
-    /// <remarks/>
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:wco:datamodel:eu:ics2:2")]
-    public class GoodsItemType77 {
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class GoodsItemType79 {
         
         private decimal goodsItemNumberField;
         
@@ -22,9 +21,10 @@ namespace Fendezo.Melreno.ICS2.IE3F29
         
         private WeightType weightField;
         
-        private PackagingType packagingField;
+        private PackagingType08[] packagingField;
         
-        /// <remarks/>
+        private TransportEquipmentType[] transportEquipmentField;
+        
         public decimal goodsItemNumber {
             get {
                 return this.goodsItemNumberField;
@@ -34,7 +34,6 @@ namespace Fendezo.Melreno.ICS2.IE3F29
             }
         }
         
-        /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("supportingDocuments")]
         public SupportingDocumentsType[] supportingDocuments {
             get {
@@ -45,7 +44,6 @@ namespace Fendezo.Melreno.ICS2.IE3F29
             }
         }
         
-        /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("additionalInformation")]
         public AdditionalInformationType02[] additionalInformation {
             get {
@@ -56,7 +54,6 @@ namespace Fendezo.Melreno.ICS2.IE3F29
             }
         }
         
-        /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("additionalSupplyChainActor")]
         public AdditionalSupplyChainActorType06[] additionalSupplyChainActor {
             get {
@@ -67,7 +64,6 @@ namespace Fendezo.Melreno.ICS2.IE3F29
             }
         }
         
-        /// <remarks/>
         public CommodityType07 commodity {
             get {
                 return this.commodityField;
@@ -77,7 +73,6 @@ namespace Fendezo.Melreno.ICS2.IE3F29
             }
         }
         
-        /// <remarks/>
         public WeightType weight {
             get {
                 return this.weightField;
@@ -87,13 +82,23 @@ namespace Fendezo.Melreno.ICS2.IE3F29
             }
         }
         
-        /// <remarks/>
-        public PackagingType packaging {
+        [System.Xml.Serialization.XmlElementAttribute("packaging")]
+        public PackagingType08[] packaging {
             get {
                 return this.packagingField;
             }
             set {
                 this.packagingField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("transportEquipment")]
+        public TransportEquipmentType[] transportEquipment {
+            get {
+                return this.transportEquipmentField;
+            }
+            set {
+                this.transportEquipmentField = value;
             }
         }
     }

@@ -1,20 +1,19 @@
-using System.Diagnostics;
 using System.Xml.Serialization;
 
-namespace Fendezo.Melreno.ICS2.IE3F40
+namespace Fendezo.Melreno.ICS2.IE3F29
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:wco:datamodel:eu:ics2:3")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:wco:datamodel:eu:ics2:2")]
     public partial class PlaceOfAcceptanceType02 {
         
         private string locationField;
         
         private string uNLOCODEField;
         
-        private AddressType02 addressField;
+        private AddressType05 addressField;
         
         public string location {
             get {
@@ -34,7 +33,7 @@ namespace Fendezo.Melreno.ICS2.IE3F40
             }
         }
         
-        public AddressType02 address {
+        public AddressType05 address {
             get {
                 return this.addressField;
             }

@@ -2,24 +2,21 @@ using System.Xml.Serialization;
 
 namespace Fendezo.Melreno.ICS2.IE3A42
 {
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:wco:datamodel:eu:ics2:2")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class ActualDateAndTimeOfDepartureType
-    {
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:wco:datamodel:eu:ics2:2")]
+    public partial class EstimatedDateAndTimeOfDepartureType {
+        
         private System.DateTime itemField;
-
+        
         [System.Xml.Serialization.XmlElementAttribute("DateTime")]
-        public System.DateTime Item
-        {
-            get
-            {
+        public System.DateTime Item {
+            get {
                 return this.itemField;
             }
-            set
-            {
+            set {
                 this.itemField = value;
             }
         }

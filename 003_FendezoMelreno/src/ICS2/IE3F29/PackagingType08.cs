@@ -1,14 +1,13 @@
 using System.Xml.Serialization;
 
-namespace Fendezo.Melreno.ICS2.IE3F40
+namespace Fendezo.Melreno.ICS2.IE3F29
 {
-    /// <remarks/>
-    [System.Serializable()]
+    [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
-    [System.Diagnostics.DebuggerStepThrough()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:wco:datamodel:eu:ics2:3")]
-    public class PackagingType {
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:wco:datamodel:eu:ics2:2")]
+    public class PackagingType08 {
         
         private string shippingMarksField;
         
@@ -18,7 +17,6 @@ namespace Fendezo.Melreno.ICS2.IE3F40
         
         private string typeOfPackagesField;
 
-        /// <remarks/>
         public string shippingMarks {
             get {
                 return this.shippingMarksField;
@@ -27,8 +25,7 @@ namespace Fendezo.Melreno.ICS2.IE3F40
                 this.shippingMarksField = value;
             }
         }
-        
-        /// <remarks/>
+
         public decimal numberOfPackages {
             get {
                 return this.numberOfPackagesField;
@@ -37,8 +34,7 @@ namespace Fendezo.Melreno.ICS2.IE3F40
                 this.numberOfPackagesField = value;
             }
         }
-        
-        /// <remarks/>
+
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool numberOfPackagesSpecified {
             get {
@@ -48,8 +44,7 @@ namespace Fendezo.Melreno.ICS2.IE3F40
                 this.numberOfPackagesFieldSpecified = value;
             }
         }
-        
-        /// <remarks/>
+
         [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
         public string typeOfPackages {
             get {

@@ -1,47 +1,53 @@
 using System.Xml.Serialization;
 
-namespace Fendezo.Melreno.ICS2.IE3F40
+namespace Fendezo.Melreno.ICS2.IE3F29
 {
-    /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:wco:datamodel:eu:ics2:3")]
-    public partial class PlaceOfDeliveryType02 {
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:wco:datamodel:eu:ics2:2")]
+    public class PlaceOfAcceptanceType03
+    {
 
         private string locationField;
 
         private string uNLOCODEField;
 
-        private AddressType02 addressField;
+        private AddressType05 addressField;
 
-        /// <remarks/>
-        public string location {
-            get {
+        public string location
+        {
+            get
+            {
                 return this.locationField;
             }
-            set {
+            set
+            {
                 this.locationField = value;
             }
         }
 
-        /// <remarks/>
-        public string UNLOCODE {
-            get {
+        public string UNLOCODE
+        {
+            get
+            {
                 return this.uNLOCODEField;
             }
-            set {
+            set
+            {
                 this.uNLOCODEField = value;
             }
         }
 
-        /// <remarks/>
-        public AddressType02 address {
-            get {
+        public AddressType05 address
+        {
+            get
+            {
                 return this.addressField;
             }
-            set {
+            set
+            {
                 this.addressField = value;
             }
         }

@@ -1,24 +1,22 @@
 using System.Xml.Serialization;
 
-namespace Fendezo.Melreno.ICS2.IE3F40
+namespace Fendezo.Melreno.ICS2.IE3F29
 {
-    /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:wco:datamodel:eu:ics2:3")]
-    public partial class CommodityType {
-
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:wco:datamodel:eu:ics2:2")]
+    public partial class CommodityType06 {
+        
         private string descriptionOfGoodsField;
-
+        
         private string cusCodeField;
-
+        
         private CommodityCodeType commodityCodeField;
-
-        private DangerousGoodsType[] dangerousGoodsField;
-
-        /// <remarks/>
+        
+        private DangerousGoodsType02[] dangerousGoodsField;
+        
         public string descriptionOfGoods {
             get {
                 return this.descriptionOfGoodsField;
@@ -27,8 +25,7 @@ namespace Fendezo.Melreno.ICS2.IE3F40
                 this.descriptionOfGoodsField = value;
             }
         }
-
-        /// <remarks/>
+        
         [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
         public string cusCode {
             get {
@@ -38,8 +35,7 @@ namespace Fendezo.Melreno.ICS2.IE3F40
                 this.cusCodeField = value;
             }
         }
-
-        /// <remarks/>
+        
         public CommodityCodeType commodityCode {
             get {
                 return this.commodityCodeField;
@@ -48,10 +44,9 @@ namespace Fendezo.Melreno.ICS2.IE3F40
                 this.commodityCodeField = value;
             }
         }
-
-        /// <remarks/>
+        
         [System.Xml.Serialization.XmlElementAttribute("dangerousGoods")]
-        public DangerousGoodsType[] dangerousGoods {
+        public DangerousGoodsType02[] dangerousGoods {
             get {
                 return this.dangerousGoodsField;
             }

@@ -2,15 +2,18 @@ using System.Xml.Serialization;
 
 namespace Fendezo.Melreno.ICS2.IE3F29
 {
-    /// <remarks/>
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:wco:datamodel:eu:ics2:2")]
-    public class ConsignmentHouseLevelType108 {
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class ConsignmentHouseLevelType84 {
+        
+        private string containerIndicatorField;
         
         private decimal totalGrossMassField;
+        
+        private PlaceOfAcceptanceType03 placeOfAcceptanceField;
         
         private SupportingDocumentsType[] supportingDocumentsField;
         
@@ -20,19 +23,34 @@ namespace Fendezo.Melreno.ICS2.IE3F29
         
         private ConsigneeType consigneeField;
         
-        private GoodsItemType77[] goodsItemField;
+        private GoodsItemType79[] goodsItemField;
         
         private ConsignorType consignorField;
         
         private TransportChargesType02 transportChargesField;
         
+        private PlaceOfDeliveryType03 placeOfDeliveryField;
+        
         private CountriesOfRoutingOfConsignmentType03[] countriesOfRoutingOfConsignmentField;
+        
+        private NotifyPartyType02 notifyPartyField;
         
         private TransportDocumentHouseLevelType transportDocumentHouseLevelField;
         
+        private TransportEquipmentType[] transportEquipmentField;
+        
         private ReferenceNumberUCRType referenceNumberUCRField;
         
-        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string containerIndicator {
+            get {
+                return this.containerIndicatorField;
+            }
+            set {
+                this.containerIndicatorField = value;
+            }
+        }
+        
         public decimal totalGrossMass {
             get {
                 return this.totalGrossMassField;
@@ -42,7 +60,15 @@ namespace Fendezo.Melreno.ICS2.IE3F29
             }
         }
         
-        /// <remarks/>
+        public PlaceOfAcceptanceType03 placeOfAcceptance {
+            get {
+                return this.placeOfAcceptanceField;
+            }
+            set {
+                this.placeOfAcceptanceField = value;
+            }
+        }
+        
         [System.Xml.Serialization.XmlElementAttribute("supportingDocuments")]
         public SupportingDocumentsType[] supportingDocuments {
             get {
@@ -53,7 +79,6 @@ namespace Fendezo.Melreno.ICS2.IE3F29
             }
         }
         
-        /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("additionalInformation")]
         public AdditionalInformationType[] additionalInformation {
             get {
@@ -64,7 +89,6 @@ namespace Fendezo.Melreno.ICS2.IE3F29
             }
         }
         
-        /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("additionalSupplyChainActor")]
         public AdditionalSupplyChainActorType06[] additionalSupplyChainActor {
             get {
@@ -75,7 +99,6 @@ namespace Fendezo.Melreno.ICS2.IE3F29
             }
         }
         
-        /// <remarks/>
         public ConsigneeType consignee {
             get {
                 return this.consigneeField;
@@ -85,9 +108,8 @@ namespace Fendezo.Melreno.ICS2.IE3F29
             }
         }
         
-        /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("goodsItem")]
-        public GoodsItemType77[] goodsItem {
+        public GoodsItemType79[] goodsItem {
             get {
                 return this.goodsItemField;
             }
@@ -96,7 +118,6 @@ namespace Fendezo.Melreno.ICS2.IE3F29
             }
         }
         
-        /// <remarks/>
         public ConsignorType consignor {
             get {
                 return this.consignorField;
@@ -106,7 +127,6 @@ namespace Fendezo.Melreno.ICS2.IE3F29
             }
         }
         
-        /// <remarks/>
         public TransportChargesType02 transportCharges {
             get {
                 return this.transportChargesField;
@@ -116,7 +136,15 @@ namespace Fendezo.Melreno.ICS2.IE3F29
             }
         }
         
-        /// <remarks/>
+        public PlaceOfDeliveryType03 placeOfDelivery {
+            get {
+                return this.placeOfDeliveryField;
+            }
+            set {
+                this.placeOfDeliveryField = value;
+            }
+        }
+        
         [System.Xml.Serialization.XmlElementAttribute("countriesOfRoutingOfConsignment")]
         public CountriesOfRoutingOfConsignmentType03[] countriesOfRoutingOfConsignment {
             get {
@@ -127,7 +155,15 @@ namespace Fendezo.Melreno.ICS2.IE3F29
             }
         }
         
-        /// <remarks/>
+        public NotifyPartyType02 notifyParty {
+            get {
+                return this.notifyPartyField;
+            }
+            set {
+                this.notifyPartyField = value;
+            }
+        }
+        
         public TransportDocumentHouseLevelType transportDocumentHouseLevel {
             get {
                 return this.transportDocumentHouseLevelField;
@@ -137,7 +173,16 @@ namespace Fendezo.Melreno.ICS2.IE3F29
             }
         }
         
-        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("transportEquipment")]
+        public TransportEquipmentType[] transportEquipment {
+            get {
+                return this.transportEquipmentField;
+            }
+            set {
+                this.transportEquipmentField = value;
+            }
+        }
+        
         public ReferenceNumberUCRType referenceNumberUCR {
             get {
                 return this.referenceNumberUCRField;
