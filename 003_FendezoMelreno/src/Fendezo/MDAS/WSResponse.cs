@@ -798,10 +798,10 @@ namespace Fendezo.MDAS
       // Expects certificate bytes; new X509Certificate2 throws on null or invalid data.
       this.certificate = new MDASCertificate(new X509Certificate2(_representative.certificate));
       this.admin = false;
-      // Admin is true if any role is REPRESENTATIVE_ADMINISTRATOR.
+      // Admin is true if any role is ADMINISTRATOR.
       foreach (RepresentantRole role in _fullrepresentative.roles)
       {
-        if (role == RepresentantRole.REPRESENTATIVE_ADMINISTRATOR)
+        if (role == RepresentantRole.ADMINISTRATOR)
         {
           this.admin = true;
           break;
@@ -865,7 +865,7 @@ namespace Fendezo.MDAS
       bool _administrator = false;
       foreach (RepresentantRole role in _correspondent.assignedRoles)
       {
-        if (role == RepresentantRole.REPRESENTATIVE_ADMINISTRATOR)
+        if (role == RepresentantRole.ADMINISTRATOR)
         {
           _administrator = true;
         }

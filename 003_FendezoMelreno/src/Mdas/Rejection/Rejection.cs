@@ -47,7 +47,7 @@ namespace Fendezo.Melreno.Mdas.Rejection
             return rejection;
         }
 
-        public static Rejection FromNtksResponse(Ncts.NctsResponse response)
+        public static Rejection FromNtksResponse(Fendezo.Ncts.NctsResponse response)
         {
             var rejection = new Rejection();
             rejection.Header = new Header();
