@@ -15,6 +15,19 @@ namespace Fendezo.Soldavik.Core.Controls
             get { return this.uiControls; }
         }
 
+        public override void Initialize(Factory factory)
+        {
+            base.Initialize(factory);
+            this.InitializeComponent();
+        }
+
+        /// <summary>
+        /// Where a derived container adds its members; runs from Initialize.
+        /// </summary>
+        protected virtual void InitializeComponent()
+        {
+        }
+
         protected override IUiControl CreateControl()
         {
             return this.Fill(this.Factory.UserInterface.Containers.Panel);

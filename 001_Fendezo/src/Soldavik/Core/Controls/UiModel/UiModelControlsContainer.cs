@@ -66,6 +66,14 @@ namespace Fendezo.Soldavik.Core.Controls
             }
         }
 
+        /// <summary>
+        /// The control built by the last GetControl call, or null before it.
+        /// </summary>
+        public IUiControl Control
+        {
+            get { return this.control; }
+        }
+
         protected virtual IUiContainer CreateControl()
         {
             return this.factory.UserInterface.Containers.Panel;

@@ -59,6 +59,11 @@ namespace Fendezo.Soldavik.Core.UserInterface
         public abstract IUiPageFrameControl PageFrame { get; }
         public abstract IUiContainer Panel { get; }
         public abstract IUiSplitContainer SplitControl { get; }
+
+        /// <summary>
+        /// A web browser that shows the controls of the UiModelWebBrowserContainer given as its Model.
+        /// </summary>
+        public abstract IUiWebBrowserContainer WebBrowserContainer { get; }
     }
 
     public abstract class FilePickersFactory

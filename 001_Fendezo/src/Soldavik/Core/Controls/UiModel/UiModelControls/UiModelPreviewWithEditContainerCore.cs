@@ -31,7 +31,7 @@ namespace Fendezo.Soldavik.Core.Controls.UiModel.UiModelControls
         private Func<Rectangle, object, UiModelSimpleEditForm> getEditContainer;
         private Func<string> getInformationText;
         private Func<Factory, IUiControl> additionalTopLeftControls;
-        protected IUiWebBrowser webControl;
+        protected IUiWebBrowserContainer webControl;
         #endregion
         /// <summary>
         /// Set together with webControl in GetWebPreviewContainer. UpdatePreviewWebControlContainer
@@ -282,7 +282,7 @@ namespace Fendezo.Soldavik.Core.Controls.UiModel.UiModelControls
             };
             webBrowserPreview.Initialize(this.Factory);
             webBrowserPreview.UiDockStyle = UiDockStyle.Fill;
-            webControl = (IUiWebBrowser)webBrowserPreview.GetControl();
+            webControl = (IUiWebBrowserContainer)webBrowserPreview.GetControl();
             return webControl;
         }
 

@@ -63,7 +63,7 @@ namespace Fendezo.Soldavik.Core.Controls.UiModel.UiModelControls
             };
             webBrowserPreview.Initialize(this.Factory);
             webBrowserPreview.UiDockStyle = UiDockStyle.Fill;
-            webControl = (IUiWebBrowser)webBrowserPreview.GetControl();
+            webControl = (IUiWebBrowserContainer)webBrowserPreview.GetControl();
             // This is the only difference from the base container: commands raised by the HTML
             // page are routed to MethodsForHtml.
             webControl.CommandExecuted += OnCommandExecuted;                       
