@@ -10,9 +10,12 @@ namespace Fendezo.Soldavik.Core.TableData
         public TableData()
         {
             Columns = new List<TableDataColumn>();
+            Rows = new List<TableDataRow>();
         }
 
         public List<TableDataColumn> Columns { get; private set; }
+
+        public List<TableDataRow> Rows { get; private set; }
     }
 
     /// <summary>
@@ -24,5 +27,8 @@ namespace Fendezo.Soldavik.Core.TableData
         public string Key { get; set; }
         public string Caption { get; set; }
         public string Path { get; set; }
+        public string GroupKey { get; set; }
+        public int Width { get; set; }
+        public Fendezo.Soldavik.Core.Controls.QueryFieldType ValueType { get; set; }
     }
 }

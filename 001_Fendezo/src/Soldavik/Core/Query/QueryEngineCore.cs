@@ -8,13 +8,11 @@ using System.Text;
 using System.Threading;
 using Fendezo.Framework.Core;
 using Fendezo.Framework.Core.Application;
-using Fendezo.Framework.Core.Logging;
 using Fendezo.Soldavik.Core.Controls;
 using Fendezo.Soldavik.Core.Orm;
 using Fendezo.Soldavik.Core.Query;
 using Fendezo.Soldavik.Core.Utilities;
 using Fendezo.Soldavik.Core.Application;
-using Fendezo.Soldavik.Core.State;
 
 #pragma warning disable 1591
 

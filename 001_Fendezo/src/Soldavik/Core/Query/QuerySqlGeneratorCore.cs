@@ -336,7 +336,7 @@ namespace Fendezo.Soldavik.Core.Query
             }
             else
             {
-                if (item.JoinType == JoinType.Outer)
+                if (item.JoinType == QueryJoinType.Left)
                 {
                     from = " LEFT JOIN ";
                 }

@@ -29,6 +29,47 @@ namespace Fendezo.Soldavik.Core.Query
 
         public QueryTemplateCore Parent { get; set; }
 
+        /// <summary>
+        /// A field always selected together with this one (for example the key behind a
+        /// description).
+        /// </summary>
+        public TemplateField LinkField { get; set; }
+
+        /// <summary>
+        /// The field is a result of the grouping query (an aggregate), so it is sorted by its
+        /// result column name.
+        /// </summary>
+        public bool IsGroupResult { get; set; }
+
+        /// <summary>
+        /// The name of the column the field comes back under.
+        /// </summary>
+        public string ResultFieldName
+        {
+            get { return Key; }
+        }
+
+        /// <summary>
+        /// The header captions of the templates the field comes through, from the outermost one.
+        /// </summary>
+        public string HeaderPath
+        {
+            get
+            {
+                var path = new System.Collections.Generic.List<string>();
+                for (QueryTemplateCore template = Parent; template != null && template.Parent != null; template = template.Parent)
+                {
+                    path.Insert(0, template.HeaderText);
+                }
+                return string.Join(" / ", path);
+            }
+        }
+
+        public TemplateField GetLinkField()
+        {
+            return LinkField;
+        }
+
         public override string ToString()
         {
             return Key;

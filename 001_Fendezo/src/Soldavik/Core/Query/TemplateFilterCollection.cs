@@ -13,6 +13,14 @@ namespace Fendezo.Soldavik.Core.Query
         {
             get { return this.ToList(); }
         }
+
+        /// <summary>
+        /// Removes every condition, those waiting for a value included.
+        /// </summary>
+        public void FullClear()
+        {
+            Clear();
+        }
     }
 
     /// <summary>
