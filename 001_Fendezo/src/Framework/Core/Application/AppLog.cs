@@ -48,5 +48,14 @@ namespace Fendezo.Framework.Core.Application
             (logger as IDisposable)?.Dispose();
             logger = null;
         }
+
+        /// <summary>
+        /// Called by an environment that closes: records it, then closes the log.
+        /// </summary>
+        public static void Close(IApplicationEnvironment environment)
+        {
+            LogInfo("Closing " + environment?.GetType().FullName);
+            Close();
+        }
     }
 }
