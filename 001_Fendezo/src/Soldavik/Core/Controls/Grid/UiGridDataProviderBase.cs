@@ -1,6 +1,4 @@
 using Fendezo.Framework.Core.Application;
-using Fendezo.Framework.Core.Json;
-using Fendezo.Framework.Core.Query;
 using Fendezo.Soldavik.Core.Orm;
 using Fendezo.Soldavik.Core.Query;
 using System;
