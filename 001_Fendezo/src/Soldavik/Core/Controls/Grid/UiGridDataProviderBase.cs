@@ -173,7 +173,7 @@ namespace Fendezo.Soldavik.Core.Controls.Grid
 				return null;
 			}
 
-			return GridContents.History;
+			return (IEnumerable)GridContents.History;
 		}
 		public virtual IEnumerable GetFavoritesData()
 		{

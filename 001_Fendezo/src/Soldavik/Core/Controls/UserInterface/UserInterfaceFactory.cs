@@ -130,6 +130,7 @@ namespace Fendezo.Soldavik.Core.UserInterface
 
     public abstract class ProgressFactory
     {
+        public abstract IUiProgressControl ProgressBar { get; }
         public abstract IUiBindableControl ProgressTextBox { get; }
     }
 

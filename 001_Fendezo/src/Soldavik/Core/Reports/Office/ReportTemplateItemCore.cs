@@ -5,12 +5,8 @@ using System.Diagnostics;
 using System.IO;
 using System.Windows.Forms;
 using Fendezo.Framework.Core.Reports;
-using Fendezo.Framework.Core.AssemblyCache;
 using Fendezo.Framework.Core.Documents;
-using Fendezo.Framework.Core.IO;
 using Fendezo.Soldavik.Basic.Documents;
-using Fendezo.Soldavik.Basic.Email;
-using Fendezo.Soldavik.Basic.FileSystem;
 using Fendezo.Soldavik.Core.Application;
 using Fendezo.Soldavik.Core.Orm;
 
