@@ -1,6 +1,4 @@
 using Fendezo.Framework.Core.Application;
-using Fendezo.Framework.Core.Json;
-using Fendezo.Framework.Core.Query;
 using Fendezo.Soldavik.Core.Orm;
 using Fendezo.Soldavik.Core.Query;
 using System;
@@ -175,7 +173,7 @@ namespace Fendezo.Soldavik.Core.Controls.Grid
 				return null;
 			}
 
-			return GridContents.History;
+			return (IEnumerable)GridContents.History;
 		}
 		public virtual IEnumerable GetFavoritesData()
 		{
