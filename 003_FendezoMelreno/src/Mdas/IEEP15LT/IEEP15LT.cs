@@ -1,3 +1,4 @@
+using Fendezo.Melreno.Mdas.Messages;
 using System.Xml.Serialization;
 
 namespace Fendezo.Melreno.Mdas.IEEP15LT
@@ -8,7 +9,7 @@ namespace Fendezo.Melreno.Mdas.IEEP15LT
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://rep.xmlstandards.eu/icdts/LT/schemas/v1r0/IEEP15LT.xsd")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://rep.xmlstandards.eu/icdts/LT/schemas/v1r0/IEEP15LT.xsd", IsNullable = false)]
-    public class IEEP15LT
+    public class IEEP15LT : PeriodicalMdasMessageBase
     {
         private IEEP15LTPeriodicalDeclaration periodicalDeclarationField;
         private string messageIdField;

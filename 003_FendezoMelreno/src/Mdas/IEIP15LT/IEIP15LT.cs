@@ -1,3 +1,4 @@
+using Fendezo.Melreno.Mdas.Messages;
 using System.Xml.Serialization;
 
 namespace Fendezo.Melreno.Mdas.IEIP15LT
@@ -8,7 +9,7 @@ namespace Fendezo.Melreno.Mdas.IEIP15LT
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://rep.xmlstandards.eu/icdts/LT/schemas/v1r0/IEIP15LT.xsd")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://rep.xmlstandards.eu/icdts/LT/schemas/v1r0/IEIP15LT.xsd", IsNullable = false)]
-    public class IEIP15LT
+    public class IEIP15LT : PeriodicalMdasMessageBase
     {
         private IEIP15LTPeriodicalDeclaration periodicalDeclarationField;
         private string messageIdField;

@@ -1922,7 +1922,7 @@ namespace Fendezo.Melreno.Mdas.Messages
 
         public virtual void AdditionalFill() { }
 
-        public void FillLogMessage(object logMessage)
+        public void FillLogMessage()
         { }
 
         /// <summary>
