@@ -126,5 +126,15 @@ namespace Fendezo.Tests.Mdas
                 listener.Stop();
             }
         }
+
+        [Fact]
+        public void LogRequestInfo_NamesTheResultIgnoringCase()
+        {
+            var sent = new LogRequestInfo(LogRequestInfo.Function.SendMessage, "Ok");
+            Assert.Equal(LogRequestInfo.Function.SendMessage, sent.FunctionFrom);
+            Assert.Equal(LogRequestInfo.RequestResult.OK, sent.FunctionRequestResult);
+            Assert.Equal(LogRequestInfo.RequestResult.FAIL, new LogRequestInfo(LogRequestInfo.Function.GetMessage, "fail").FunctionRequestResult);
+            Assert.Equal(LogRequestInfo.RequestResult.EXCEPTION, new LogRequestInfo(LogRequestInfo.Function.GetMessList, "NotSent").FunctionRequestResult);
+        }
     }
 }
