@@ -472,30 +472,6 @@ namespace Fendezo.Melreno.Mdas.IE599LT {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://rep.xmlstandards.eu/icdts/LT/schemas/v1r9/IE599LT.xsd")]
     public partial class IE599LTHeaderSealsInfo {
-        
-        private decimal sealsNumberField;
-        
-        private string[] sealsIdField;
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public decimal sealsNumber {
-            get {
-                return this.sealsNumberField;
-            }
-            set {
-                this.sealsNumberField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute("SealsId")]
-        public string[] SealsId {
-            get {
-                return this.sealsIdField;
-            }
-            set {
-                this.sealsIdField = value;
-            }
-        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]

@@ -369,30 +369,6 @@ namespace Fendezo.Melreno.Mdas.IES29LT {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://rep.xmlstandards.eu/icdts/LT/schemas/v1r0/IES29LT.xsd")]
     public partial class IES29LTHeaderSealsInfo {
-        
-        private decimal sealsNumberField;
-        
-        private string[] sealsIdField;
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public decimal sealsNumber {
-            get {
-                return this.sealsNumberField;
-            }
-            set {
-                this.sealsNumberField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute("SealsId")]
-        public string[] SealsId {
-            get {
-                return this.sealsIdField;
-            }
-            set {
-                this.sealsIdField = value;
-            }
-        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
