@@ -56,7 +56,9 @@ namespace Fendezo.Soldavik.Core.Query
                 QueryEngineCore engine;
                 if (!engines.TryGetValue(item.QueryId, out engine))
                 {
-                    engine = manager.GetQueryEngine(manager.Environment, template);
+                    // The template comes from the manager's cache: it is registered already.
+                    engine = manager.GetQueryEngine(manager.Environment, template, true, false);
+                    engine.Initialize(manager.Environment.UserName);
                     engines.Add(item.QueryId, engine);
                 }
                 try

@@ -1,0 +1,277 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using Fendezo.Soldavik;
+using Fendezo.Soldavik.Core.Controls;
+using Fendezo.Soldavik.Core.Orm;
+using Fendezo.Soldavik.Core.Query;
+using Fendezo.Tests.Orm;
+using Xunit;
+
+namespace Fendezo.Tests.Query
+{
+    /// <summary>
+    /// A query template over two ORM tables (orders joined to their customers) run by
+    /// QueryEngineCore against the MariaDB server of OrmTestEnvironment: the SQL that
+    /// QuerySqlGeneratorCore and FilterSqlGenerator write, and the rows it returns.
+    /// </summary>
+    public class QueryEngineTests : IDisposable
+    {
+        private readonly OrmTestEnvironment environment = new OrmTestEnvironment();
+
+        public QueryEngineTests()
+        {
+            environment.Application = new FendezoApplication(environment);
+            FendezoApplication.Initialize(environment);
+            Database database = environment.Database;
+            database.Execute("DROP TABLE IF EXISTS query_order");
+            database.Execute("DROP TABLE IF EXISTS query_customer");
+            database.Execute("CREATE TABLE query_customer (Id INT PRIMARY KEY, Name VARCHAR(40))");
+            database.Execute("CREATE TABLE query_order (Id INT PRIMARY KEY, Code VARCHAR(20), Amount DECIMAL(12,2), Created DATETIME NULL, Active TINYINT(1), CustomerId INT)");
+            database.Execute("INSERT INTO query_customer VALUES (1, 'Alpha'), (2, 'Beta')");
+            database.Execute("INSERT INTO query_order VALUES (1, 'A-1', 10, '2024-01-05', 1, 1), (2, 'A-2', 20, '2024-02-10', 1, 2), (3, 'A-3', 60, '2024-02-20', 1, 1), " +
+                             "(4, 'A-4', 70, '2024-03-01', 0, 2), (5, 'A-5', 30, '2024-03-15', 1, 2), (6, 'A-6', 40, NULL, 1, 1)");
+        }
+
+        public void Dispose()
+        {
+            environment.Database.Disconnect();
+            FendezoApplication.Initialize(null);
+        }
+
+        private class OrderQuery : QueryTemplateCore
+        {
+            public OrderQuery()
+            {
+                QueryId = "query_order";
+                KeyField = "ID";
+                FromExpression = "query_order o<<BG>>";
+                Fields.Add(new TemplateField("ID", "o<<BG>>.Id", QueryFieldType.Integer));
+                Fields.Add(new TemplateField("CODE", "o<<BG>>.Code", QueryFieldType.String));
+                Fields.Add(new TemplateField("AMOUNT", "o<<BG>>.Amount", QueryFieldType.Money));
+                Fields.Add(new TemplateField("CREATED", "o<<BG>>.Created", QueryFieldType.DateTime));
+                Fields.Add(new TemplateField("ACTIVE", "o<<BG>>.Active", QueryFieldType.Boolean));
+                QueryTemplateCore customer = new QueryTemplateCore
+                {
+                    HeaderText = "Customer",
+                    FromExpression = "query_customer c<<BG>>",
+                    JoinExpression = "c<<BG>>.Id = o<<BC>>.CustomerId"
+                };
+                customer.Fields.Add(new TemplateField("NAME", "c<<BG>>.Name", QueryFieldType.String));
+                Items.Add(customer);
+                DefaultColumns.Add(new ColumnItem(null, Fields["CODE"]));
+                DefaultColumns.Add(new ColumnItem(null, customer.Fields["NAME"]));
+                QueryResultCreator = () => new OrmEntityRowQueryResult<OrderRow>();
+            }
+
+            public override IEnumerable<FilterExpression> GetDefaultFilters()
+            {
+                yield return new FilterExpression(null, Fields["ACTIVE"], "YES", null);
+            }
+        }
+
+        public class OrderRow : OrmEntityRowCore
+        {
+            public int Id { get; set; }
+            public string Code { get; set; }
+            public decimal Amount { get; set; }
+        }
+
+        private QueryEngineCore NewEngine(int limit = 100)
+        {
+            QueryEngineCore engine = new QueryEngineCore(environment, new OrderQuery(), false, false);
+            engine.Initialize("test");
+            engine.Limit = limit;
+            return engine;
+        }
+
+        private static FilterExpression Filter(QueryEngineCore engine, string key, string operation, object value1, object value2 = null,
+            QueryLogicalOperation logical = QueryLogicalOperation.And)
+        {
+            return new FilterExpression(engine.CurrentSetting, engine.Fields[key], operation, new FilterValue(value1, value2)) { LogicalOperation = logical };
+        }
+
+        private static string[] Codes(DataRowCollection rows)
+        {
+            return rows.Cast<DataRow>().Select(row => (string)row["CODE"]).ToArray();
+        }
+
+        [Fact]
+        public void WritesTheSelectWithJoinsFiltersSortAndLimitAndRunsIt()
+        {
+            QueryEngineCore engine = NewEngine();
+            engine.Filters.Add(Filter(engine, "CODE", "=", "A-2"));
+            engine.Filters.Add(Filter(engine, "AMOUNT", ">=", 50m, logical: QueryLogicalOperation.Or));
+            engine.Sort.Add(new SortItem(engine.Fields["AMOUNT"], QuerySortType.Descending));
+
+            QuerySqlGeneratorCore generator = engine.GetSqlGenerator();
+            Assert.Equal("SELECT o.Id AS ID, o.Code AS CODE, c2.Name AS NAME2, o.Amount AS AMOUNT\n" +
+                         "FROM query_order o\n LEFT JOIN query_customer c2 ON c2.Id = o.CustomerId\n" +
+                         "WHERE (o.Active <> 0) AND (o.Code = @value10 OR o.Amount >= @value11)\n" +
+                         "ORDER BY o.Amount DESC\nLIMIT 100 ", generator.SqlSentenceString);
+            Assert.Equal("A-2", generator.SqlParameters.First(p => p.ParameterName == "@value10").Value);
+
+            DataRowCollection rows = engine.Execute(LimitExecuteMode.First);
+            Assert.Equal(new[] { "A-3", "A-2" }, Codes(rows));
+            Assert.Equal(new[] { "Alpha", "Beta" }, rows.Cast<DataRow>().Select(row => (string)row["NAME2"]));
+        }
+
+        [Fact]
+        public void CountsAndSumsWithoutJoinsTheSummaryDoesNotNeed()
+        {
+            QueryEngineCore engine = NewEngine();
+            engine.Summary.Add(new SummaryItem(engine.Fields["AMOUNT"], QuerySummaryType.Sum));
+
+            QuerySqlGeneratorCore generator = engine.GetSqlGenerator();
+            generator.IsSummaryMode = true;
+            Assert.Equal("SELECT COUNT(*) AS COUNT, SUM(o.Amount) AS AMOUNT_SUM\nFROM query_order o\nWHERE o.Active <> 0\n", generator.SqlSummarySentenceString);
+
+            DataRow total = engine.ExecuteSummary()[0];
+            Assert.Equal(5, Convert.ToInt32(total["COUNT"]));
+            Assert.Equal(160m, Convert.ToDecimal(total["AMOUNT_SUM"]));
+            Assert.Equal(5, engine.LastSummaryCount);
+        }
+
+        [Fact]
+        public void GroupSummaryGivesOneRowPerGroup()
+        {
+            QueryEngineCore engine = NewEngine();
+            engine.Groups.Add(new GroupItem(engine.Fields["NAME2"]));
+            engine.Summary.Add(new SummaryItem(engine.Fields["AMOUNT"], QuerySummaryType.Max));
+
+            DataRow[] groups = engine.ExecuteGroupSummary().Cast<DataRow>().OrderBy(row => (string)row["NAME2"]).ToArray();
+
+            Assert.Equal(new[] { "Alpha", "Beta" }, groups.Select(row => (string)row["NAME2"]));
+            Assert.Equal(new[] { 3, 2 }, groups.Select(row => Convert.ToInt32(row["COUNT"])));
+            Assert.Equal(new[] { 60m, 30m }, groups.Select(row => Convert.ToDecimal(row["AMOUNT_SUM"])));
+            Assert.Contains("GROUP BY c2.Name\n", engine.LastExecuteSql);
+
+            // The rows of one group: its header row filters the group field.
+            QueryGroupResult group = new QueryGroupResult(engine, groups[1]);
+            Assert.Equal(new[] { "A-2", "A-5" }, Codes(engine.Execute(LimitExecuteMode.None, group)));
+        }
+
+        [Fact]
+        public void UnionFiltersRunAsUnionOfTheirParts()
+        {
+            QueryEngineCore engine = NewEngine();
+            engine.Filters.Add(Filter(engine, "CODE", "=", "A-1"));
+            engine.Filters.Add(Filter(engine, "AMOUNT", ">=", 50m, logical: QueryLogicalOperation.Union));
+            engine.Summary.Add(new SummaryItem(engine.Fields["AMOUNT"], QuerySummaryType.Sum));
+
+            Assert.Contains("UNION", engine.GetSqlGenerator().SqlSentenceString);
+            Assert.Equal(new[] { "A-1", "A-3" }, Codes(engine.Execute(LimitExecuteMode.First)));
+
+            DataRow total = engine.ExecuteSummary()[0];
+            Assert.Equal(2, Convert.ToInt32(total["COUNT"]));
+            Assert.Equal(70m, Convert.ToDecimal(total["AMOUNT_SUM"]));
+        }
+
+        [Fact]
+        public void BracketsGroupFiltersAndAnOpenOneClosesAtTheEnd()
+        {
+            QueryEngineCore engine = NewEngine();
+            FilterExpression first = Filter(engine, "CODE", "=", "A-1");
+            first.HasBeginBracket = true;
+            FilterExpression second = Filter(engine, "CODE", "=", "A-2", logical: QueryLogicalOperation.Or);
+            engine.Filters.Add(first);
+            engine.Filters.Add(second);
+            engine.Filters.Add(Filter(engine, "AMOUNT", ">=", 15m));
+
+            Assert.Equal("WHERE (o.Active <> 0) AND ((o.Code = @value10 OR o.Code = @value11 AND o.Amount >= @value12))\n",
+                engine.GetSqlGenerator().WhereString);
+            Assert.Equal(new[] { "A-1", "A-2" }, Codes(engine.Execute()));
+
+            second.HasEndBracket = true;
+            Assert.Equal(new[] { "A-2" }, Codes(engine.Execute()));
+        }
+
+        [Fact]
+        public void QuickSearchAndQuickFiltersNarrowTheRows()
+        {
+            QueryEngineCore engine = NewEngine();
+            engine.QuickSearchText = "bet";
+            Assert.Equal(new[] { "A-2", "A-5" }, Codes(engine.Execute()));
+
+            engine.QuickSearchText = "";
+            QuickFilterExpression byDate = new QuickFilterExpression(engine.CurrentSetting, engine.Fields["CREATED"], "BETWEEN");
+            engine.QuickFilter.Add(byDate);
+            byDate.FilterValue.Value1 = new DateTimeFilterValue(DateTimeFilterValueMode.Manual, new DateTime(2024, 2, 1), 0, null, QueryFieldType.DateTime);
+            Assert.Equal(new[] { "A-2", "A-3", "A-5" }, Codes(engine.Execute()));
+        }
+
+        [Theory]
+        [InlineData(LimitExecuteMode.First, 0, new[] { "A-1", "A-2" })]
+        [InlineData(LimitExecuteMode.Next, 2, new[] { "A-3", "A-5" })]
+        [InlineData(LimitExecuteMode.Last, 4, new[] { "A-6" })]
+        [InlineData(LimitExecuteMode.Explicit, 3, new[] { "A-5", "A-6" })]
+        public void LimitModesMoveThePage(LimitExecuteMode mode, int firstRecord, string[] codes)
+        {
+            QueryEngineCore engine = NewEngine(2);
+            engine.ExecuteSummary();
+            engine.LimitFirstRecord = mode == LimitExecuteMode.Explicit ? 3 : 0;
+
+            DataRowCollection rows = engine.Execute(mode);
+
+            Assert.Equal(firstRecord, engine.LimitFirstRecord);
+            Assert.Equal(codes, Codes(rows));
+        }
+
+        [Fact]
+        public void PagingStaysWithinTheRecords()
+        {
+            QueryEngineCore engine = NewEngine(2);
+            engine.ExecuteSummary();
+
+            engine.Execute(LimitExecuteMode.Prev);
+            Assert.Equal(0, engine.LimitFirstRecord);
+            engine.LimitFirstRecord = 4;
+            engine.Execute(LimitExecuteMode.Next);
+            Assert.Equal(4, engine.LimitFirstRecord);
+            engine.LimitFirstRecord = 3;
+            engine.Execute(LimitExecuteMode.Prev);
+            Assert.Equal(0, engine.LimitFirstRecord);
+        }
+
+        [Fact]
+        public void ResultOfLastRecordsComesInKeyOrderWithOrmRecords()
+        {
+            QueryEngineCore engine = NewEngine(2);
+            engine.LoadRecordsType = LoadRecordsType.LastRecords;
+            engine.CreateResult();
+
+            Assert.Equal(new[] { "A-5", "A-6" }, Codes(engine.Result.Rows));
+            Assert.Equal(5, engine.Result.LastSummaryCount);
+            Assert.Equal(new[] { 5, 6 }, engine.Result.OrmEntityRowQueryResult.Cast<OrderRow>().Select(row => row.Id));
+            Assert.Contains("ORDER BY o.Id DESC", engine.LastExecuteSql ?? engine.GetSqlGenerator().SqlSentenceString);
+        }
+
+        [Fact]
+        public void SettingsGoToXmlAndBack()
+        {
+            QueryManagerCore manager = new QueryManagerCore(environment);
+            QueryEngineCore engine = manager.GetQueryEngine(environment, new OrderQuery(), false, false);
+            manager.RegisterTemplate(engine.QueryTemplateCore);
+            engine.Initialize("test");
+            QuerySettingCore setting = engine.CurrentSetting;
+            setting.Name = "Big";
+            setting.Filters.Add(Filter(engine, "AMOUNT", "BETWEEN", 25m, 65m));
+            setting.Filters.Add(new FilterExpression(setting, engine.Fields["CREATED"], "<=",
+                new FilterValue(new DateTimeFilterValue(DateTimeFilterValueMode.Today, null, 0, null, QueryFieldType.DateTime))));
+            setting.Sort.Add(new SortItem(engine.Fields["CODE"], QuerySortType.Descending));
+
+            System.IO.StringWriter writer = new System.IO.StringWriter();
+            manager.Export(setting, writer);
+            QuerySettingCore copy = manager.Deserialize(new System.IO.StringReader(writer.ToString())).Single();
+
+            Assert.Equal("Big", copy.Name);
+            Assert.Equal(new[] { "CODE", "NAME2" }, copy.Columns.Select(column => column.Key));
+            Assert.Equal(65m, copy.Filters[0].FilterValue.Value2);
+            Assert.Equal(DateTimeFilterValueMode.Today, ((DateTimeFilterValue)copy.Filters[1].FilterValue.Value1).Mode);
+            copy.Engine.Settings.Add(copy);
+            copy.Engine.SetCurrentSetting(copy);
+            Assert.Equal(new[] { "A-5", "A-3" }, Codes(copy.Engine.Execute()));
+        }
+    }
+}
