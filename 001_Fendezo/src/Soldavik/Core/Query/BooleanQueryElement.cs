@@ -6,7 +6,6 @@ using System.Linq;
 using System.Text;
 using Fendezo.Soldavik.Core.Orm;
 using Fendezo.Soldavik.Core.Controls;
-using Fendezo.Soldavik.Basic.Sys;
 
 namespace Fendezo.Soldavik.Core.Query
 {

@@ -16,7 +16,7 @@ namespace Fendezo.Soldavik.Core.Query
         Lazy<UiModelControl> hasSummaryCheckBox;
         Lazy<UiModelControl> summaryTypeComboBox;
         public QueryColumnItemUiModelController(Factory factory, IOrmDataRow dataEngine)
-            : base(factory, dataEngine)
+            : base(factory, (ColumnItem)dataEngine)
         {
         }
 

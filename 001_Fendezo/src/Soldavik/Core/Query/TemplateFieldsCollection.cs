@@ -77,6 +77,14 @@ namespace Fendezo.Soldavik.Core.Query
             return this[key] != null;
         }
 
+        /// <summary>
+        /// The items as text, for printing: each item's description, comma separated.
+        /// </summary>
+        public string Description
+        {
+            get { return string.Join(", ", this.Select(item => item.Description)); }
+        }
+
         public void ExecuteForEachField(ExecuteForEachFieldDelegate action)
         {
             foreach (T item in this.ToList())
@@ -116,6 +124,11 @@ namespace Fendezo.Soldavik.Core.Query
             get { return Field?.Key; }
         }
 
+        public virtual string Description
+        {
+            get { return Field?.Caption; }
+        }
+
         public virtual object Clone()
         {
             return MemberwiseClone();
@@ -138,6 +151,11 @@ namespace Fendezo.Soldavik.Core.Query
         }
 
         public QuerySortType SortType { get; set; }
+
+        public override string Description
+        {
+            get { return base.Description + (SortType == QuerySortType.Descending ? " DESC" : " ASC"); }
+        }
     }
 
     public class TemplateSortCollection : TemplateFieldItemsCollection<SortItem>
