@@ -6,6 +6,7 @@ using Fendezo.Soldavik;
 using Fendezo.Soldavik.Core.Controls;
 using Fendezo.Soldavik.Core.Orm;
 using Fendezo.Soldavik.Core.Query;
+using Fendezo.Soldavik.Core.TableData;
 using Fendezo.Tests.Orm;
 using Xunit;
 
@@ -245,6 +246,20 @@ namespace Fendezo.Tests.Query
             Assert.Equal(5, engine.Result.LastSummaryCount);
             Assert.Equal(new[] { 5, 6 }, engine.Result.OrmEntityRowQueryResult.Cast<OrderRow>().Select(row => row.Id));
             Assert.Contains("ORDER BY o.Id DESC", engine.LastExecuteSql ?? engine.GetSqlGenerator().SqlSentenceString);
+        }
+
+        [Fact]
+        public void FillsTableDataWithTheColumnsOfTheSetting()
+        {
+            QueryEngineCore engine = NewEngine();
+            engine.CurrentSetting.SetColumns("amount,CODE,missing");
+            engine.Filters.Add(Filter(engine, "CODE", "=", "A-3"));
+
+            TableData table = new TableData().FillFromQuery(engine, engine.Execute());
+
+            Assert.Equal(new[] { "CODE", "NAME2", "AMOUNT" }, table.Columns.Select(column => column.Key));
+            Assert.Equal(new[] { "", "Customer", "" }, table.Columns.Select(column => column.Path));
+            Assert.Equal(new object[] { "A-3", "Alpha", 60m }, table.Rows.Single().Values.Select(value => value.Value));
         }
 
         [Fact]
