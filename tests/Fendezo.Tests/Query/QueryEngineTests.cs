@@ -193,6 +193,7 @@ namespace Fendezo.Tests.Query
         {
             QueryEngineCore engine = NewEngine();
             engine.QuickSearchText = "bet";
+            Assert.Equal(2, Convert.ToInt32(engine.ExecuteSummary()[0]["COUNT"]));
             Assert.Equal(new[] { "A-2", "A-5" }, Codes(engine.Execute()));
 
             engine.QuickSearchText = "";

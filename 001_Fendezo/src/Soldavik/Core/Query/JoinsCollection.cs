@@ -77,6 +77,8 @@ namespace Fendezo.Soldavik.Core.Query
         private IEnumerable<TemplateField> GetUsedFields()
         {
             List<TemplateField> fields = new List<TemplateField>();
+            // Building the select list also fills the quick search fields.
+            TemplateFieldsCollection selects = engine.Selects;
             fields.Add(engine.KeyField);
             AddFilterFields(fields, engine.DefaultFilters);
             AddFilterFields(fields, engine.Filters);
@@ -91,7 +93,7 @@ namespace Fendezo.Soldavik.Core.Query
             }
             if (!isSummary)
             {
-                fields.AddRange(engine.Selects);
+                fields.AddRange(selects);
                 fields.AddRange(engine.DefaultSort.Select(item => item.Field));
                 if (engine.CurrentSetting != null)
                 {

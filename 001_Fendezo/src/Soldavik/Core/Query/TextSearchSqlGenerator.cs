@@ -15,6 +15,8 @@ namespace Fendezo.Soldavik.Core.Query
 
         internal override string Generate()
         {
+            // The quick search fields are the text fields of the select list, filled as it is built.
+            TemplateFieldsCollection selects = Engine.Selects;
             QuickSearchCollection quickSearch = Engine.QuickSearch;
             string text = quickSearch.SearchExpression;
             if (string.IsNullOrWhiteSpace(text) || quickSearch.Count == 0)
