@@ -29,7 +29,7 @@ namespace EmvGateway
         public RepresentativeSettings[] Representatives { get; set; } = new RepresentativeSettings[0];
 
         public static GatewaySettings Load(string path) =>
-            JsonSerializer.Deserialize<GatewaySettings>(File.ReadAllText(path), new JsonSerializerOptions { PropertyNameCaseInsensitive = true });
+            JsonSerializer.Deserialize<GatewaySettings>(File.ReadAllText(path), new JsonSerializerOptions { PropertyNameCaseInsensitive = true, ReadCommentHandling = JsonCommentHandling.Skip });
     }
 
     public class RepresentativeSettings
