@@ -131,10 +131,19 @@ namespace Fendezo.Soldavik.Core.Orm
         public AdditionalValuesSetDelegate SetValuesFunction { get; set; }
 
         /// <summary>
-        /// The mode the record was last loaded in.
+        /// The mode the record was last loaded in. A view that stores a new record switches it
+        /// to EDIT through the field.
         /// </summary>
         [XmlIgnore]
-        public DocumentEngineMode Mode { get; protected set; }
+        public DocumentEngineMode Mode { get { return mode; } protected set { mode = value; } }
+
+        internal DocumentEngineMode mode;
+
+        /// <summary>
+        /// The record this one was created for; it shares that record's data engine.
+        /// </summary>
+        [XmlIgnore]
+        public OrmEntityRowCore Initiator { get; set; }
 
         [XmlIgnore]
         public OrmErrorHandler ErrorHandler
@@ -202,6 +211,15 @@ namespace Fendezo.Soldavik.Core.Orm
 
         public virtual void OnIdentityChange()
         {
+        }
+
+        /// <summary>
+        /// Gives the record the primary key value identity.
+        /// </summary>
+        public void SetIdentity(object identity)
+        {
+            Table?.GetPrimaryKeyField()?.SetValue(this, identity);
+            OnIdentityChange();
         }
 
         #region Loading
@@ -341,6 +359,19 @@ namespace Fendezo.Soldavik.Core.Orm
             OrmEntityRowCore result = rows.FirstOrDefault();
             result?.Load(mode);
             return result;
+        }
+
+        /// <summary>
+        /// Reads the record again from the database by its identity, keeping its mode; a record
+        /// that is no longer stored is left as it is.
+        /// </summary>
+        public virtual void Reload()
+        {
+            OrmEntityRowCore stored = LoadFromDatabaseClean(Mode);
+            if (stored != null)
+            {
+                FillFrom(stored, Mode, false, false);
+            }
         }
 
         public virtual void FillFrom(IOrmDataRow sourceRow)
