@@ -45,8 +45,9 @@ namespace Fendezo.Melreno.Emv
 
         /// <summary>
         /// A gateway result: success for result code "1", otherwise an error answered by a
-        /// rejection that lists the gateway's response information. A piece of information whose
-        /// source is the ticket marks a ticket error.
+        /// rejection that lists the gateway's response information (or, when it sent none, names
+        /// the result code). A piece of information whose source is the ticket marks a ticket
+        /// error.
         /// </summary>
         public void Fill(ResultType result)
         {
@@ -57,8 +58,13 @@ namespace Fendezo.Melreno.Emv
             }
 
             Type = EmvResponseType.Error;
-            ResponseMessage = Rejection.FromEmvServiceResultType(result ?? new ResultType());
-            IsTicketError = result?.ResponseInformation?.Any(item => string.Equals(item?.Source, "ticket", StringComparison.OrdinalIgnoreCase)) == true;
+            if (result?.ResponseInformation == null)
+            {
+                ResponseMessage = Rejection.FromString($"EM-Vartai result code {result?.resultCode}");
+                return;
+            }
+            ResponseMessage = Rejection.FromEmvServiceResultType(result);
+            IsTicketError = result.ResponseInformation.Any(item => string.Equals(item?.Source, "ticket", StringComparison.OrdinalIgnoreCase));
         }
 
         /// <summary>

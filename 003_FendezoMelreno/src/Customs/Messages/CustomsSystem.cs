@@ -361,12 +361,12 @@ namespace Fendezo.Melreno.Customs.Messages {
             if (customsMessageTypesCache == null) {
                 // Types are grouped by simple class name across namespaces. When several types
                 // share a name, ChooseMessageVersion picks one of them.
-                customsMessageTypesCache = Assembly.GetExecutingAssembly().GetTypes().Where(t => {
+                var types = Assembly.GetExecutingAssembly().GetTypes().Where(t => {
                     return typeof(ICustomsMessage).IsAssignableFrom(t);
                 }).GroupBy(item => item.Name)
                     .Select(item => item.Count() > 1 ? ChooseMessageVersion(item) : item.FirstOrDefault());
                 // select original names first
-                var q = customsMessageTypesCache.Select(item => {
+                var q = types.Select(item => {
                     string orgName = item.Name;
                     string rootName = orgName;
                     object[] attrs = item.GetCustomAttributes(typeof(XmlRootAttribute), false);
@@ -381,6 +381,9 @@ namespace Fendezo.Melreno.Customs.Messages {
                 // types whose XmlRoot element names are the same would make line 331 throw.
                 customsMessageOriginalNameDictionary = q.ToDictionary(item => item.OriginalName, item => item.Type);
                 customsMessageRootNameDictionary = q.ToDictionary(item => item.Name, item => item.Type);
+                // Published only once both dictionaries are built, so a concurrent caller never
+                // finds the cache set while the dictionaries are still empty.
+                customsMessageTypesCache = types;
             }
             return customsMessageTypesCache;
         }
