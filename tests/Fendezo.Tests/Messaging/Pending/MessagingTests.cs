@@ -86,6 +86,58 @@ namespace Fendezo.Tests.Messaging
             Assert.Equal(Enumerable.Range(0, 20), consumed);
         }
 
+        private class BatchTask : MessageGeneratorTask
+        {
+            public BatchTask(MessagingGateway gateway) : base(gateway) { }
+
+            protected override MessageJournal Generate()
+            {
+                var batch = new MessageJournal(Gateway.Environment);
+                for (int i = 0; i < 3; i++)
+                    batch.Add(new SimpleMessage(Gateway) { Body = i });
+                return batch;
+            }
+        }
+
+        [Fact]
+        public void MessageGeneratorTask_SendsItsBatchAndReturnsOnceAllAreReplied()
+        {
+            var consumed = new System.Collections.Concurrent.ConcurrentBag<object>();
+            consumer.Register(MessageType.Custom, message => { consumed.Add(message.Body); return null; });
+
+            Assert.True(Task.Run(() => new BatchTask(gateway).Run()).Wait(10000));
+
+            Assert.Equal(new object[] { 0, 1, 2 }, consumed.OrderBy(item => item));
+        }
+
+        [Fact]
+        public void ScheduledTasksTimer_RunsTheActionInADataSessionWithTheTimerPausedThenResumes()
+        {
+            var firstTick = new TaskCompletionSource<bool>();
+            var secondTick = new TaskCompletionSource<bool>();
+            MessagingScheduledTasksTimer timer = null;
+            var depth = 0;
+            var ticks = 0;
+            timer = new MessagingScheduledTasksTimer(environment, () =>
+            {
+                if (++ticks == 1)
+                {
+                    depth = Fendezo.Soldavik.Core.Application.DatabaseSession.Depth;
+                    firstTick.TrySetResult(timer.Enabled);
+                }
+                else
+                    secondTick.TrySetResult(true);
+            }, 20);
+            using (timer)
+            {
+                timer.Start();
+                Assert.True(firstTick.Task.Wait(5000));
+                Assert.False(firstTick.Task.Result);
+                Assert.Equal(1, depth);
+                Assert.True(secondTick.Task.Wait(5000));
+            }
+        }
+
         [Fact]
         public void MemoryGatewayConnector_CarriesTheMessageToTheOtherGatewayAndTheReplyBack()
         {
