@@ -10,10 +10,6 @@ using Fendezo.Soldavik.Core.Application;
 
 namespace Fendezo.Soldavik.Core.Controls.Grid
 {
-    public delegate void RowChangeDelegate(int index, UiGridRow row);
-    public delegate void Clear();
-    public delegate CellFormat GetRowFormatDelegate(object item);
-
     public abstract class UiGridBaseContents : IUiGridEvents
     {
         private bool checkChangesById;

@@ -23,10 +23,14 @@ namespace Fendezo.Soldavik.Core.Controls
             this.InitializeControls();
         }
 
-        public UiModelController(Factory factory, T dataSource)
+        /// <summary>
+        /// The data source is a T, often a database row given by its IOrmDataRow; a source of
+        /// another type throws InvalidCastException.
+        /// </summary>
+        public UiModelController(Factory factory, object dataSource)
         {
             this.factory = factory;
-            this.dataSource = dataSource;
+            this.dataSource = (T)dataSource;
             this.InitializeControls();
         }
 

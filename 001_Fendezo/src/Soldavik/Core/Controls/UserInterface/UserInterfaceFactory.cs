@@ -102,6 +102,10 @@ namespace Fendezo.Soldavik.Core.UserInterface
 
     public abstract class ListsFactory
     {
+        /// <summary>
+        /// A list that shows the grid contents given as its Model.
+        /// </summary>
+        public abstract IUiList List { get; }
         public abstract IUiDataLoader QuickSearch { get; }
     }
 

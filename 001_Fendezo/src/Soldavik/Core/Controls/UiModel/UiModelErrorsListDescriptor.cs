@@ -1,0 +1,49 @@
+using System.Collections;
+using Fendezo.Soldavik.Core.Controls.Grid;
+using Fendezo.Soldavik.Core.Orm;
+
+namespace Fendezo.Soldavik.Core.Controls
+{
+    /// <summary>
+    /// The errors of a failed save, one row per error of the handler; picking a row is left to
+    /// the form that shows the list.
+    /// </summary>
+    public class UiModelErrorsListDescriptor : UiModelBaseListDescriptor
+    {
+        private readonly OrmErrorHandler errorHandler;
+
+        public UiModelErrorsListDescriptor(OrmErrorHandler errorHandler)
+        {
+            this.errorHandler = errorHandler;
+        }
+
+        public OrmErrorHandler ErrorHandler
+        {
+            get { return this.errorHandler; }
+        }
+
+        public override IEnumerable GetData()
+        {
+            return this.errorHandler;
+        }
+
+        protected override void EditRecord(UiGridEditOperationType editType, object data)
+        {
+        }
+
+        protected override OrmEntityRowCore GetOrmEntityRow(UiGridEditOperationType editType, object data, AdditionalValuesSetDelegate setAdditionalValuesFunction)
+        {
+            return null;
+        }
+
+        protected override OrmEntityRowCore GetOrmEntityRow(UiGridEditOperationType editType, object data)
+        {
+            return null;
+        }
+
+        protected override IUiModelController GetController(IOrmDataRow dataEngine)
+        {
+            return null;
+        }
+    }
+}
