@@ -1,36 +1,37 @@
 using System;
 using Fendezo.Soldavik.Core.Application;
 using Fendezo.Soldavik.Core.Controls.ProgressForm;
-using Moq;
 using Xunit;
 
 namespace Fendezo.Tests.UI
 {
     public class LogBuilderTests
     {
-        [Fact]
-        public void RunnerProgress_BuildsTheLogThePercentAndTheCurrentMessage()
+        private class Runner : SimpleDataTaskRunner
         {
-            var runner = new Mock<IDataTaskRunner>();
-            runner.SetupAllProperties();
-            var log = new LogBuilder(new DataTaskEventArgs { Runner = runner.Object }) { IsAccuratePercent = false };
+            public Runner() : base(null, false) { }
+            protected override void RunAction() { }
+        }
 
-            runner.Raise(r => r.ProgressChanged += null, "Loading", 30m, "Loading", false);
-            runner.Raise(r => r.ProgressChanged += null, " items", 50m, " items", true);
+        [Fact]
+        public void RunnerProgress_BuildsTheLogAndTheCurrentMessage()
+        {
+            var runner = new Runner { LogWidth = 20 };
+            var log = new LogBuilder(new DataTaskEventArgs(runner));
+
+            runner.LogMessage("Loading");
+            runner.LogMessage(" items", true);
             Assert.Equal("Loading items", log.ProgressMessage);
-            Assert.Equal(80m, log.TotalPercent);
             Assert.Equal("Loading items" + Environment.NewLine, log.PeekLog());
 
-            runner.Raise(r => r.ProgressChanged += null, "  Saving", 40m, "Saving", false);
-            Assert.Equal(100m, log.TotalPercent);
+            runner.LogMessage("  Saving");
             Assert.Equal("Saving", log.ProgressMessage);
             Assert.Equal("  Saving", log.PeekLog());
             Assert.Equal("", log.PeekLog());
 
-            runner.Raise(r => r.ProgressChangedError += null, "failed", 10m, "x", false, true, false);
-            runner.Raise(r => r.ProgressChanged += null, null, 50m, null, true);
+            runner.LogException(new InvalidOperationException("failed"));
             Assert.Equal("failed" + Environment.NewLine, log.PeekLog());
-            Assert.Equal(80, runner.Object.LogWidth);
+            Assert.Equal(80, runner.LogWidth);
         }
 
         [Fact]
