@@ -169,11 +169,27 @@ namespace Fendezo.Soldavik.Core.Controls
             }
         }
 
-        protected abstract OrmEntityRowCore GetOrmEntityRow(UiGridEditOperationType editType, object data, AdditionalValuesSetDelegate setAdditionalValuesFunction);
+        /// <summary>
+        /// The database row a record is edited through; null (the default) when the list's
+        /// records cannot be edited.
+        /// </summary>
+        protected virtual OrmEntityRowCore GetOrmEntityRow(UiGridEditOperationType editType, object data, AdditionalValuesSetDelegate setAdditionalValuesFunction)
+        {
+            return null;
+        }
 
-        protected abstract OrmEntityRowCore GetOrmEntityRow(UiGridEditOperationType editType, object data);
+        protected virtual OrmEntityRowCore GetOrmEntityRow(UiGridEditOperationType editType, object data)
+        {
+            return this.GetOrmEntityRow(editType, data, null);
+        }
 
-        protected abstract IUiModelController GetController(IOrmDataRow dataEngine);
+        /// <summary>
+        /// The controller whose form edits the row; null (the default) when there is none.
+        /// </summary>
+        protected virtual IUiModelController GetController(IOrmDataRow dataEngine)
+        {
+            return null;
+        }
 
         /// <summary>
         /// Opens the record's edit form; a saved record is shown again in the list.

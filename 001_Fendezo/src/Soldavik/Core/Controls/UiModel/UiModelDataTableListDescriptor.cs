@@ -1,8 +1,6 @@
 using System.Collections;
 using System.Data;
 using System.Linq;
-using Fendezo.Soldavik.Core.Controls.Grid;
-using Fendezo.Soldavik.Core.Orm;
 
 namespace Fendezo.Soldavik.Core.Controls
 {
@@ -21,21 +19,6 @@ namespace Fendezo.Soldavik.Core.Controls
         public override IEnumerable GetData()
         {
             return this.DataSource.Rows.Cast<DataRow>();
-        }
-
-        protected override OrmEntityRowCore GetOrmEntityRow(UiGridEditOperationType editType, object data, AdditionalValuesSetDelegate setAdditionalValuesFunction)
-        {
-            return null;
-        }
-
-        protected override OrmEntityRowCore GetOrmEntityRow(UiGridEditOperationType editType, object data)
-        {
-            return null;
-        }
-
-        protected override IUiModelController GetController(IOrmDataRow dataEngine)
-        {
-            return null;
         }
     }
 }

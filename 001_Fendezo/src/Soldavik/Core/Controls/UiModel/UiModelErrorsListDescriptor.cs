@@ -30,20 +30,5 @@ namespace Fendezo.Soldavik.Core.Controls
         protected override void EditRecord(UiGridEditOperationType editType, object data)
         {
         }
-
-        protected override OrmEntityRowCore GetOrmEntityRow(UiGridEditOperationType editType, object data, AdditionalValuesSetDelegate setAdditionalValuesFunction)
-        {
-            return null;
-        }
-
-        protected override OrmEntityRowCore GetOrmEntityRow(UiGridEditOperationType editType, object data)
-        {
-            return null;
-        }
-
-        protected override IUiModelController GetController(IOrmDataRow dataEngine)
-        {
-            return null;
-        }
     }
 }
