@@ -264,6 +264,32 @@ namespace Fendezo.Tests.Query
         }
 
         [Fact]
+        public void ColumnsAreChosenFromTheFieldTree()
+        {
+            QueryEngineCore engine = NewEngine();
+            QueryViewTreeCollection tree = engine.View.FromColumns(engine.CurrentSetting);
+
+            Assert.Equal(new[] { "CODE", "NAME2" }, tree.GetCheckedItems().Select(item => item.Key));
+            Assert.Equal("Customer", tree.Last().Caption);
+            tree.Single(item => item.Key == "CODE").IsChecked = false;
+            tree.Single(item => item.Key == "AMOUNT").IsChecked = true;
+            engine.CurrentSetting.Columns.FillFromViewTree(tree);
+
+            Assert.Equal(new[] { "AMOUNT", "NAME2" }, engine.Columns.Select(column => column.Key));
+        }
+
+        [Fact]
+        public void FetchesRowsByKeyWhateverTheFilters()
+        {
+            QueryEngineCore engine = NewEngine();
+            engine.Filters.Add(Filter(engine, "CODE", "=", "A-1"));
+
+            DataRowCollection rows = engine.ExecuteByFieldEquals(engine.Fields["ID"], new[] { 1, 2, 4 });
+            Assert.Equal(new[] { "A-1", "A-2", "A-4" }, Codes(rows));
+            Assert.Equal("Alpha", engine.ExecuteByKeyField(3)[0]["NAME2"]);
+        }
+
+        [Fact]
         public void SettingsGoToXmlAndBack()
         {
             QueryManagerCore manager = new QueryManagerCore(environment);

@@ -1,6 +1,8 @@
+using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
+using Fendezo.Soldavik.Core.Orm;
 
 namespace Fendezo.Soldavik.Core.Query
 {
@@ -25,7 +27,7 @@ namespace Fendezo.Soldavik.Core.Query
             }
             foreach (QueryTemplateCore item in template.Items)
             {
-                Add(new QueryViewTreeItem(null, item.HeaderText) { ViewNode = new QueryViewTreeCollection(item) });
+                Add(new QueryViewTreeItem(item, new QueryViewTreeCollection(item)));
             }
         }
 
@@ -44,13 +46,18 @@ namespace Fendezo.Soldavik.Core.Query
             Setting = setting;
             foreach (QueryViewTreeItem sourceItem in source)
             {
-                QueryViewTreeItem item = new QueryViewTreeItem(sourceItem.Field, sourceItem.Caption);
+                QueryViewTreeItem item;
                 if (sourceItem.ViewNode != null)
                 {
-                    item.ViewNode = new QueryViewTreeCollection();
-                    item.ViewNode.Initialize(sourceItem.ViewNode, filterType, setting, current);
+                    QueryViewTreeCollection viewNode = new QueryViewTreeCollection();
+                    viewNode.Initialize(sourceItem.ViewNode, filterType, setting, current);
+                    item = new QueryViewTreeItem(sourceItem.ViewNode.Template, viewNode);
                 }
-                else if (setting != null)
+                else
+                {
+                    item = new QueryViewTreeItem(sourceItem.Field, sourceItem.Caption);
+                }
+                if (item.Field != null && setting != null)
                 {
                     string key = item.Field.Key;
                     item.IsShow = setting.Columns.Contains(key);
@@ -103,21 +110,31 @@ namespace Fendezo.Soldavik.Core.Query
     }
 
     /// <summary>
-    /// A node of the field tree: a field, or (with ViewNode) a joined template.
+    /// A node of the field tree: a field, or (with ViewNode) a joined template whose fields are its
+    /// child nodes. Only field nodes can be checked.
     /// </summary>
-    public class QueryViewTreeItem
+    public class QueryViewTreeItem : OrmEntityRowCore, IQueryViewTreeCollectionItem
     {
+        private readonly string templateKey;
+
         public QueryViewTreeItem(TemplateField field, string caption)
         {
             Field = field;
             Caption = caption;
         }
 
+        public QueryViewTreeItem(QueryTemplateCore template, QueryViewTreeCollection viewNode)
+            : this(null, template.HeaderText)
+        {
+            templateKey = "TEMPLATE" + template.Prefix;
+            ViewNode = viewNode;
+        }
+
         public TemplateField Field { get; private set; }
 
         public string Key
         {
-            get { return Field?.Key; }
+            get { return Field != null ? Field.Key : templateKey; }
         }
 
         public string Caption { get; set; }
@@ -126,6 +143,8 @@ namespace Fendezo.Soldavik.Core.Query
 
         public bool IsChecked { get; set; }
 
+        public bool IsExpanded { get; set; }
+
         public bool IsShow { get; set; }
 
         public bool IsSorted { get; set; }
@@ -133,5 +152,51 @@ namespace Fendezo.Soldavik.Core.Query
         public bool IsGrouped { get; set; }
 
         public bool IsSummary { get; set; }
+
+        public IEnumerable<ITreeNode> TreeNodes
+        {
+            get { return ViewNode != null ? ViewNode.Cast<ITreeNode>() : Enumerable.Empty<ITreeNode>(); }
+        }
+
+        public bool HasChildNodes
+        {
+            get { return ViewNode != null && ViewNode.Count > 0; }
+        }
+
+        public TreeNodesCollection GetChildNodes()
+        {
+            TreeNodesCollection result = new TreeNodesCollection(this);
+            foreach (ITreeNode item in TreeNodes)
+            {
+                result.Add(item);
+            }
+            return result;
+        }
+
+        public void ExecuteForEachNode(NodeAction action)
+        {
+            action?.Invoke(this);
+            foreach (ITreeNode item in TreeNodes)
+            {
+                item.ExecuteForEachNode(action);
+            }
+        }
+
+        public bool IsSelectable
+        {
+            get { return Field != null; }
+        }
+
+        public bool CanCheck
+        {
+            get { return Field != null && (CanCheckAction == null || CanCheckAction(this)); }
+        }
+
+        public Func<object, bool> CanCheckAction { get; set; }
+
+        public override string ToString()
+        {
+            return Caption;
+        }
     }
 }
