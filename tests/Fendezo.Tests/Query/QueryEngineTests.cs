@@ -290,6 +290,26 @@ namespace Fendezo.Tests.Query
         }
 
         [Fact]
+        public void QueryReportIsKeptAsXml()
+        {
+            QueryReportEngineCore report = new QueryManagerCore(environment).GetQueryReportEngine(environment);
+            report.Initialize();
+            Assert.True(report.HasUndefinedSetting);
+            report.Name = "Sales";
+            report.QueryData[0].QueryName = "query_order";
+            report.QueryData.Add(new Fendezo.Soldavik.Core.Query.Manager.QueryReportQuery { QueryName = "query_order", QueryTitle = "Big orders" });
+
+            System.IO.StringWriter writer = new System.IO.StringWriter();
+            report.Serialize(writer);
+            QueryReportEngineCore copy = report.Deserialize(new System.IO.StringReader(writer.ToString()));
+
+            Assert.Equal("Sales", copy.Name);
+            Assert.Equal(new[] { null, "Big orders" }, copy.QueryData.Select(query => query.QueryTitle));
+            Assert.Same(copy, copy.QueryData[1].ReportEngine);
+            Assert.False(copy.HasUndefinedSetting);
+        }
+
+        [Fact]
         public void SettingsGoToXmlAndBack()
         {
             QueryManagerCore manager = new QueryManagerCore(environment);

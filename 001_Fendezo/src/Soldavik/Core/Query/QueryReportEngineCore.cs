@@ -3,6 +3,7 @@ using System.Collections.ObjectModel;
 using System.IO;
 using System.Linq;
 using System.Xml.Serialization;
+using Fendezo.Soldavik.Core.Controls;
 using Fendezo.Soldavik.Core.Orm;
 using Fendezo.Soldavik.Core.Query.Manager;
 
@@ -38,7 +39,7 @@ namespace Fendezo.Soldavik.Core.Query
 
         public bool OpenCreatedFile { get; set; }
 
-        public QuerySettingExportType OutputType { get; set; }
+        public GridExportType OutputType { get; set; }
 
         public QueryReportQueryCollection QueryData { get; private set; }
 
