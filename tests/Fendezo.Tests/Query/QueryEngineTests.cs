@@ -25,6 +25,7 @@ namespace Fendezo.Tests.Query
         {
             environment.Application = new FendezoApplication(environment);
             FendezoApplication.Initialize(environment);
+            environment.QueryManager = new QueryManagerCore(environment);
             Database database = environment.Database;
             database.Execute("DROP TABLE IF EXISTS query_order");
             database.Execute("DROP TABLE IF EXISTS query_customer");
@@ -81,7 +82,7 @@ namespace Fendezo.Tests.Query
 
         private QueryEngineCore NewEngine(int limit = 100)
         {
-            QueryEngineCore engine = new QueryEngineCore(environment, new OrderQuery(), false, false);
+            QueryEngineCore engine = new QueryEngineCore(environment, new OrderQuery());
             engine.Initialize("test");
             engine.Limit = limit;
             return engine;
@@ -292,7 +293,7 @@ namespace Fendezo.Tests.Query
         [Fact]
         public void QueryReportIsKeptAsXml()
         {
-            QueryReportEngineCore report = new QueryManagerCore(environment).GetQueryReportEngine(environment);
+            QueryReportEngineCore report = environment.QueryManager.GetQueryReportEngine(environment);
             report.Initialize();
             Assert.True(report.HasUndefinedSetting);
             report.Name = "Sales";
@@ -312,10 +313,8 @@ namespace Fendezo.Tests.Query
         [Fact]
         public void SettingsGoToXmlAndBack()
         {
-            QueryManagerCore manager = new QueryManagerCore(environment);
-            QueryEngineCore engine = manager.GetQueryEngine(environment, new OrderQuery(), false, false);
-            manager.RegisterTemplate(engine.QueryTemplateCore);
-            engine.Initialize("test");
+            IQueryManager manager = environment.QueryManager;
+            QueryEngineCore engine = NewEngine();
             QuerySettingCore setting = engine.CurrentSetting;
             setting.Name = "Big";
             setting.Filters.Add(Filter(engine, "AMOUNT", "BETWEEN", 25m, 65m));
