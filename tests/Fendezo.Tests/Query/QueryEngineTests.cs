@@ -65,6 +65,10 @@ namespace Fendezo.Tests.Query
                 DefaultColumns.Add(new ColumnItem(null, Fields["CODE"]));
                 DefaultColumns.Add(new ColumnItem(null, customer.Fields["NAME"]));
                 QueryResultCreator = () => new OrmEntityRowQueryResult<OrderRow>();
+                QuerySettingCore big = new QuerySettingCore { Name = "Big", IsSystem = true, SystemGuid = "query_order.Big" };
+                big.Columns.Add(new ColumnItem(big, Fields["CODE"]));
+                big.Filters.Add(new FilterExpression(big, Fields["AMOUNT"], ">=", new FilterValue(50m)));
+                Settings.Add(big);
             }
 
             public override IEnumerable<FilterExpression> GetDefaultFilters()
@@ -333,6 +337,21 @@ namespace Fendezo.Tests.Query
             copy.Engine.Settings.Add(copy);
             copy.Engine.SetCurrentSetting(copy);
             Assert.Equal(new[] { "A-5", "A-3" }, Codes(copy.Engine.Execute()));
+
+            // By arguments: the settings of the query other than its default, through a file.
+            string file = System.IO.Path.GetTempFileName();
+            try
+            {
+                manager.Export(new QuerySettingExportArguments { FileName = file, QueryId = "query_order" });
+                QuerySettingCore system = manager.Deserialize(new System.IO.StreamReader(file)).Single();
+                Assert.Equal("query_order.Big", system.SystemGuid);
+                system.Engine.SetCurrentSettingBySystemGuid("query_order.Big");
+                Assert.Equal(new[] { "A-3" }, Codes(system.Engine.Execute()));
+            }
+            finally
+            {
+                System.IO.File.Delete(file);
+            }
         }
     }
 }

@@ -133,7 +133,7 @@ namespace Fendezo.Soldavik.Core.Query
             {
                 return null;
             }
-            return GetQueryEngine(Environment, template, true);
+            return GetQueryEngine(Environment, template, true, false);
         }
 
         /// <summary>
@@ -252,14 +252,37 @@ namespace Fendezo.Soldavik.Core.Query
             }
         }
 
+        /// <summary>
+        /// Writes the settings to the arguments' file; without a list, the settings of the
+        /// arguments' query other than its default setting.
+        /// </summary>
         public virtual void Export(QuerySettingExportArguments arguments, IEnumerable<QuerySettingCore> settingsList = null)
         {
-            throw new NotSupportedException("Exporting query settings by arguments belongs to the application's query manager");
+            if (settingsList == null)
+            {
+                QueryEngineCore engine = GetQueryEngineByQueryId(arguments.QueryId);
+                if (engine == null)
+                {
+                    throw new ArgumentException("Query " + arguments.QueryId + " is unknown", "arguments");
+                }
+                engine.Initialize(Environment.UserName);
+                settingsList = engine.Settings.Where(item => !item.IsDefault).ToList();
+            }
+            using (StreamWriter writer = new StreamWriter(arguments.FileName))
+            {
+                Export(settingsList, writer);
+            }
         }
 
+        /// <summary>
+        /// Reads the settings of the arguments' file and saves each.
+        /// </summary>
         public virtual void Import(QuerySettingExportArguments arguments)
         {
-            throw new NotSupportedException("Importing query settings by arguments belongs to the application's query manager");
+            using (StreamReader reader = new StreamReader(arguments.FileName))
+            {
+                Import(reader);
+            }
         }
 
         public virtual void RunExportForm(QuerySettingExportArguments arguments, IEnumerable<QuerySettingCore> settingsList = null)
