@@ -1,15 +1,7 @@
-using Fendezo.Framework.DataAccess;
-using Fendezo.Framework.DataAccess.Query;
-using Fendezo.Framework.DataAccess.Query.Actions;
-using Fendezo.Framework.DataAccess.Query.Settings;
-using Fendezo.Framework.DataAccess.Query.Views;
 using Fendezo.Framework.Resources;
-using Fendezo.Framework.Utils.Log;
-using Fendezo.Soldavik.Checkup.View.Query.ActionsControls;
 using Fendezo.Soldavik.Core.Application;
 using Fendezo.Soldavik.Core.Controls;
 using Fendezo.Soldavik.Core.Controls.Grid;
-using Fendezo.Soldavik.Core.Utils;
 using System;
 using System.Text;
 using System.Windows.Forms;

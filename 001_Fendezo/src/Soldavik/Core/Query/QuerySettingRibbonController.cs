@@ -7,7 +7,6 @@ using System.Text;
 using Fendezo.Soldavik.Core.Controls;
 using Fendezo.Soldavik.Core.Application;
 using Fendezo.Framework.Resources;
-using Fendezo.Soldavik.Basic.Address;
 
 namespace Fendezo.Soldavik.Core.Query
 {
