@@ -201,6 +201,10 @@ namespace Fendezo.Tests.Query
             Assert.Equal(2, Convert.ToInt32(engine.ExecuteSummary()[0]["COUNT"]));
             Assert.Equal(new[] { "A-2", "A-5" }, Codes(engine.Execute()));
 
+            // The pattern characters of the text are taken as they are.
+            engine.QuickSearchText = "A_";
+            Assert.Empty(engine.Execute());
+
             engine.QuickSearchText = "";
             QuickFilterExpression byDate = new QuickFilterExpression(engine.CurrentSetting, engine.Fields["CREATED"], "BETWEEN");
             engine.QuickFilter.Add(byDate);

@@ -4,8 +4,8 @@ namespace Fendezo.Soldavik.Core.Query
 {
     /// <summary>
     /// Writes the condition of the quick search: the search text is looked for (LIKE, anywhere in
-    /// the value) in each quick search field, and any match selects the row. The text is passed as
-    /// a parameter. No search text gives "".
+    /// the value, in the pattern the query manager makes of it) in each quick search field, and
+    /// any match selects the row. The pattern is passed as a parameter. No search text gives "".
     /// </summary>
     public class TextSearchSqlGenerator : AbstractSqlGenerator
     {
@@ -24,7 +24,9 @@ namespace Fendezo.Soldavik.Core.Query
                 return "";
             }
 
-            string parameterName = QuerySqlGenerator.GenerateSqlParameter("%" + text.Trim() + "%");
+            IQueryManager manager = Engine.Environment.QueryManager;
+            string pattern = manager != null ? manager.GenerateLikeSentence(text.Trim()) : "%" + text.Trim() + "%";
+            string parameterName = QuerySqlGenerator.GenerateSqlParameter(pattern);
             List<string> conditions = new List<string>();
             foreach (TemplateField field in quickSearch)
             {
