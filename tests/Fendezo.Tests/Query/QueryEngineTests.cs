@@ -25,6 +25,7 @@ namespace Fendezo.Tests.Query
         {
             environment.Application = new FendezoApplication(environment);
             FendezoApplication.Initialize(environment);
+            environment.QueryManager = new QueryManagerCore(environment);
             Database database = environment.Database;
             database.Execute("DROP TABLE IF EXISTS query_order");
             database.Execute("DROP TABLE IF EXISTS query_customer");
@@ -64,6 +65,10 @@ namespace Fendezo.Tests.Query
                 DefaultColumns.Add(new ColumnItem(null, Fields["CODE"]));
                 DefaultColumns.Add(new ColumnItem(null, customer.Fields["NAME"]));
                 QueryResultCreator = () => new OrmEntityRowQueryResult<OrderRow>();
+                QuerySettingCore big = new QuerySettingCore { Name = "Big", IsSystem = true, SystemGuid = "query_order.Big" };
+                big.Columns.Add(new ColumnItem(big, Fields["CODE"]));
+                big.Filters.Add(new FilterExpression(big, Fields["AMOUNT"], ">=", new FilterValue(50m)));
+                Settings.Add(big);
             }
 
             public override IEnumerable<FilterExpression> GetDefaultFilters()
@@ -81,7 +86,7 @@ namespace Fendezo.Tests.Query
 
         private QueryEngineCore NewEngine(int limit = 100)
         {
-            QueryEngineCore engine = new QueryEngineCore(environment, new OrderQuery(), false, false);
+            QueryEngineCore engine = new QueryEngineCore(environment, new OrderQuery());
             engine.Initialize("test");
             engine.Limit = limit;
             return engine;
@@ -196,6 +201,10 @@ namespace Fendezo.Tests.Query
             Assert.Equal(2, Convert.ToInt32(engine.ExecuteSummary()[0]["COUNT"]));
             Assert.Equal(new[] { "A-2", "A-5" }, Codes(engine.Execute()));
 
+            // The pattern characters of the text are taken as they are.
+            engine.QuickSearchText = "A_";
+            Assert.Empty(engine.Execute());
+
             engine.QuickSearchText = "";
             QuickFilterExpression byDate = new QuickFilterExpression(engine.CurrentSetting, engine.Fields["CREATED"], "BETWEEN");
             engine.QuickFilter.Add(byDate);
@@ -264,12 +273,56 @@ namespace Fendezo.Tests.Query
         }
 
         [Fact]
+        public void ColumnsAreChosenFromTheFieldTree()
+        {
+            QueryEngineCore engine = NewEngine();
+            QueryViewTreeCollection tree = engine.View.FromColumns(engine.CurrentSetting);
+
+            Assert.Equal(new[] { "CODE", "NAME2" }, tree.GetCheckedItems().Select(item => item.Key));
+            Assert.Equal("Customer", tree.Last().Caption);
+            tree.Single(item => item.Key == "CODE").IsChecked = false;
+            tree.Single(item => item.Key == "AMOUNT").IsChecked = true;
+            engine.CurrentSetting.Columns.FillFromViewTree(tree);
+
+            Assert.Equal(new[] { "AMOUNT", "NAME2" }, engine.Columns.Select(column => column.Key));
+        }
+
+        [Fact]
+        public void FetchesRowsByKeyWhateverTheFilters()
+        {
+            QueryEngineCore engine = NewEngine();
+            engine.Filters.Add(Filter(engine, "CODE", "=", "A-1"));
+
+            DataRowCollection rows = engine.ExecuteByFieldEquals(engine.Fields["ID"], new[] { 1, 2, 4 });
+            Assert.Equal(new[] { "A-1", "A-2", "A-4" }, Codes(rows));
+            Assert.Equal("Alpha", engine.ExecuteByKeyField(3)[0]["NAME2"]);
+        }
+
+        [Fact]
+        public void QueryReportIsKeptAsXml()
+        {
+            QueryReportEngineCore report = environment.QueryManager.GetQueryReportEngine(environment);
+            report.Initialize();
+            Assert.True(report.HasUndefinedSetting);
+            report.Name = "Sales";
+            report.QueryData[0].QueryName = "query_order";
+            report.QueryData.Add(new Fendezo.Soldavik.Core.Query.Manager.QueryReportQuery { QueryName = "query_order", QueryTitle = "Big orders" });
+
+            System.IO.StringWriter writer = new System.IO.StringWriter();
+            report.Serialize(writer);
+            QueryReportEngineCore copy = report.Deserialize(new System.IO.StringReader(writer.ToString()));
+
+            Assert.Equal("Sales", copy.Name);
+            Assert.Equal(new[] { null, "Big orders" }, copy.QueryData.Select(query => query.QueryTitle));
+            Assert.Same(copy, copy.QueryData[1].ReportEngine);
+            Assert.False(copy.HasUndefinedSetting);
+        }
+
+        [Fact]
         public void SettingsGoToXmlAndBack()
         {
-            QueryManagerCore manager = new QueryManagerCore(environment);
-            QueryEngineCore engine = manager.GetQueryEngine(environment, new OrderQuery(), false, false);
-            manager.RegisterTemplate(engine.QueryTemplateCore);
-            engine.Initialize("test");
+            IQueryManager manager = environment.QueryManager;
+            QueryEngineCore engine = NewEngine();
             QuerySettingCore setting = engine.CurrentSetting;
             setting.Name = "Big";
             setting.Filters.Add(Filter(engine, "AMOUNT", "BETWEEN", 25m, 65m));
@@ -288,6 +341,21 @@ namespace Fendezo.Tests.Query
             copy.Engine.Settings.Add(copy);
             copy.Engine.SetCurrentSetting(copy);
             Assert.Equal(new[] { "A-5", "A-3" }, Codes(copy.Engine.Execute()));
+
+            // By arguments: the settings of the query other than its default, through a file.
+            string file = System.IO.Path.GetTempFileName();
+            try
+            {
+                manager.Export(new QuerySettingExportArguments { FileName = file, QueryId = "query_order" });
+                QuerySettingCore system = manager.Deserialize(new System.IO.StreamReader(file)).Single();
+                Assert.Equal("query_order.Big", system.SystemGuid);
+                system.Engine.SetCurrentSettingBySystemGuid("query_order.Big");
+                Assert.Equal(new[] { "A-3" }, Codes(system.Engine.Execute()));
+            }
+            finally
+            {
+                System.IO.File.Delete(file);
+            }
         }
     }
 }
