@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Threading.Tasks;
 
@@ -93,6 +94,16 @@ namespace Fendezo.Tests.Gateway
         {
             Stop();
             Store(store => store.Remove(User));
+            // certmgr left the private key among Mono's key pairs, named by a container id: find it by its modulus.
+            string modulus = Convert.ToBase64String(((RSA)User.PublicKey.Key).ExportParameters(false).Modulus);
+            string keyPairs = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), ".mono", "keypairs");
+            foreach (string keyPair in Directory.Exists(keyPairs) ? Directory.GetFiles(keyPairs, "*.xml") : new string[0])
+            {
+                if (File.ReadAllText(keyPair).Contains(modulus))
+                {
+                    File.Delete(keyPair);
+                }
+            }
             Directory.Delete(folder, true);
         }
 
