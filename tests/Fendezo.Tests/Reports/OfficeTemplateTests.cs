@@ -3,11 +3,14 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Threading.Tasks;
 using DocumentFormat.OpenXml;
 using DocumentFormat.OpenXml.Packaging;
 using DocumentFormat.OpenXml.Spreadsheet;
 using Fendezo.Framework.Core.Reports;
 using Fendezo.Framework.Core.Reports.Office;
+using Fendezo.Soldavik;
+using Fendezo.Tests.Orm;
 using W = DocumentFormat.OpenXml.Wordprocessing;
 using Xunit;
 
@@ -29,17 +32,26 @@ namespace Fendezo.Tests.Reports
         public List<Line> Lines { get; set; }
     }
 
+    /// <summary>
+    /// The template processors run inside the application as the program sets it up: the oracle
+    /// prints dates in the culture of FendezoApplication's environment.
+    /// </summary>
+    [Collection("FendezoApplication.Services")]
     public class OfficeTemplateTests : IDisposable
     {
         private readonly string folder = Path.Combine(Path.GetTempPath(), "reports-" + Guid.NewGuid().ToString("N"));
+        private readonly OrmTestEnvironment environment = new OrmTestEnvironment();
 
         public OfficeTemplateTests()
         {
             Directory.CreateDirectory(folder);
+            environment.Application = new FendezoApplication(environment);
+            FendezoApplication.Initialize(environment);
         }
 
         public void Dispose()
         {
+            FendezoApplication.Initialize(null);
             Directory.Delete(folder, true);
         }
 
@@ -185,12 +197,33 @@ namespace Fendezo.Tests.Reports
         }
 
         [Fact]
+        public async Task PdfConverterTurnsWordDocumentIntoPdf()
+        {
+            var source = Path.Combine(folder, "letter.docx");
+            using (var doc = WordprocessingDocument.Create(source, WordprocessingDocumentType.Document))
+            {
+                doc.AddMainDocumentPart().Document = new W.Document(new W.Body(P("Hello PDF")));
+            }
+
+            var destination = Path.Combine(folder, "letter.pdf");
+            await new PdfConverter(environment) { Source = source, Destination = destination }.RunAsync();
+            var bytes = File.ReadAllBytes(destination);
+            Assert.Equal("%PDF-", System.Text.Encoding.ASCII.GetString(bytes, 0, 5));
+
+            // Only Word files are taken: a workbook is refused before any conversion starts.
+            var book = Path.ChangeExtension(source, ".xlsx");
+            File.Copy(source, book);
+            await Assert.ThrowsAsync<InvalidOperationException>(() => new PdfConverter(environment) { Source = book, Destination = destination + "2" }.RunAsync());
+            Assert.False(File.Exists(destination + "2"));
+        }
+
+        [Fact]
         public void OracleMarksUnknownTagsAndFormatsValues()
         {
             var order = SampleOrder();
             order.Total = 0m;
             var oracle = new TemplateOracle(Root(order));
-            Assert.Equal("??Nope?? Acme 2024-03-05", oracle.ReplaceSimpleTags("<<Nope>> <<Client>> <<Date::d::>>", null).Replace("03/05/2024", "2024-03-05"));
+            Assert.Equal("??Nope?? Acme 2024-03-05", oracle.ReplaceSimpleTags("<<Nope>> <<Client>> <<Date::d::>>", null));
             Assert.Equal(2, ((System.Collections.ICollection)oracle.EvaluateFragment("<<Lines>>", null)).Count);
             Assert.Equal("Bolt Frame", oracle.ReplaceSimpleTags("<<Lines.Item>> <<Main.Item>>", null));
         }

@@ -1,10 +1,13 @@
 using Fendezo.Framework.Core.Application;
 
 using System;
+using System.IO;
 using System.Threading.Tasks;
 
 using Spire.Doc;
 using Fendezo.Soldavik.Core.Reports;
+using Fendezo.Soldavik.Core.Controls;
+using Fendezo.Soldavik.Core.Data;
 
 namespace Fendezo.Framework.Core.Reports.Office
 {
@@ -16,8 +19,8 @@ namespace Fendezo.Framework.Core.Reports.Office
         public PdfConverter(ApplicationEnvironmentCore environment) : base(environment, true) { }
 
         /// <summary>
-        /// Only sources whose file name maps to Docx are accepted. Any failure, including the
-        /// format check, is logged and marked as failed, then rethrown unchanged.
+        /// Only sources whose file extension maps to Word (.docx, .doc) are accepted. Any failure,
+        /// including the format check, is logged and marked as failed, then rethrown unchanged.
         /// </summary>
         protected override async Task RunActionAsync()
         {
@@ -26,8 +29,8 @@ namespace Fendezo.Framework.Core.Reports.Office
 
             try
             {
-                var format = DocumentTypeExtensions.FromFileName(Source);
-                if (format != DocumentType.Docx)
+                var format = GridExportTypeExtension.FromExtension(Path.GetExtension(Source));
+                if (format != GridExportType.Word)
                     throw new InvalidOperationException("Only docx files are supported.");
 
                 using (var doc = new Document())
