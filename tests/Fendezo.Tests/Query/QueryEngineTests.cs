@@ -17,6 +17,7 @@ namespace Fendezo.Tests.Query
     /// QueryEngineCore against the MariaDB server of OrmTestEnvironment: the SQL that
     /// QuerySqlGeneratorCore and FilterSqlGenerator write, and the rows it returns.
     /// </summary>
+    [Collection("FendezoApplication.Services")]
     public class QueryEngineTests : IDisposable
     {
         private readonly OrmTestEnvironment environment = new OrmTestEnvironment();
