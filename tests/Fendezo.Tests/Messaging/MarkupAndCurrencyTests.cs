@@ -4,11 +4,13 @@ using System.Threading;
 using Fendezo.Framework.Core.Application;
 using Fendezo.Framework.Core.Currency;
 using Fendezo.Framework.Core.Markup;
+using Fendezo.Soldavik;
 using Fendezo.Soldavik.Core.Currency;
 using Xunit;
 
 namespace Fendezo.Tests.Messaging
 {
+    [Collection("FendezoApplication.Services")]
     public class MarkupAndCurrencyTests
     {
         [Fact]
@@ -35,6 +37,11 @@ namespace Fendezo.Tests.Messaging
         [Fact]
         public void CurrencyRatesEngine_WritesMoneyWithTheCurrencyDigits()
         {
+            // LangSys, which gives the currency digits, reads the running application's environment.
+            var environment = new MessagingTestEnvironment();
+            environment.Application = new FendezoApplication(environment);
+            var previous = FendezoApplication.EnvironmentCore;
+            FendezoApplication.Initialize(environment);
             var culture = Thread.CurrentThread.CurrentCulture;
             Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
             try
@@ -46,6 +53,7 @@ namespace Fendezo.Tests.Messaging
             finally
             {
                 Thread.CurrentThread.CurrentCulture = culture;
+                FendezoApplication.Initialize(previous);
             }
         }
     }

@@ -2,6 +2,7 @@ using System;
 using System.Resources;
 using Fendezo.Framework.Core.Application;
 using Fendezo.Framework.Core.Currency;
+using Fendezo.Framework.Core.Orm;
 using Fendezo.Soldavik;
 using Fendezo.Soldavik.Core.Application;
 using Fendezo.Soldavik.Core.Login;
