@@ -6,6 +6,7 @@ using Fendezo.Framework.Core.Currency;
 using Fendezo.Framework.Core.Markup;
 using Fendezo.Soldavik;
 using Fendezo.Soldavik.Core.Currency;
+using Fendezo.Tests.App;
 using Xunit;
 
 namespace Fendezo.Tests.Messaging
@@ -38,7 +39,7 @@ namespace Fendezo.Tests.Messaging
         public void CurrencyRatesEngine_WritesMoneyWithTheCurrencyDigits()
         {
             // LangSys, which gives the currency digits, reads the running application's environment.
-            var environment = new MessagingTestEnvironment();
+            var environment = AppTestEnvironment.Create();
             environment.Application = new FendezoApplication(environment);
             var previous = FendezoApplication.EnvironmentCore;
             FendezoApplication.Initialize(environment);

@@ -2,13 +2,14 @@ using System;
 using System.Linq;
 using System.Threading.Tasks;
 using Fendezo.Soldavik.Core.Messaging;
+using Fendezo.Tests.App;
 using Xunit;
 
 namespace Fendezo.Tests.Messaging
 {
     public class MessagingTests : IDisposable
     {
-        private readonly MessagingTestEnvironment environment = new MessagingTestEnvironment();
+        private readonly AppTestEnvironment environment = AppTestEnvironment.Create();
         private readonly ApplicationMessageConsumerCore consumer = new ApplicationMessageConsumerCore();
         private readonly MessageRouter router = new MessageRouter();
         private readonly MessagingGateway gateway;

@@ -5,6 +5,7 @@ using System.Text;
 using System.Xml.Serialization;
 using Fendezo.Framework.Core.Utilities;
 using Fendezo.Framework.Core.Utilities.Xsd;
+using Fendezo.Tests.App;
 using Xunit;
 
 namespace Fendezo.Tests.Messaging
@@ -51,7 +52,7 @@ namespace Fendezo.Tests.Messaging
 
         private static SchemaValidator Validator(object value, bool fix)
         {
-            var validator = new SchemaValidator(new MessagingTestEnvironment(), false, fix);
+            var validator = new SchemaValidator(AppTestEnvironment.Create(), false, fix);
             validator.ShowOnlyErrorMessages = true;
             validator.ObjectToValidate = value;
             validator.SchemaStream = new List<Stream> { new MemoryStream(Encoding.UTF8.GetBytes(Schema)) };
@@ -127,9 +128,9 @@ namespace Fendezo.Tests.Messaging
             };
             System.Func<Stream> mainStream = () => new MemoryStream(Encoding.UTF8.GetBytes(main));
 
-            var code = SchemaFieldLengthParser.GetLength("Doc.Line.Code", mainStream(), new MessagingTestEnvironment(), resolve);
-            var reference = SchemaFieldLengthParser.GetLength("Ref", mainStream(), new MessagingTestEnvironment(), resolve);
-            var missing = SchemaFieldLengthParser.GetLength("Doc.Nothing", mainStream(), new MessagingTestEnvironment(), resolve);
+            var code = SchemaFieldLengthParser.GetLength("Doc.Line.Code", mainStream(), AppTestEnvironment.Create(), resolve);
+            var reference = SchemaFieldLengthParser.GetLength("Ref", mainStream(), AppTestEnvironment.Create(), resolve);
+            var missing = SchemaFieldLengthParser.GetLength("Doc.Nothing", mainStream(), AppTestEnvironment.Create(), resolve);
 
             Assert.Equal(new SchemaLengths(8, 2, 0), code);
             Assert.Equal(new SchemaLengths(0, 0, 6), reference);
