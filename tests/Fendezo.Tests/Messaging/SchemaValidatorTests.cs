@@ -105,6 +105,9 @@ namespace Fendezo.Tests.Messaging
 
             Assert.False(validator.IsDocumentValid);
             Assert.Equal("C", ((Item)validator.ObjectToValidate).Kind);
+            // One error per enumeration facet that has no repair, then the required attribute's re-check.
+            Assert.Equal(3, validator.ValidationErrors.Count);
+            Assert.Contains("Enumeration", validator.ValidationErrors[2].Message);
         }
     
         [Fact]
