@@ -1,0 +1,17 @@
+using System;
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System.ComponentModel;
+
+namespace Fendezo.Melreno.Imdas.IE413
+{
+    [System.Serializable]
+    [System.CodeDom.Compiler.GeneratedCode("xsd", "4.8.3928.0")]
+    [System.Diagnostics.DebuggerStepThrough]
+    [System.ComponentModel.DesignerCategory("code")]
+    [System.Xml.Serialization.XmlType(Namespace = "http://lrmelreno.lt/mdas/IE413.xsd")]
+    [System.Xml.Serialization.XmlRootAttribute("IE413", Namespace = "http://lrmelreno.lt/mdas/IE413.xsd", IsNullable = false)]
+    public class IE413CT : IMdasMessageBase
+    {
+    }
+}
