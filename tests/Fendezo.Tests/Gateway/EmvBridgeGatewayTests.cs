@@ -89,11 +89,11 @@ namespace Fendezo.Tests.Gateway
         public void AnUndelegatedTinAndAGatewayNotRunningEndInNackFilesThatSayWhy()
         {
             Submit("report", "LT999");
-            Assert.Contains("LT999", File.ReadAllText(HomeFile("proc", "LT999_fatal_nack.xml")));
+            Assert.Contains("Tin &quot;LT999&quot; not found in delegations", File.ReadAllText(HomeFile("proc", "LT999_fatal_nack.xml")));
 
             File.Delete(HomeFile("cfg", "ticket.cache"));
             Submit("report", url: $"https://localhost:{GatewayStandIn.FreePort()}/s2s");
-            Assert.True(File.Exists(HomeFile("proc", $"{GatewayStandIn.Tin}_fatal_nack.xml")));
+            Assert.Contains("refused", File.ReadAllText(HomeFile("proc", $"{GatewayStandIn.Tin}_fatal_nack.xml")));
         }
     }
 }
