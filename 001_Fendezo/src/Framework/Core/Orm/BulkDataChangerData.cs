@@ -80,7 +80,7 @@ namespace Fendezo.Framework.Core.Orm
 
         private OrmEntityRowCore GetSourceData()
         {
-            OrmQueryTemplateCore queryTemplate = dataChanger.QueryEngine.QueryTemplateCore;
+            OrmQueryTemplateCore queryTemplate = (OrmQueryTemplateCore)dataChanger.QueryEngine.QueryTemplateCore;
             return queryTemplate.GetOrmEntityRowById();
         }
 

@@ -59,7 +59,7 @@ namespace Fendezo.Framework.Core.Orm.BulkDataChanger.Controls
             };
 
             // This is modal and returns only when the progress form is closed.
-            progressForm.GetControl().UiShowDialog();
+            ((IUiForm)progressForm.GetControl()).UiShowDialog();
 
         }
 
@@ -80,7 +80,7 @@ namespace Fendezo.Framework.Core.Orm.BulkDataChanger.Controls
 
             BulkDataChangerUiModelForm bulkDataChangerUiModelForm = new BulkDataChangerUiModelForm(controllerGetter);
             bulkDataChangerUiModelForm.Initialize(UiSystem.Instance.Factory, data);
-            if (bulkDataChangerUiModelForm.GetControl().UiShowDialog() != UiDialogResult.Ok)
+            if (((IUiForm)bulkDataChangerUiModelForm.GetControl()).UiShowDialog() != UiDialogResult.Ok)
             {
                 args.Cancel = true;
             }
