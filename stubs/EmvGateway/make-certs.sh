@@ -8,6 +8,9 @@ OUT=${1:?usage: make-certs.sh OUTDIR}
 CA_DIR=${EMV_GATEWAY_CA_DIR:-/usr/local/share/emv-gateway-ca}
 SYSTEM_CA=/usr/local/share/ca-certificates/emv-gateway-ca.crt
 mkdir -p "$OUT" "$CA_DIR"
+# Test runs in parallel (other worktrees on one machine) share the CA: one makes and registers it.
+exec 9>"$CA_DIR/.lock"
+flock 9
 if [ ! -f "$CA_DIR/ca.key" ] || [ ! -f "$CA_DIR/ca.crt" ]; then
   openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/CN=EMV gateway stand-in local CA" \
     -addext "basicConstraints=critical,CA:TRUE" -addext "keyUsage=critical,keyCertSign,cRLSign" \
@@ -17,10 +20,11 @@ if ! cmp -s "$CA_DIR/ca.crt" "$SYSTEM_CA"; then
   cp "$CA_DIR/ca.crt" "$SYSTEM_CA"
   update-ca-certificates >/dev/null 2>&1
 fi
+flock -u 9
 if [ ! -f "$OUT/server.pfx" ]; then
   openssl req -newkey rsa:2048 -nodes -subj "/CN=localhost" -keyout "$OUT/server.key" -out "$OUT/server.csr" 2>/dev/null
   printf 'subjectAltName=DNS:localhost,IP:127.0.0.1,IP:::1\nextendedKeyUsage=serverAuth\nkeyUsage=critical,digitalSignature,keyEncipherment\n' > "$OUT/server.ext"
-  openssl x509 -req -in "$OUT/server.csr" -CA "$CA_DIR/ca.crt" -CAkey "$CA_DIR/ca.key" -CAcreateserial -days 30 \
+  openssl x509 -req -in "$OUT/server.csr" -CA "$CA_DIR/ca.crt" -CAkey "$CA_DIR/ca.key" -set_serial "0x$(openssl rand -hex 8)" -days 30 \
     -extfile "$OUT/server.ext" -out "$OUT/server.crt" 2>/dev/null
   openssl pkcs12 -export -inkey "$OUT/server.key" -in "$OUT/server.crt" -out "$OUT/server.pfx" -passout pass:
 fi
