@@ -120,8 +120,18 @@ namespace Fendezo.Tests.Orm
         }
 
         [Fact]
-        public void ARecordThatFailsLeavesEveryRecordUnchanged()
+        public void ACancelledChangeOrARecordThatFailsLeavesEveryRecordUnchanged()
         {
+            OrmBulkDataChanger cancelled = NewChanger("A", "B");
+            cancelled.ShowDataChangeForm += (data, args) =>
+            {
+                Field(data, "Amount").Value = 5m;
+                Field(data, "Amount").IsMarkedForChange = true;
+                args.Cancel = true;
+            };
+            cancelled.Run();
+            Assert.Equal(new[] { 10m, 20m, 30m }, Stored().Select(item => item.Amount));
+
             OrmBulkDataChanger changer = NewChanger("A", "B", "C");
             changer.ShowDataChangeForm += (data, args) =>
             {
