@@ -248,6 +248,12 @@ namespace Fendezo.Melreno.ICS2
         }
 
         [XmlIgnore]
+        public int Versija => 0;
+
+        [XmlIgnore]
+        public List<GoodsItem> GoodsItems => new List<GoodsItem>();
+
+        [XmlIgnore]
         public List<ICS2Attachment> Attachments { get; set; }
 
         protected object GetValue(string nodeName)
