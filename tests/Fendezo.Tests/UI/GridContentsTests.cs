@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Fendezo.Tests.UI
 {
-    [Collection("UiSystem")]
+    [Collection("FendezoApplication.Services")]
     public class GridContentsTests : IDisposable
     {
         public GridContentsTests()

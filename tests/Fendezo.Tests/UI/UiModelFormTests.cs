@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Fendezo.Tests.UI
 {
-    [Collection("UiSystem")]
+    [Collection("FendezoApplication.Services")]
     public class UiModelFormTests : IDisposable
     {
         private readonly Mock<IUiWarnBox> warnBox = new Mock<IUiWarnBox>();
