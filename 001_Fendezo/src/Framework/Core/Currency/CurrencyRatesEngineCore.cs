@@ -3,7 +3,6 @@ using Fendezo.Soldavik;
 using Fendezo.Soldavik.Core;
 using Fendezo.Soldavik.Core.Application;
 using Fendezo.Soldavik.Core.Currency;
-using Fendezo.Soldavik.Core.Extensions;
 
 using System;
 using System.Data.Common;

@@ -1,6 +1,5 @@
 using Fendezo.Framework.Core.Application;
 using Fendezo.Soldavik.Core.Application;
-using Fendezo.Soldavik.Core.LightLogger;
 using Fendezo.Soldavik.Core.Utilities;
 using System;
 using System.Collections.Generic;
