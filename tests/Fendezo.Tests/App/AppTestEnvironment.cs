@@ -40,8 +40,7 @@ namespace Fendezo.Tests.App
 
         protected override FendezoApplication GetFendezoApplicationObject() => new FendezoApplication(this);
         protected override void InitializeWorkingFolders() => Directory.CreateDirectory(work);
-        // "NE" shows texts by their resource keys.
-        protected override void InitializeParameters() => ConnectionParameters = new ConnectionParameters { Language = "NE" };
+        protected override void InitializeParameters() => ConnectionParameters = new ConnectionParameters();
         public override string WorkDirectory => work;
 
         public override ConnectionDataCore GetConnectionData(string connectionString) => null;
