@@ -82,8 +82,9 @@ namespace Fendezo.Soldavik.Core.Query
         private UiModelControl GetPickerControl(string name, string caption, ListPicker picker, string property)
         {
             picker.Initialize(Factory);
-            picker.SetBinding(dataSource, property);
+            // The control is made first so the pick of the bound value reaches it.
             IUiPickerControl control = (IUiPickerControl)picker.GetControl();
+            picker.SetBinding(dataSource, property);
             UiModelControl uiModelControl = GetControl(name, caption, control, control);
             uiModelControl.HasCaption = true;
             return uiModelControl;
