@@ -1,3 +1,4 @@
+using Fendezo.Soldavik.Core.Controls;
 using Fendezo.Soldavik.Core.Orm;
 using System;
 using System.Collections.Generic;
@@ -10,7 +11,7 @@ namespace Fendezo.Soldavik.Core.Connector
     /// details filled in when the call fails. Parameter names stay unique because AddParameter
     /// overwrites an existing name instead of adding a second one.
     /// </summary>
-    public partial class ConnectorParameters
+    public class ConnectorParameters
     {
         #region -> Fields
 
@@ -262,6 +263,24 @@ namespace Fendezo.Soldavik.Core.Connector
                 }
             }
             return retVal;
+        }
+        #endregion
+        #region -> Static methods
+
+        /// <summary>
+        /// Creates a new ConnectorParameters from a form action
+        /// </summary>
+        /// <param name="actionName"></param>
+        /// <param name="form"></param>
+        /// <returns></returns>
+        public static ConnectorParameters FromFormAction(String actionName, IUiForm form)
+        {
+            // The form must not be null, since its members are read directly.
+            ConnectorParameters p = new ConnectorParameters();
+            p.AddParameter("FormAction", actionName);
+            p.AddParameter("FormId", form.Guid);
+            p.AddParameter("FormCaption", form.Text);
+            return p;
         }
         #endregion
     }
