@@ -215,7 +215,8 @@ namespace Fendezo.Soldavik.Core.Query
 
         public virtual QuerySettingUiModelControllerCore GetQueryController(Factory factory, IOrmDataRow dataEngine)
         {
-            return new QuerySettingUiModelControllerCore(factory, null);
+            QuerySettingDataRow row = dataEngine as QuerySettingDataRow;
+            return new QuerySettingUiModelControllerCore(factory, row != null ? row.Setting : null);
         }
 
         public virtual IQueryXmlSerializer GetXmlSerializer(IEnumerable<QuerySettingCore> settings = null)

@@ -16,5 +16,15 @@ namespace Fendezo.Soldavik.Core.Query
             : base(factory, dataSource)
         {
         }
+
+        /// <summary>
+        /// The page the editor opens on; empty for its first page.
+        /// </summary>
+        public string StartupPage { get; set; } = "";
+
+        /// <summary>
+        /// The editor shows the columns page alone.
+        /// </summary>
+        public bool ColumnsTabOnly { get; set; }
     }
 }

@@ -106,6 +106,11 @@ namespace Fendezo.Soldavik.Core.UserInterface
         /// A list that shows the grid contents given as its Model.
         /// </summary>
         public abstract IUiList List { get; }
+
+        /// <summary>
+        /// A grid header that shows the grid contents it is initialized with.
+        /// </summary>
+        public abstract IUiGridHeaderControl GridHeader { get; }
         public abstract IUiDataLoader QuickSearch { get; }
     }
 
