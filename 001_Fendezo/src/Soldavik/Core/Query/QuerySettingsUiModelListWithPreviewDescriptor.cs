@@ -1,0 +1,129 @@
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using Fendezo.Soldavik.Core.Controls;
+
+namespace Fendezo.Soldavik.Core.Query
+{
+    /// <summary>
+    /// The profiles (settings) of a query engine as a list beside a preview of the one selected:
+    /// its name, description, columns, filters and sort. The list holds the settings the profile
+    /// picker offers (not those meant only for pickers) and opens on the engine's current
+    /// profile.
+    /// </summary>
+    public class QuerySettingsUiModelListWithPreviewDescriptor : UiModelElement
+    {
+        private readonly QueryEngineCore engine;
+        private SettingsListDescriptor settingsList;
+        private IUiControl previewControl;
+
+        public QuerySettingsUiModelListWithPreviewDescriptor(QueryEngineCore engine)
+        {
+            this.engine = engine;
+        }
+
+        /// <summary>
+        /// The setting of the selected row, or null.
+        /// </summary>
+        public QuerySettingCore SelectedSetting
+        {
+            get
+            {
+                var row = this.settingsList != null ? this.settingsList.GridContents.SelectedRow : null;
+                return row != null ? row.Data as QuerySettingCore : null;
+            }
+        }
+
+        public override void Initialize(Factory factory)
+        {
+            base.Initialize(factory);
+            this.settingsList = new SettingsListDescriptor(this.engine);
+            this.settingsList.Initialize(factory);
+            this.settingsList.GridContents.SelectedRowChanged += (sender, e) => this.UpdatePreview();
+        }
+
+        /// <summary>
+        /// The list and the preview in the two panels of a split container. The list is filled
+        /// and the current profile selected once both are made.
+        /// </summary>
+        protected override IUiControl CreateControl()
+        {
+            IUiSplitContainer split = this.Factory.UserInterface.Containers.SplitControl;
+            IUiControl list = this.settingsList.GetControl();
+            list.UiDockStyle = UiDockStyle.Fill;
+            this.previewControl = this.Factory.UserInterface.TextBoxes.MultilineLabel;
+            this.previewControl.UiDockStyle = UiDockStyle.Fill;
+            split.UiPanel1 = list;
+            split.UiPanel2 = this.previewControl;
+            split.Initialize();
+
+            this.settingsList.PerformListDataLoad();
+            QuerySettingCore current = this.engine.OriginalCurrentSetting ?? this.engine.CurrentSetting;
+            if (current != null)
+            {
+                this.settingsList.GridContents.SelectDataRow(current);
+            }
+            this.UpdatePreview();
+            return split;
+        }
+
+        private void UpdatePreview()
+        {
+            if (this.previewControl != null)
+            {
+                this.previewControl.Text = GetPreviewText(this.SelectedSetting);
+            }
+        }
+
+        /// <summary>
+        /// One line each for the name, the description, the columns, the filters and the sort
+        /// of the setting; a part the setting does not have is left out. Empty for no setting.
+        /// </summary>
+        private static string GetPreviewText(QuerySettingCore setting)
+        {
+            if (setting == null)
+            {
+                return "";
+            }
+            List<string> lines = new List<string>();
+            lines.Add(setting.Name);
+            if (!string.IsNullOrEmpty(setting.Description))
+            {
+                lines.Add(setting.Description);
+            }
+            if (setting.Columns.Count > 0)
+            {
+                lines.Add(LangSys.GetString("Columns") + ": " + string.Join(", ", setting.Columns.Select(item => item.Caption)));
+            }
+            string filters = setting.FilterDescription;
+            if (!string.IsNullOrEmpty(filters))
+            {
+                lines.Add(LangSys.GetString("Filters") + ": " + filters);
+            }
+            if (setting.Sort.Count > 0)
+            {
+                lines.Add(LangSys.GetString("LBL_RUSIAVIMO_TVARKA") + ": " + string.Join(", ", setting.Sort.Select(item => item.Description)));
+            }
+            return string.Join("\n", lines);
+        }
+
+        /// <summary>
+        /// The engine's settings as a list, each row shown by its name.
+        /// </summary>
+        private class SettingsListDescriptor : UiModelBaseListDescriptor
+        {
+            private readonly QueryEngineCore engine;
+
+            public SettingsListDescriptor(QueryEngineCore engine)
+            {
+                this.engine = engine;
+                this.Columns.Add(QuerySettingUiModelDescriptor.GetListColumn("Name", LangSys.GetString("DataProfile")));
+            }
+
+            public override IEnumerable GetData()
+            {
+                return this.engine.Settings.Where(item => !item.IsPickerSetting).ToList();
+            }
+        }
+    }
+}
