@@ -3,6 +3,7 @@ using System.Linq;
 using System.Xml.Linq;
 using Fendezo.Melreno.Customs.Messages;
 using Fendezo.Melreno.Ntks5;
+using Fendezo.Melreno.Ntks5.CC060C;
 using Xunit;
 
 namespace Fendezo.Tests.Ncts
@@ -40,6 +41,26 @@ namespace Fendezo.Tests.Ncts
                 var written = CustomsSystem.ToXmlString(read);
                 Assert.True(XNode.DeepEquals(NctsMessageTests.Normalized(sample), NctsMessageTests.Normalized(written)), type.Name + Environment.NewLine + written);
             }
+        }
+
+        [Fact]
+        public void ControlDecisionNotification_NamesItsNotificationTypeAndRequestedDocuments()
+        {
+            const string ns = "http://ncts.dgtaxud.ec";
+            var xml = new XElement(XName.Get("CC060C", ns),
+                new XElement("messageType", "CC060C"),
+                new XElement("TransitOperation", new XElement("MRN", NctsMessageTests.Mrn), new XElement("notificationType", "1")),
+                new XElement("RequestedDocument", new XElement("sequenceNumber", "1"), new XElement("documentType", " C651 ")),
+                new XElement("RequestedDocument", new XElement("sequenceNumber", "2"), new XElement("documentType", "N380"))).ToString();
+
+            var message = (CC060CType)CustomsSystem.FromXmlString(xml);
+
+            Assert.Equal("Prašoma papildomų dokumentų", message.AdditionalText);
+            Assert.Equal(new[] { 1, 2 }, message.RequestedDocumentNumbers);
+            Assert.Equal("Prašoma papildomų dokumentų" + Environment.NewLine + "C651, N380" + Environment.NewLine, message.Notification);
+
+            message.TransitOperation.notificationType = null;
+            Assert.Equal("Būtini papildomi duomenys arba kontrolė", message.AdditionalText);
         }
     }
 }
