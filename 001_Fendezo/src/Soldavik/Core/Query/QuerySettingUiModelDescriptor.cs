@@ -6,8 +6,8 @@ namespace Fendezo.Soldavik.Core.Query
     /// <summary>
     /// Lays out the profile editor of a query setting (the controller's data source): its name and
     /// description, then a page for each of its columns, filters and sort. The columns page lists
-    /// the columns with their widths, and its button opens the column chooser; the lists are
-    /// filled again after a choice is accepted.
+    /// the columns with their widths, and its button opens the column chooser; the list is filled
+    /// again after a choice is accepted. The filters page shows the filters as text.
     /// </summary>
     public class QuerySettingUiModelDescriptor : UiModelDescriptor<QuerySettingUiModelControllerCore>
     {
