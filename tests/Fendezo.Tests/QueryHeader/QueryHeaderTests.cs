@@ -190,5 +190,17 @@ namespace Fendezo.Tests.QueryHeader
 
             Assert.Same(big, engine.OriginalCurrentSetting);
         }
+
+        [Fact]
+        public void ProfileEditor_IsMadeOverTheSettingOfItsDataEngine()
+        {
+            environment.QueryManager = new QueryManagerCore(environment);
+            OrderEngine engine = NewEngine();
+            var dataEngine = new QuerySettingDataEngine(engine, engine.CurrentSetting);
+
+            QuerySettingUiModelControllerCore controller = environment.QueryManager.GetQueryController(fakes.Factory, dataEngine.DataSource);
+
+            Assert.Same(engine.CurrentSetting, controller.DataSource);
+        }
     }
 }
