@@ -6,6 +6,7 @@ using Fendezo.Soldavik;
 using Fendezo.Soldavik.Core.Controls;
 using Fendezo.Soldavik.Core.Orm;
 using Fendezo.Soldavik.Core.Query;
+using Fendezo.Soldavik.Core.Reports.QueryReport;
 using Fendezo.Soldavik.Core.TableData;
 using Fendezo.Tests.Orm;
 using Xunit;

@@ -8,6 +8,7 @@ using Fendezo.Soldavik.Core.Application;
 using Fendezo.Soldavik.Core.Controls;
 using Fendezo.Soldavik.Core.Orm;
 using Fendezo.Soldavik.Core.Reports.Office;
+using Fendezo.Soldavik.Core.Reports.QueryReport;
 
 namespace Fendezo.Soldavik.Core.Query
 {

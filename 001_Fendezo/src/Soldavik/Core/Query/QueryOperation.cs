@@ -48,6 +48,14 @@ namespace Fendezo.Soldavik.Core.Query
         public string Name { get; private set; }
 
         /// <summary>
+        /// The name as a caption shows it: BETWEEN reads "between"; a sign stays as it is.
+        /// </summary>
+        public string LongName
+        {
+            get { return Name.ToLowerInvariant(); }
+        }
+
+        /// <summary>
         /// How many values the operation takes: 0, 1, or 2 for a range.
         /// </summary>
         public int InputCount { get; private set; }

@@ -6,8 +6,9 @@ using System.Xml.Serialization;
 using Fendezo.Soldavik.Core.Controls;
 using Fendezo.Soldavik.Core.Orm;
 using Fendezo.Soldavik.Core.Query.Manager;
+using Fendezo.Soldavik.Core.Reports.QueryReport;
 
-namespace Fendezo.Soldavik.Core.Query
+namespace Fendezo.Soldavik.Core.Reports.QueryReport
 {
     /// <summary>
     /// A query report: a named set of queries (each a query of the manager with a setting and the

@@ -65,6 +65,15 @@ namespace Fendezo.Soldavik.Core.Query
             }
         }
 
+        /// <summary>
+        /// The field as a result names it: its caption, after the header path of the templates it
+        /// comes through when there is one ("Client / Name").
+        /// </summary>
+        public string ResultDescription
+        {
+            get { return string.IsNullOrEmpty(HeaderPath) ? Caption : HeaderPath + " / " + Caption; }
+        }
+
         public TemplateField GetLinkField()
         {
             return LinkField;

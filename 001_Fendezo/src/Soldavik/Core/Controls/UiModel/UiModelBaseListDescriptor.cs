@@ -55,7 +55,7 @@ namespace Fendezo.Soldavik.Core.Controls
             return contents;
         }
 
-        public IUiControl GetControl()
+        public virtual IUiControl GetControl()
         {
             IUiList list = this.Factory.UserInterface.Lists.List;
             list.Model = this.GridContents;

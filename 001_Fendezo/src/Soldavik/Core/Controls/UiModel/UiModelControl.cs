@@ -22,6 +22,7 @@ namespace Fendezo.Soldavik.Core.Controls
         private UiDockStyle uiDockStyle;
         private bool visible = true;
         private string toolTipText;
+        private bool isEditMode;
         private object bindingObject;
         private string bindingProperty;
 
@@ -203,6 +204,20 @@ namespace Fendezo.Soldavik.Core.Controls
                 {
                     this.captionControl.Visible = value;
                 }
+            }
+        }
+
+        /// <summary>
+        /// Set on the controls themselves, so a control can be edited in a form that only shows
+        /// its data.
+        /// </summary>
+        public bool IsEditMode
+        {
+            get { return this.isEditMode; }
+            set
+            {
+                this.isEditMode = value;
+                this.ForEachControl(c => c.IsEditMode = value);
             }
         }
 
