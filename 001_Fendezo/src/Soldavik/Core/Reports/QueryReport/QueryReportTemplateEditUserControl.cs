@@ -41,13 +41,14 @@ namespace Fendezo.Soldavik.Core.Reports.QueryReport
 
 			OutputTypePicker picker = new OutputTypePicker();
 			picker.Initialize(this.Factory);
-			IUiPickerControl pickerControl = (IUiPickerControl)picker.GetControl();
 			picker.SetBinding(this.engine, "OutputType");
+			IUiPickerControl pickerControl = (IUiPickerControl)picker.GetControl();
 			pickerControl.Width = 200;
 			// The image follows the type picked.
 			pickerControl.ValueChangedEvent += (sender) =>
 			{
-				picture.Image = Utilities.DrawingExtensions.GetExportTypeImage(this.engine.OutputType);
+				object picked = picker.GetSelectedObjectValue();
+				picture.Image = Utilities.DrawingExtensions.GetExportTypeImage(picked is GridExportType ? (GridExportType)picked : this.engine.OutputType);
 			};
 
 			container.Set(picture, 0, 0);

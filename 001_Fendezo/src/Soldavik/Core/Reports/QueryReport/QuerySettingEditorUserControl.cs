@@ -15,8 +15,6 @@ namespace Fendezo.Soldavik.Core.Reports.QueryReport
 	{
 		private readonly QueryReportQuery query;
 		private IUiInputContainer container;
-		private UiModelControl titleTextBox;
-		private QuerySettingUiModelPicker settingPicker;
 		private IUiControl resetLink;
 		private IUiControl removeLink;
 		private string shownQueryName;
@@ -66,8 +64,6 @@ namespace Fendezo.Soldavik.Core.Reports.QueryReport
 		{
 			this.shownQueryName = this.query.QueryName;
 			this.container.ClearControls();
-			this.titleTextBox = null;
-			this.settingPicker = null;
 
 			QueryEngineCore engine = string.IsNullOrWhiteSpace(this.query.QueryName) ? null : FendezoApplication.EnvironmentCore.QueryManager.GetQueryEngineByQueryId(this.query.QueryName);
 			if (engine == null)
@@ -87,18 +83,18 @@ namespace Fendezo.Soldavik.Core.Reports.QueryReport
 				this.query.QueryTitle = engine.QueryTemplateCore.HeaderText;
 			}
 
-			this.titleTextBox = new UiModelControl(this.Factory, "QueryTitle", LangSys.GetString("TRN_LBL_TRNIMPILD_NAME"), this.Factory.UserInterface.TextBoxes.TextBox, this.Factory.UserInterface.TextBoxes.TextBox, null);
-			this.titleTextBox.SetBinding(this.query, "QueryTitle");
-			this.titleTextBox.Width = 250;
+			IUiBindableControl titleTextBox = this.Factory.UserInterface.TextBoxes.TextBox;
+			titleTextBox.SetBinding(this.query, "QueryTitle");
+			titleTextBox.Width = 250;
 
-			this.settingPicker = new QuerySettingUiModelPicker(engine, false);
-			this.settingPicker.Initialize(this.Factory);
-			IUiControl pickerControl = this.settingPicker.GetControl();
-			this.settingPicker.SetBinding(this.query, "SettingGuid");
+			QuerySettingUiModelPicker settingPicker = new QuerySettingUiModelPicker(engine, false);
+			settingPicker.Initialize(this.Factory);
+			settingPicker.SetBinding(this.query, "SettingGuid");
+			IUiControl pickerControl = settingPicker.GetControl();
 			pickerControl.Width = 200;
 
 			this.container.Initialize(1, 4);
-			this.container.Set(this.titleTextBox.GetControl(), 0, 0);
+			this.container.Set(titleTextBox, 0, 0);
 			this.container.Set(pickerControl, 1, 0);
 			this.container.Set(this.resetLink, 2, 0);
 			this.container.Set(this.removeLink, 3, 0);
