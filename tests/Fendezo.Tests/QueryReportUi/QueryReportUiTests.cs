@@ -168,6 +168,22 @@ namespace Fendezo.Tests.QueryReportUi
         }
 
         [Fact]
+        public void AddLink_AppendsAnEmptyQueryAndHidesWhileAQueryIsStillToBeChosen()
+        {
+            QueryReportEngineCore report = NewReport(new QueryReportQuery());
+            var controller = new QueryReportUiModelControllerCore(fakes.Factory, report);
+            controller.UpdateScreenElements();
+            Assert.False(controller.QueryAddButton.Visible);
+
+            report.QueryData[0].QueryName = "orders";
+            Assert.True(controller.QueryAddButton.Visible);
+
+            Mock.Get(controller.QueryAddButton).Raise(l => l.Click += null, EventArgs.Empty);
+            Assert.Equal(2, report.QueryData.Count);
+            Assert.False(controller.QueryAddButton.Visible);
+        }
+
+        [Fact]
         public void QueryRow_RemovesAQueryOnlyIfItIsNotTheLastAndTheUserAgrees()
         {
             QueryReportEngineCore report = NewReport(new QueryReportQuery(), new QueryReportQuery());
