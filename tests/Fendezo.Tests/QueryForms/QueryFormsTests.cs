@@ -34,7 +34,7 @@ namespace Fendezo.Tests.QueryForms
             FendezoApplication.Initialize(environment);
             var lists = new Mock<ListsFactory>();
             lists.Setup(l => l.List).Returns(() => list = Loose<IUiList>());
-            var textBoxes = new Mock<TextBoxesFactory>();
+            var textBoxes = new Mock<TextBoxesFactory> { DefaultValue = DefaultValue.Mock };
             textBoxes.Setup(t => t.MultilineLabel).Returns(() => (IUiBindableControl)(preview = Loose<IUiBindableControl>()));
             fakes.Ui.Setup(u => u.Lists).Returns(lists.Object);
             fakes.Ui.Setup(u => u.TextBoxes).Returns(textBoxes.Object);
@@ -143,6 +143,26 @@ namespace Fendezo.Tests.QueryForms
 
             Assert.Same(mine, descriptor.SelectedSetting);
             Assert.Equal("Mine", preview.Text);
+        }
+
+        [Fact]
+        public void ProfileEditor_OpensOnThePageTheRibbonAsksForOrOnTheColumnsAlone()
+        {
+            QueryEngineCore engine = NewEngine();
+            UiModelPageFrameDescriptor Open(string startupPage, bool columnsOnly)
+            {
+                var controller = new QuerySettingUiModelControllerCore(fakes.Factory, engine.CurrentSetting) { StartupPage = startupPage, ColumnsTabOnly = columnsOnly };
+                var descriptor = new QuerySettingUiModelDescriptor(controller);
+                descriptor.Initialize(fakes.Factory);
+                descriptor.GetControl();
+                return (UiModelPageFrameDescriptor)typeof(QuerySettingUiModelDescriptor).GetField("pageFrame", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(descriptor);
+            }
+
+            UiModelPageFrameDescriptor sortOpened = Open("SortGroup", false);
+            Assert.Equal(new[] { "Columns", "Full", "SortGroup" }, sortOpened.Pages.Select(page => page.Key));
+            Mock.Get(sortOpened.Control).Verify(control => control.ForceSelectTab("SortGroup"));
+
+            Assert.Equal(new[] { "Columns" }, Open("Columns", true).Pages.Select(page => page.Key));
         }
     }
 }

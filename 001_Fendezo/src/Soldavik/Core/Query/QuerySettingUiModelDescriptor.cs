@@ -7,13 +7,15 @@ namespace Fendezo.Soldavik.Core.Query
     /// Lays out the profile editor of a query setting (the controller's data source): its name and
     /// description, then a page for each of its columns, filters and sort. The columns page lists
     /// the columns with their widths, and its button opens the column chooser; the list is filled
-    /// again after a choice is accepted. The filters page shows the filters as text.
+    /// again after a choice is accepted. The filters page shows the filters as text. The editor
+    /// opens on the controller's StartupPage ("Columns", "Full" for the filters, "SortGroup"), and
+    /// with ColumnsTabOnly it has the columns page alone.
     /// </summary>
     public class QuerySettingUiModelDescriptor : UiModelDescriptor<QuerySettingUiModelControllerCore>
     {
         private const string ColumnsPage = "Columns";
-        private const string FiltersPage = "Filters";
-        private const string SortPage = "Sort";
+        private const string FiltersPage = "Full";
+        private const string SortPage = "SortGroup";
 
         private UiModelPageFrameDescriptor pageFrame;
 
@@ -35,9 +37,16 @@ namespace Fendezo.Soldavik.Core.Query
             pageFrame = new UiModelPageFrameDescriptor();
             pageFrame.Initialize(Factory);
             pageFrame.AddPage(ColumnsPage, LangSys.GetString("Columns"), () => GetColumnsPage(setting));
-            pageFrame.AddPage(FiltersPage, LangSys.GetString("Filters"), () => GetFiltersPage(setting));
-            pageFrame.AddPage(SortPage, LangSys.GetString("LBL_RUSIAVIMO_TVARKA"), () => GetSortPage(setting));
+            if (!controller.ColumnsTabOnly)
+            {
+                pageFrame.AddPage(FiltersPage, LangSys.GetString("Filters"), () => GetFiltersPage(setting));
+                pageFrame.AddPage(SortPage, LangSys.GetString("LBL_RUSIAVIMO_TVARKA"), () => GetSortPage(setting));
+            }
             IUiControl pages = pageFrame.GetControl();
+            if (pageFrame.Pages.Contains(controller.StartupPage ?? ""))
+            {
+                pageFrame.Control.ForceSelectTab(controller.StartupPage);
+            }
             pages.UiDockStyle = UiDockStyle.Fill;
             Add(new UiModelGroupCustom(pages) { Resizable = true });
         }
