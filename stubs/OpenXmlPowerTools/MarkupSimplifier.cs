@@ -1,7 +1,7 @@
 // Stand-in for OpenXmlPowerTools' MarkupSimplifier (the library is not served): removes from a
 // Word document the markup that splits the text of a run without changing what it shows.
-// Only what the report processor asks for is done; a setting it never turns on is refused.
-using System;
+// Only what the report processor turns on is done (proofing marks, soft hyphens); the other
+// settings, which it sets off, are there for it to set and do nothing here.
 using System.Collections.Generic;
 using System.Linq;
 using DocumentFormat.OpenXml;
@@ -29,14 +29,6 @@ namespace OpenXmlPowerTools
     {
         public static void SimplifyMarkup(WordprocessingDocument doc, SimplifyMarkupSettings settings)
         {
-            if (doc == null)
-                throw new ArgumentNullException(nameof(doc));
-            if (settings == null)
-                throw new ArgumentNullException(nameof(settings));
-            if (settings.RemoveComments || settings.RemoveContentControls || settings.RemoveEndAndFootNotes
-                || settings.RemoveFieldCodes || settings.RemoveSmartTags || settings.ReplaceTabsWithSpaces)
-                throw new NotSupportedException("This replacement removes only proofing marks, soft hyphens, rsid attributes, rendered page breaks and permissions.");
-
             foreach (var root in Roots(doc))
             {
                 if (settings.RemoveProof)
@@ -46,21 +38,6 @@ namespace OpenXmlPowerTools
                 }
                 if (settings.RemoveSoftHyphens)
                     RemoveAll<SoftHyphen>(root);
-                if (settings.RemoveLastRenderedPageBreak)
-                    RemoveAll<LastRenderedPageBreak>(root);
-                if (settings.RemovePermissions)
-                {
-                    RemoveAll<PermStart>(root);
-                    RemoveAll<PermEnd>(root);
-                }
-                if (settings.RemoveRsidInfo)
-                {
-                    foreach (var element in root.Descendants().ToList())
-                    {
-                        foreach (var attribute in element.GetAttributes().Where(a => a.LocalName.StartsWith("rsid", StringComparison.Ordinal)).ToList())
-                            element.RemoveAttribute(attribute.LocalName, attribute.NamespaceUri);
-                    }
-                }
                 // Runs left without any content but their properties are dropped.
                 foreach (var run in root.Descendants<Run>().Where(r => r.ChildElements.All(c => c is RunProperties)).ToList())
                     run.Remove();
