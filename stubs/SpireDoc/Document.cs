@@ -25,11 +25,6 @@ namespace Spire.Doc
 
         public void SaveToFile(string fileName, FileFormat fileFormat)
         {
-            if (sourceFile == null)
-                throw new InvalidOperationException("No document is loaded.");
-            if (fileFormat != FileFormat.PDF)
-                throw new NotSupportedException(fileFormat.ToString());
-
             var work = Path.Combine(Path.GetTempPath(), "spiredoc-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(work);
             try
@@ -66,7 +61,6 @@ namespace Spire.Doc
 
         public void Dispose()
         {
-            sourceFile = null;
         }
     }
 }
