@@ -18,14 +18,12 @@ using Fendezo.Melreno.Emv.Service;
 namespace EmvGateway
 {
     /// <summary>
-    /// The stand-in's settings file (JSON): the ticket lifetime, the code lists GetReferenceData knows,
-    /// and the users allowed to log in, each by certificate thumbprint with the representative's
+    /// The stand-in's settings file (JSON): the ticket lifetime and the users allowed to log in, each by certificate thumbprint with the representative's
     /// number and the traders it is delegated by.
     /// </summary>
     public class GatewaySettings
     {
         public int TicketLifetimeSeconds { get; set; } = 1800;
-        public string[] CodeLists { get; set; } = new string[0];
         public RepresentativeSettings[] Representatives { get; set; } = new RepresentativeSettings[0];
 
         public static GatewaySettings Load(string path) =>
@@ -260,15 +258,6 @@ namespace EmvGateway
                 Result = result,
                 Message = new MessageType { MetaData = Fill(new MessageTypeMetaData { DocID = found.DocId }, found), Content = found.Content }
             };
-        }
-
-        public GetReferenceDataResponseType GetReferenceData(GetReferenceDataType request)
-        {
-            if (!settings.CodeLists.Contains(request.codelistID))
-            {
-                return new GetReferenceDataResponseType { Result = Error("codelistID", $"Code list {request.codelistID} is not known") };
-            }
-            return new GetReferenceDataResponseType { Result = Ok() };
         }
 
         /// <summary>

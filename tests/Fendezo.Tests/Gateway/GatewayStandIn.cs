@@ -41,7 +41,7 @@ namespace Fendezo.Tests.Gateway
             User = new X509Certificate2(Path.Combine(folder, "user.pfx"), Password);
             Store(store => store.Add(new X509Certificate2(User.RawData)));
             File.WriteAllText(Path.Combine(folder, "gateway.json"),
-                "{ \"TicketLifetimeSeconds\": 1800, \"CodeLists\": [ \"iMDAS_BUNDLE\" ], \"Representatives\": [ { \"Thumbprint\": \"" + User.Thumbprint + "\", \"Rin\": \"" + Representative + "\"," +
+                "{ \"TicketLifetimeSeconds\": 1800, \"Representatives\": [ { \"Thumbprint\": \"" + User.Thumbprint + "\", \"Rin\": \"" + Representative + "\"," +
                 " \"DelegateOf\": [ { \"TraderIdentifier\": [ { \"tin\": \"" + Tin + "\", \"typeOfIdentifier\": \"VAT\" } ] } ] } ] }");
             Start();
         }
