@@ -1,16 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Resources;
 using Fendezo.Framework.Core.Application;
 using Fendezo.Framework.Core.Application.DataDispatcher;
-using Fendezo.Framework.Core.Currency;
 using Fendezo.Framework.Core.Orm;
 using Fendezo.Soldavik;
 using Fendezo.Soldavik.Core.Application;
 using Fendezo.Soldavik.Core.Login;
 using Fendezo.Soldavik.Core.Orm;
-using Fendezo.Soldavik.Core.Parameters;
 
 namespace Fendezo.Tests.App
 {
@@ -18,7 +15,7 @@ namespace Fendezo.Tests.App
     /// Test helper: an environment with its own FendezoApplication and the modules a test gives,
     /// working in a throw-away folder; no database.
     /// </summary>
-    public sealed class AppTestEnvironment : ApplicationEnvironmentCore
+    public sealed class AppTestEnvironment : TestEnvironmentBase
     {
         [ThreadStatic] private static Func<ApplicationEnvironmentCore, ModuleEngineCore[]> pendingModules;
 
@@ -46,33 +43,7 @@ namespace Fendezo.Tests.App
         public override ConnectionDataCore GetConnectionData(string connectionString) => null;
         protected override ConnectionDataCore GetConnectionData(ConnectionParameters connectionParameters) => null;
         public override Database DatabaseFactory(ConnectionDataCore connectionData, string charSet = null) => null;
-        public override OrmEntityRowCore GetEmptyOrmEntityRow() => new OrmEntityRowCore(this);
-        public override string UserName => "test";
-        public override string GetFormCaption() => "";
-        public override CurrencyRatesEngineCore GetCurrencyRatesEngine() => null;
-        public override string ConfigFileNameXml => "";
-        public override string IconsDirectory => "";
-        public override string DownloadDirectory => "";
-        public override string ConfigDirectory => "";
-        public override string ConfigFileDbf => "";
-        public override string ConfigFile => "";
-        public override string LogDirectory => "";
-        public override string SystemDirectory => "";
-        public override string AppDirectory => "";
-        protected override void RegisterEnvironment() { }
         protected override void InitializeConnectionData(ConnectionDataCore connectionData) { }
-        protected override void CheckInitialData() { }
-        protected override Version GetVersion() => new Version(1, 0);
-        public override int ConnectionId => 0;
-        protected override void BeforeConnect() { }
-        public override ParameterEngineCore<T> GetUserParameter<T>(ApplicationEnvironmentCore environmentCore, string parameterName, T defaultValue, string caption, string windowName) => null;
-        public override bool MustLoadMoreRowsOnRowEnter { get; set; }
-        public override void UserConnectWithoutPassword(string user) { }
-        public override void UserConnect(string user, string password = "") { }
-        public override void UserWebConnect(string user, string password = "") { }
-        public override void UserWebConnect(int webContactId) { }
-        public override ResourceManager GetResourceManager() => null;
-        protected override bool IsEmptyApplicationParameters => false;
 
         private sealed class TestModulesController : ModulesControllerCore
         {
