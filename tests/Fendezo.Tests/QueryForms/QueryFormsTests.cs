@@ -12,6 +12,7 @@ using Fendezo.Tests.Orm;
 using Fendezo.Tests.UI;
 using Moq;
 using Xunit;
+using static Fendezo.Tests.UI.UiFakes;
 
 namespace Fendezo.Tests.QueryForms
 {
@@ -33,9 +34,9 @@ namespace Fendezo.Tests.QueryForms
             environment.Application = new FendezoApplication(environment);
             FendezoApplication.Initialize(environment);
             var lists = new Mock<ListsFactory>();
-            lists.Setup(l => l.List).Returns(() => list = Loose<IUiList>());
+            lists.Setup(l => l.List).Returns(() => list = Loose<IUiList>().Object);
             var textBoxes = new Mock<TextBoxesFactory> { DefaultValue = DefaultValue.Mock };
-            textBoxes.Setup(t => t.MultilineLabel).Returns(() => (IUiBindableControl)(preview = Loose<IUiBindableControl>()));
+            textBoxes.Setup(t => t.MultilineLabel).Returns(() => (IUiBindableControl)(preview = Loose<IUiBindableControl>().Object));
             fakes.Ui.Setup(u => u.Lists).Returns(lists.Object);
             fakes.Ui.Setup(u => u.TextBoxes).Returns(textBoxes.Object);
             fakes.Ui.Setup(u => u.Buttons).Returns(() => new Mock<ButtonsFactory> { DefaultValue = DefaultValue.Mock }.Object);
@@ -47,13 +48,6 @@ namespace Fendezo.Tests.QueryForms
         {
             UiSystem.Close();
             FendezoApplication.Initialize(null);
-        }
-
-        private static T Loose<T>() where T : class
-        {
-            var mock = new Mock<T> { DefaultValue = DefaultValue.Mock };
-            mock.SetupAllProperties();
-            return mock.Object;
         }
 
         private class OrderQuery : QueryTemplateCore

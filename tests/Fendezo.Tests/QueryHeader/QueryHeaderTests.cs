@@ -11,6 +11,7 @@ using Fendezo.Tests.Orm;
 using Fendezo.Tests.UI;
 using Moq;
 using Xunit;
+using static Fendezo.Tests.UI.UiFakes;
 
 namespace Fendezo.Tests.QueryHeader
 {
@@ -30,16 +31,16 @@ namespace Fendezo.Tests.QueryHeader
         {
             environment.Application = new FendezoApplication(environment);
             FendezoApplication.Initialize(environment);
-            var ribbon = Loose<IUiRibbon>();
+            var ribbon = Loose<IUiRibbon>().Object;
             Mock.Get(ribbon).Setup(r => r.UiTabs).Returns(tabs);
             fakes.Toolbars.DefaultValue = DefaultValue.Mock;
             fakes.Toolbars.Setup(t => t.Ribbon).Returns(ribbon);
             fakes.Toolbars.Setup(t => t.RibbonTab).Returns(() => WithList<IUiRibbonTab>(t => t.UiPanels));
             fakes.Toolbars.Setup(t => t.RibbonPanel).Returns(() => WithList<IUiRibbonPanel>(p => p.UiItems));
             fakes.Toolbars.Setup(t => t.RibbonButton).Returns(() => WithList<IUiRibbonButton>(b => b.UiDropDownItems));
-            fakes.Toolbars.Setup(t => t.RibbonHost).Returns(() => Loose<IUiRibbonHost>());
+            fakes.Toolbars.Setup(t => t.RibbonHost).Returns(() => Loose<IUiRibbonHost>().Object);
             fakes.Containers.DefaultValue = DefaultValue.Mock;
-            fakes.Containers.Setup(c => c.Panel).Returns(() => Loose<IUiContainer>());
+            fakes.Containers.Setup(c => c.Panel).Returns(() => Loose<IUiContainer>().Object);
             fakes.Ui.DefaultValue = DefaultValue.Mock;
             UiSystem.Initialize(fakes.Factory, false, true);
         }
@@ -50,16 +51,9 @@ namespace Fendezo.Tests.QueryHeader
             FendezoApplication.Initialize(null);
         }
 
-        private static T Loose<T>() where T : class
-        {
-            var mock = new Mock<T> { DefaultValue = DefaultValue.Mock };
-            mock.SetupAllProperties();
-            return mock.Object;
-        }
-
         private static T WithList<T>(System.Linq.Expressions.Expression<Func<T, IList<IUiRibbonItem>>> items) where T : class
         {
-            T item = Loose<T>();
+            T item = Loose<T>().Object;
             Mock.Get(item).Setup(items).Returns(new List<IUiRibbonItem>());
             return item;
         }

@@ -14,6 +14,7 @@ using Fendezo.Tests.Orm;
 using Fendezo.Tests.UI;
 using Moq;
 using Xunit;
+using static Fendezo.Tests.UI.UiFakes;
 
 namespace Fendezo.Tests.QueryReportUi
 {
@@ -64,13 +65,6 @@ namespace Fendezo.Tests.QueryReportUi
         {
             UiSystem.Close();
             FendezoApplication.Initialize(null);
-        }
-
-        private static Mock<T> Loose<T>() where T : class
-        {
-            var mock = new Mock<T> { DefaultValue = DefaultValue.Mock };
-            mock.SetupAllProperties();
-            return mock;
         }
 
         private QueryReportEngineCore NewReport(params QueryReportQuery[] queries)

@@ -26,5 +26,16 @@ namespace Fendezo.Tests.UI
             factory.Setup(f => f.UserInterface).Returns(Ui.Object);
             Factory = factory.Object;
         }
+
+        /// <summary>
+        /// A mock of a platform control whose properties keep what is set and whose other members
+        /// give mocks.
+        /// </summary>
+        public static Mock<T> Loose<T>() where T : class
+        {
+            var mock = new Mock<T> { DefaultValue = DefaultValue.Mock };
+            mock.SetupAllProperties();
+            return mock;
+        }
     }
 }
