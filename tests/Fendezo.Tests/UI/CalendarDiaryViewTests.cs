@@ -1,25 +1,14 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using Fendezo.Soldavik.Core.Calendar;
 using Xunit;
+using Item = Fendezo.Tests.UI.CalendarTests.Item;
 
 namespace Fendezo.Tests.UI
 {
     public class CalendarDiaryViewTests
     {
-        private class Item : ICalendarItem
-        {
-            public Item(DateTime start) { StartTime = start; EndTime = start.AddMinutes(30); }
-            public DateTime StartTime { get; set; }
-            public DateTime EndTime { get; set; }
-            public string TimeInterval { get { return ""; } }
-            public string Description { get; set; }
-            public int SpanCount { get { return 1; } }
-            public void UpdateListWithGeneratedRecords(IList iList) { }
-        }
-
         [Fact]
         public void DiaryView_ShowsTheWeekFromMondayInHalfHourRows()
         {

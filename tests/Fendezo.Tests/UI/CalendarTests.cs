@@ -8,7 +8,10 @@ namespace Fendezo.Tests.UI
 {
     public class CalendarTests
     {
-        private class Item : ICalendarItem
+        /// <summary>
+        /// Test helper: a half-hour calendar item (the calendar tests' and the diary view tests').
+        /// </summary>
+        internal class Item : ICalendarItem
         {
             public Item(DateTime start) { StartTime = start; EndTime = start.AddMinutes(30); }
             public DateTime StartTime { get; set; }
