@@ -17,8 +17,8 @@ namespace Fendezo.Tests.Customs
             Directory.CreateDirectory(folder);
             try
             {
-                OpenSsl(folder, $"req -x509 -newkey rsa:2048 -nodes -keyout key.pem -out cert.pem -days 2 -subj \"/CN={commonName}/O=Fendezo Tests\"");
-                OpenSsl(folder, "pkcs12 -export -certpbe PBE-SHA1-3DES -keypbe PBE-SHA1-3DES -macalg sha1 -inkey key.pem -in cert.pem -out cert.pfx -passout pass:test");
+                Run(folder, "openssl", $"req -x509 -newkey rsa:2048 -nodes -keyout key.pem -out cert.pem -days 2 -subj \"/CN={commonName}/O=Fendezo Tests\"");
+                Run(folder, "openssl", "pkcs12 -export -certpbe PBE-SHA1-3DES -keypbe PBE-SHA1-3DES -macalg sha1 -inkey key.pem -in cert.pem -out cert.pfx -passout pass:test");
                 return new X509Certificate2(Path.Combine(folder, "cert.pfx"), "test", X509KeyStorageFlags.Exportable);
             }
             finally
@@ -27,9 +27,12 @@ namespace Fendezo.Tests.Customs
             }
         }
 
-        private static void OpenSsl(string folder, string arguments)
+        /// <summary>
+        /// Runs a tool in a folder; a non-zero exit throws with what it wrote.
+        /// </summary>
+        public static void Run(string folder, string file, string arguments)
         {
-            var start = new ProcessStartInfo("openssl", arguments)
+            var start = new ProcessStartInfo(file, arguments)
             {
                 WorkingDirectory = folder,
                 UseShellExecute = false,
@@ -38,12 +41,12 @@ namespace Fendezo.Tests.Customs
             };
             using (var process = Process.Start(start))
             {
+                var output = process.StandardOutput.ReadToEndAsync();
                 string error = process.StandardError.ReadToEnd();
-                process.StandardOutput.ReadToEnd();
                 process.WaitForExit();
                 if (process.ExitCode != 0)
                 {
-                    throw new InvalidOperationException("openssl " + arguments + ": " + error);
+                    throw new InvalidOperationException($"{file} {arguments}: {output.Result} {error}");
                 }
             }
         }

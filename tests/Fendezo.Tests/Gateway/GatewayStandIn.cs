@@ -6,6 +6,7 @@ using System.Net.Sockets;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Threading.Tasks;
+using Fendezo.Tests.Customs;
 
 namespace Fendezo.Tests.Gateway
 {
@@ -33,12 +34,11 @@ namespace Fendezo.Tests.Gateway
         public GatewayStandIn()
         {
             Directory.CreateDirectory(folder);
-            Run("bash", $"\"{Path.Combine(repository, "stubs", "EmvGateway", "make-certs.sh")}\" \"{folder}\"");
-            Run("openssl", "req -x509 -newkey rsa:2048 -nodes -keyout user.key -out user.crt -days 2 -subj \"/CN=Gateway Test " + Guid.NewGuid().ToString("N") + "\"");
-            Run("openssl", $"pkcs12 -export -certpbe PBE-SHA1-3DES -keypbe PBE-SHA1-3DES -macalg sha1 -inkey user.key -in user.crt -out user.pfx -passout pass:{Password}");
+            TestCertificate.Run(folder, "bash", $"\"{Path.Combine(repository, "stubs", "EmvGateway", "make-certs.sh")}\" \"{folder}\"");
+            User = TestCertificate.Create("Gateway Test " + Guid.NewGuid().ToString("N"));
+            File.WriteAllBytes(Path.Combine(folder, "user.pfx"), User.Export(X509ContentType.Pfx, Password));
             // certmgr keeps the private key (and the certificate in "My"); the client opens "MY".
-            Run("certmgr", $"-add -c -p {Password} My user.pfx");
-            User = new X509Certificate2(Path.Combine(folder, "user.pfx"), Password);
+            TestCertificate.Run(folder, "certmgr", $"-add -c -p {Password} My user.pfx");
             Store(store => store.Add(new X509Certificate2(User.RawData)));
             File.WriteAllText(Path.Combine(folder, "gateway.json"),
                 "{ \"TicketLifetimeSeconds\": 1800, \"Representatives\": [ { \"Thumbprint\": \"" + User.Thumbprint + "\", \"Rin\": \"" + Representative + "\"," +
@@ -115,26 +115,6 @@ namespace Fendezo.Tests.Gateway
                 {
                     store.Open(OpenFlags.ReadWrite);
                     change(store);
-                }
-            }
-        }
-
-        private void Run(string file, string arguments)
-        {
-            using (var run = Process.Start(new ProcessStartInfo(file, arguments)
-            {
-                WorkingDirectory = folder,
-                UseShellExecute = false,
-                RedirectStandardOutput = true,
-                RedirectStandardError = true,
-            }))
-            {
-                var output = run.StandardOutput.ReadToEndAsync();
-                string error = run.StandardError.ReadToEnd();
-                run.WaitForExit();
-                if (run.ExitCode != 0)
-                {
-                    throw new InvalidOperationException($"{file} {arguments}: {output.Result} {error}");
                 }
             }
         }
