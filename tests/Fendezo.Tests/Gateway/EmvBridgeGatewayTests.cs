@@ -2,12 +2,8 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Xml.Linq;
-using Fendezo.Intrastat.Core.Application;
-using Fendezo.MDAS;
 using Fendezo.Melreno.Emv;
-using Fendezo.Soldavik;
-using Microsoft.Extensions.DependencyInjection;
-using Microsoft.Extensions.Logging;
+using Fendezo.Tests.Program;
 using Xunit;
 
 namespace Fendezo.Tests.Gateway
@@ -37,22 +33,12 @@ namespace Fendezo.Tests.Gateway
         private void Run(string tin, string url, params string[] args)
         {
             new EmvSystemClient().Disconnect();
-            args = args.Concat(new[] { "--home", home, "--tin", tin, "--url", url, "--cert", gateway.User.Thumbprint }).ToArray();
-            var services = new ServiceCollection();
-            services.AddLogging();
-            services.AddTransient<IS2SWebServiceClient, EmvSystemClient>();
-            services.AddSingleton(new EmvBridgeApplicationArguments(args));
-            FendezoApplication.Services = services.BuildServiceProvider();
-            new EmvBridgeApplicationRunner(args, FendezoApplication.Services.GetService<ILoggerFactory>()).Run();
+            EmvBridgeRunnerTests.RunBridge<EmvSystemClient>(args.Concat(new[] { "--home", home, "--tin", tin, "--url", url, "--cert", gateway.User.Thumbprint }).ToArray());
         }
 
         private void Submit(string name, string tin = GatewayStandIn.Tin, string url = null)
         {
-            Directory.CreateDirectory(Path.Combine(home, "in"));
-            File.WriteAllText(Path.Combine(home, "in", name + ".xml"),
-                "<INTRASTATReportSubmission><SubmitterType>VAT_PAYER</SubmitterType><ReportPreparation><VATPayerDocumentRegistration>" +
-                $"<RegistrationDate>2026-12-01</RegistrationDate><RegistrationNumber>LRN-{name}</RegistrationNumber></VATPayerDocumentRegistration></ReportPreparation>" +
-                "<INTRASTATReport><ReportingYear>2026</ReportingYear><ReportingMonth>11</ReportingMonth><TradeDirection>EXPORT</TradeDirection></INTRASTATReport></INTRASTATReportSubmission>");
+            EmvBridgeRunnerTests.WriteReport(home, name, "LRN-" + name);
             Run(tin, url ?? gateway.Url, "--mode", "submit");
         }
 

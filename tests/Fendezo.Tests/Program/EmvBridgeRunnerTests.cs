@@ -43,24 +43,35 @@ namespace Fendezo.Tests.Program
             Directory.Delete(home, true);
         }
 
-        private void Run(params string[] args)
+        /// <summary>Runs the bridge as Program.Main does, with the given gateway client.</summary>
+        internal static void RunBridge<TClient>(string[] args) where TClient : class, IS2SWebServiceClient
         {
-            args = args.Concat(new[] { "--home", home, "--tin", Tin }).ToArray();
             var services = new ServiceCollection();
             services.AddLogging();
-            services.AddTransient<IS2SWebServiceClient, EmvSystemClientMock>();
+            services.AddTransient<IS2SWebServiceClient, TClient>();
             services.AddSingleton(new EmvBridgeApplicationArguments(args));
             FendezoApplication.Services = services.BuildServiceProvider();
             new EmvBridgeApplicationRunner(args, FendezoApplication.Services.GetService<ILoggerFactory>()).Run();
         }
 
-        private string Submit(string name, string lrn)
+        /// <summary>Puts an Intrastat report with this registration number in home/in/name.xml.</summary>
+        internal static void WriteReport(string home, string name, string registrationNumber)
         {
             Directory.CreateDirectory(Path.Combine(home, "in"));
             File.WriteAllText(Path.Combine(home, "in", name + ".xml"),
                 "<INTRASTATReportSubmission><SubmitterType>VAT_PAYER</SubmitterType><ReportPreparation><VATPayerDocumentRegistration>" +
-                $"<RegistrationDate>2026-12-01</RegistrationDate><RegistrationNumber>{lrn}</RegistrationNumber></VATPayerDocumentRegistration></ReportPreparation>" +
+                $"<RegistrationDate>2026-12-01</RegistrationDate><RegistrationNumber>{registrationNumber}</RegistrationNumber></VATPayerDocumentRegistration></ReportPreparation>" +
                 "<INTRASTATReport><ReportingYear>2026</ReportingYear><ReportingMonth>11</ReportingMonth><TradeDirection>EXPORT</TradeDirection></INTRASTATReport></INTRASTATReportSubmission>");
+        }
+
+        private void Run(params string[] args)
+        {
+            RunBridge<EmvSystemClientMock>(args.Concat(new[] { "--home", home, "--tin", Tin }).ToArray());
+        }
+
+        private string Submit(string name, string lrn)
+        {
+            WriteReport(home, name, lrn);
             Run("--test", "--mode", "submit", "--cert", certificate.Thumbprint);
             return (string)XDocument.Load(Path.Combine(home, "proc", $"{Tin}_{name}_ack.xml")).Root.Attribute("messageId");
         }
