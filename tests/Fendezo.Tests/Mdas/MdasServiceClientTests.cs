@@ -2,12 +2,12 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
 using System.ServiceModel;
 using System.Text;
 using System.Threading;
 using System.Xml.Linq;
 using Fendezo.Melreno.Mdas.Service;
+using Fendezo.Tests.Gateway;
 using Xunit;
 
 namespace Fendezo.Tests.Mdas
@@ -90,11 +90,7 @@ namespace Fendezo.Tests.Mdas
         [Fact]
         public void LoginThenMessageList_RunAgainstTheServiceContracts()
         {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            var url = $"http://localhost:{port}/cgw/";
+            var url = $"http://localhost:{GatewayStandIn.FreePort()}/cgw/";
             var listener = new HttpListener();
             listener.Prefixes.Add(url);
             listener.Start();

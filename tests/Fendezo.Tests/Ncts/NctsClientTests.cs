@@ -2,10 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using System.Threading.Tasks;
 using Fendezo.Ncts;
+using Fendezo.Tests.Gateway;
 using Ionic.Zip;
 using Xunit;
 
@@ -27,11 +27,7 @@ namespace Fendezo.Tests.Ncts
             public Gateway(params byte[][] replies)
             {
                 foreach (var reply in replies) this.replies.Enqueue(reply);
-                var probe = new TcpListener(IPAddress.Loopback, 0);
-                probe.Start();
-                var port = ((IPEndPoint)probe.LocalEndpoint).Port;
-                probe.Stop();
-                Address = "http://localhost:" + port + "/trader/";
+                Address = "http://localhost:" + GatewayStandIn.FreePort() + "/trader/";
                 listener.Prefixes.Add(Address);
                 listener.Start();
                 Task.Run(Serve);
@@ -152,10 +148,7 @@ namespace Fendezo.Tests.Ncts
                 Assert.Contains("<ReqType>MOV</ReqType>", gateway.Requests[0]);
             }
 
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            var closed = "http://localhost:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/trader/";
-            probe.Stop();
+            var closed = "http://localhost:" + GatewayStandIn.FreePort() + "/trader/";
             var failed = Client(closed).GetStatusMesssage(NctsReferenceType.Lrn, NctsMessageTests.Lrn);
             Assert.Equal(NctsResultType.ERROR, failed.Result.Type);
             Assert.Equal("EXCEPTION", failed.MessageType);
