@@ -17,28 +17,23 @@ namespace Fendezo.Soldavik.Core.Controls
     /// list gives the data and columns; editing a record goes through the ORM row and the
     /// controller the derived list returns.
     /// </summary>
-    public abstract class UiModelBaseListDescriptor : IUiModelListDescriptor
+    public abstract class UiModelBaseListDescriptor : UiModelElement, IUiModelListDescriptor
     {
-        private Factory factory;
         private readonly UiListColumnCollection columns = new UiListColumnCollection();
-        private int gridPlaces = 1;
-        private bool visible = true;
-
-        public Factory Factory
-        {
-            get { return this.factory; }
-        }
 
         public UiGridBaseContents GridContents { get; private set; }
 
         /// <summary>
         /// The list control built by the last GetControl call.
         /// </summary>
-        public IUiList Control { get; private set; }
-
-        public virtual void Initialize(Factory factory)
+        public new IUiList Control
         {
-            this.factory = factory;
+            get { return (IUiList)base.Control; }
+        }
+
+        public override void Initialize(Factory factory)
+        {
+            base.Initialize(factory);
             this.GridContents = this.GetGridContentsObject();
             this.GridContents.Behaviour = this.Behaviour;
             this.GridContents.PickerSearchMode = this.PickerSearchMode;
@@ -55,7 +50,14 @@ namespace Fendezo.Soldavik.Core.Controls
             return contents;
         }
 
-        public virtual IUiControl GetControl()
+        public override IUiControl GetControl()
+        {
+            IUiControl list = base.GetControl();
+            this.OnLoadSettings();
+            return list;
+        }
+
+        protected override IUiControl CreateControl()
         {
             IUiList list = this.Factory.UserInterface.Lists.List;
             list.Model = this.GridContents;
@@ -66,11 +68,6 @@ namespace Fendezo.Soldavik.Core.Controls
             list.CanReorderColumns = this.CanReorderColumns;
             list.CanReorderRows = this.CanReorderRows;
             list.FocusAfterUpdate = this.FocusAfterUpdate;
-            list.UiAnchorStyle = this.UiAnchorStyle;
-            list.UiDockStyle = this.UiDockStyle;
-            list.Visible = this.visible;
-            this.Control = list;
-            this.OnLoadSettings();
             return list;
         }
 
@@ -223,29 +220,6 @@ namespace Fendezo.Soldavik.Core.Controls
             if (this.EditModeFinished != null)
             {
                 this.EditModeFinished(form);
-            }
-        }
-
-        public int GridPlaces
-        {
-            get { return this.gridPlaces; }
-            set { this.gridPlaces = value; }
-        }
-
-        public UiAnchorStyle UiAnchorStyle { get; set; }
-
-        public UiDockStyle UiDockStyle { get; set; }
-
-        public bool Visible
-        {
-            get { return this.visible; }
-            set
-            {
-                this.visible = value;
-                if (this.Control != null)
-                {
-                    this.Control.Visible = value;
-                }
             }
         }
     }
