@@ -8,11 +8,6 @@ using Fendezo.Soldavik.Core.Query;
 namespace Fendezo.Soldavik.Core.Controls
 {
     /// <summary>
-    /// Extra values a new record gets before it is edited.
-    /// </summary>
-    public delegate void AdditionalValuesSetDelegate(OrmEntityRowCore row);
-
-    /// <summary>
     /// A list of records shown in the platform's list control through grid contents. The derived
     /// list gives the data and columns; editing a record goes through the ORM row and the
     /// controller the derived list returns.
