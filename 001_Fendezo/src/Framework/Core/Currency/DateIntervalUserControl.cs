@@ -20,10 +20,6 @@ namespace Fendezo.Soldavik.Core.Currency
             this.dateToProperty = dateToProperty;
         }
 
-        public IUiBindableControl DateFromBox { get; private set; }
-
-        public IUiBindableControl DateToBox { get; private set; }
-
         /// <summary>
         /// Raised when either date changes.
         /// </summary>
@@ -49,14 +45,12 @@ namespace Fendezo.Soldavik.Core.Currency
             IUiInputContainer container = this.Factory.UserInterface.Containers.InputContainer;
             container.Initialize(1, 3);
 
-            this.DateFromBox = this.GetDateBox(this.dateFromProperty);
             IUiBindableControl dash = this.Factory.UserInterface.TextBoxes.CaptionTextBox;
             dash.Text = "-";
-            this.DateToBox = this.GetDateBox(this.dateToProperty);
 
-            container.Set(this.DateFromBox, 0, 0);
+            container.Set(this.GetDateBox(this.dateFromProperty), 0, 0);
             container.Set(dash, 1, 0);
-            container.Set(this.DateToBox, 2, 0);
+            container.Set(this.GetDateBox(this.dateToProperty), 2, 0);
             return container;
         }
 

@@ -17,16 +17,12 @@ namespace Fendezo.Soldavik.Core.Application
         private static UiSystem instance;
 
         private readonly Factory factory;
-        private readonly bool isFoxApplication;
-        private readonly bool isNetApplication;
         private readonly List<IUiForm> forms = new List<IUiForm>();
         private IUiMdiForm mainForm;
 
-        protected UiSystem(Factory factory, bool isFoxApplication, bool isNetApplication)
+        protected UiSystem(Factory factory)
         {
             this.factory = factory;
-            this.isFoxApplication = isFoxApplication;
-            this.isNetApplication = isNetApplication;
         }
 
         public static UiSystem Instance
@@ -55,7 +51,7 @@ namespace Fendezo.Soldavik.Core.Application
             {
                 throw new ArgumentNullException("factory");
             }
-            instance = new UiSystem(factory, isFoxApplication, isNetApplication);
+            instance = new UiSystem(factory);
         }
 
         /// <summary>
@@ -82,16 +78,6 @@ namespace Fendezo.Soldavik.Core.Application
         public List<IUiForm> Forms
         {
             get { return this.forms; }
-        }
-
-        public bool IsFoxApplication
-        {
-            get { return this.isFoxApplication; }
-        }
-
-        public bool IsNetApplication
-        {
-            get { return this.isNetApplication; }
         }
 
         /// <summary>

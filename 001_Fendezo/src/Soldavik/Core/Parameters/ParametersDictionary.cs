@@ -33,15 +33,5 @@ namespace Fendezo.Soldavik.Core.Parameters
             }
             return result;
         }
-
-        public override string ToString()
-        {
-            List<string> entries = new List<string>();
-            foreach (KeyValuePair<string, string> item in this)
-            {
-                entries.Add(item.Key + "=" + item.Value);
-            }
-            return string.Join(";", entries);
-        }
     }
 }

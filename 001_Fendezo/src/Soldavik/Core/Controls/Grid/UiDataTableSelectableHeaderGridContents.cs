@@ -1,5 +1,4 @@
 using System.Collections;
-using System.Linq;
 
 namespace Fendezo.Soldavik.Core.Controls.Grid
 {
@@ -19,14 +18,6 @@ namespace Fendezo.Soldavik.Core.Controls.Grid
         public ICollection ValuesList
         {
             get { return this.valuesList; }
-        }
-
-        /// <summary>
-        /// Whether a header value is one of the chosen values.
-        /// </summary>
-        public bool IsValueSelected(object value)
-        {
-            return this.valuesList != null && this.valuesList.Cast<object>().Any(item => Equals(item, value));
         }
     }
 }

@@ -41,11 +41,6 @@ namespace Fendezo.Soldavik.Core.Controls.ProgressForm
             set { this.log.IsAccuratePercent = value; }
         }
 
-        public LogBuilder Log
-        {
-            get { return this.log; }
-        }
-
         /// <summary>
         /// True from the start of the work until OnProgressEnd.
         /// </summary>
@@ -125,17 +120,11 @@ namespace Fendezo.Soldavik.Core.Controls.ProgressForm
             }
         }
 
-        public event EventHandler ProgressEnded;
-
         protected void OnProgressEnd()
         {
             this.IsRunning = false;
             this.RunOnUi(() =>
             {
-                if (this.ProgressEnded != null)
-                {
-                    this.ProgressEnded(this, EventArgs.Empty);
-                }
                 if (this.CloseFormOnEnd)
                 {
                     this.Close();

@@ -37,7 +37,6 @@ namespace Fendezo.Soldavik.Core.Controls
         public Factory Factory
         {
             get { return this.factory; }
-            protected set { this.factory = value; }
         }
 
         public T DataSource
@@ -225,14 +224,6 @@ namespace Fendezo.Soldavik.Core.Controls
             if (row != null)
             {
                 row.Unlock();
-            }
-        }
-
-        protected void OnFormHideStatusChange()
-        {
-            if (this.FormHideStatusChange != null)
-            {
-                this.FormHideStatusChange(this, EventArgs.Empty);
             }
         }
     }

@@ -1,5 +1,4 @@
 using System.Collections;
-using Fendezo.Soldavik.Core.Controls.Grid;
 using Fendezo.Soldavik.Core.Orm;
 
 namespace Fendezo.Soldavik.Core.Controls
@@ -17,18 +16,9 @@ namespace Fendezo.Soldavik.Core.Controls
             this.errorHandler = errorHandler;
         }
 
-        public OrmErrorHandler ErrorHandler
-        {
-            get { return this.errorHandler; }
-        }
-
         public override IEnumerable GetData()
         {
             return this.errorHandler;
-        }
-
-        protected override void EditRecord(UiGridEditOperationType editType, object data)
-        {
         }
     }
 }

@@ -20,14 +20,6 @@ namespace Fendezo.Soldavik.Core.Controls
 
         public bool RightJustified { get; set; }
 
-        /// <summary>
-        /// Members added so far, row by row.
-        /// </summary>
-        public IList<List<IUiModelMember>> Rows
-        {
-            get { return this.rows; }
-        }
-
         public void BeginFillLayout()
         {
             this.rows.Clear();
