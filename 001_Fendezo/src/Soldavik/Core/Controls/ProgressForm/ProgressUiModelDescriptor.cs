@@ -5,10 +5,6 @@ namespace Fendezo.Soldavik.Core.Controls.ProgressForm
     /// </summary>
     public class ProgressUiModelDescriptor : UiModelDescriptor<ProgressUiModelController>
     {
-        public ProgressUiModelDescriptor()
-        {
-        }
-
         public ProgressUiModelDescriptor(ProgressUiModelController controller, ProgressUiModelFormMode mode) : base(controller)
         {
             this.Mode = mode;
