@@ -3,8 +3,8 @@ using System.Collections;
 namespace Fendezo.Soldavik.Core.Controls.Grid
 {
     /// <summary>
-    /// Grid contents over a data table whose first row is a header of choices: the header cells
-    /// whose values are in the given list start checked.
+    /// Grid contents over a data table whose first row is a header of choices; ValuesList holds
+    /// the values offered for the header cells.
     /// </summary>
     public class UiDataTableSelectableHeaderGridContents : UiListGridContents
     {
