@@ -47,10 +47,6 @@ namespace Fendezo.Soldavik.Core.Application
         /// </summary>
         public static void Initialize(Factory factory, bool isFoxApplication, bool isNetApplication)
         {
-            if (factory == null)
-            {
-                throw new ArgumentNullException("factory");
-            }
             instance = new UiSystem(factory);
         }
 

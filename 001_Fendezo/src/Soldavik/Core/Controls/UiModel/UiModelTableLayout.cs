@@ -12,7 +12,6 @@ namespace Fendezo.Soldavik.Core.Controls
     public class UiModelTableLayout : UiModelElement
     {
         private readonly List<List<IUiModelMember>> rows = new List<List<IUiModelMember>>();
-        private bool isFilling;
 
         public bool HasGridLines { get; set; }
 
@@ -24,15 +23,10 @@ namespace Fendezo.Soldavik.Core.Controls
         {
             this.rows.Clear();
             this.rows.Add(new List<IUiModelMember>());
-            this.isFilling = true;
         }
 
         public void AddFormLayoutControl(IUiModelMember member)
         {
-            if (!this.isFilling)
-            {
-                throw new InvalidOperationException("BeginFillLayout must be called before members are added.");
-            }
             if (member is IUiModelNextLine)
             {
                 this.rows.Add(new List<IUiModelMember>());
@@ -52,7 +46,6 @@ namespace Fendezo.Soldavik.Core.Controls
             {
                 this.rows.RemoveAt(this.rows.Count - 1);
             }
-            this.isFilling = false;
         }
 
         /// <summary>
