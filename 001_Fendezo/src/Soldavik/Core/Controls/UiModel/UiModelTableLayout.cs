@@ -12,7 +12,6 @@ namespace Fendezo.Soldavik.Core.Controls
     public class UiModelTableLayout : UiModelElement
     {
         private readonly List<List<IUiModelMember>> rows = new List<List<IUiModelMember>>();
-        private bool isFilling;
 
         public bool HasGridLines { get; set; }
 
@@ -20,27 +19,14 @@ namespace Fendezo.Soldavik.Core.Controls
 
         public bool RightJustified { get; set; }
 
-        /// <summary>
-        /// Members added so far, row by row.
-        /// </summary>
-        public IList<List<IUiModelMember>> Rows
-        {
-            get { return this.rows; }
-        }
-
         public void BeginFillLayout()
         {
             this.rows.Clear();
             this.rows.Add(new List<IUiModelMember>());
-            this.isFilling = true;
         }
 
         public void AddFormLayoutControl(IUiModelMember member)
         {
-            if (!this.isFilling)
-            {
-                throw new InvalidOperationException("BeginFillLayout must be called before members are added.");
-            }
             if (member is IUiModelNextLine)
             {
                 this.rows.Add(new List<IUiModelMember>());
@@ -60,7 +46,6 @@ namespace Fendezo.Soldavik.Core.Controls
             {
                 this.rows.RemoveAt(this.rows.Count - 1);
             }
-            this.isFilling = false;
         }
 
         /// <summary>
