@@ -43,8 +43,6 @@ namespace Fendezo.Framework.Core.Orm
             table = tableName;
         }
 
-        public string TableName => table;
-
         /// <summary>
         /// The fields found different by the last CheckTableStructure: each class field whose
         /// column is missing or of another type.
@@ -53,7 +51,8 @@ namespace Fendezo.Framework.Core.Orm
 
         /// <summary>
         /// True when every stored property of the record's class has a column of a matching type.
-        /// standartFields, when given, stand for the table's columns.
+        /// standartFields is for the engines that describe their columns by it (VfpOrmGenerator
+        /// takes it in its override); the base reads the columns through GetTableStructure.
         /// </summary>
         public virtual bool CheckTableStructure(OrmEntityRowCore tableRow, List<TableStructureField> standartFields = null)
         {
@@ -63,9 +62,7 @@ namespace Fendezo.Framework.Core.Orm
             }
 
             List<FieldType> classFields = ClassStructure.Get(tableRow.GetType()).Fields;
-            List<FieldType> tableFields = standartFields != null
-                ? standartFields.Select(ToFieldType).ToList()
-                : GetTableStructure().Cast<DataRow>().Select(ToFieldType).ToList();
+            List<FieldType> tableFields = GetTableStructure().Cast<DataRow>().Select(ToFieldType).ToList();
 
             Differences = CompareStructures(classFields, tableFields);
             return Differences.Count == 0;
@@ -137,24 +134,6 @@ namespace Fendezo.Framework.Core.Orm
                 MaxLength = row["character_maximum_length"] is DBNull ? 0 : Convert.ToInt64(row["character_maximum_length"]),
                 DecimalDigits = row["numeric_scale"] is DBNull ? 0 : Convert.ToInt32(row["numeric_scale"])
             };
-        }
-
-        private static FieldType ToFieldType(TableStructureField field)
-        {
-            string type;
-            switch (field.Type)
-            {
-                case TableFieldType.Char:
-                case TableFieldType.Text: type = "String"; break;
-                case TableFieldType.Date:
-                case TableFieldType.DateTime: type = "DateTime"; break;
-                case TableFieldType.Integer: type = "Int32"; break;
-                case TableFieldType.Logical: type = "Boolean"; break;
-                case TableFieldType.Float: type = "Double"; break;
-                case TableFieldType.Numeric: type = field.Decimal > 0 ? "Decimal" : "Int32"; break;
-                default: type = "String"; break;
-            }
-            return new FieldType { Name = field.Name, Type = type, IsNullable = field.AcceptsNulls, MaxLength = field.Type == TableFieldType.Char ? field.Length : 0, DecimalDigits = field.Decimal };
         }
 
         /// <summary>
