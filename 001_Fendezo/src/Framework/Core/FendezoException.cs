@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.Serialization;
 
 namespace Fendezo.Framework.Core
 {
@@ -19,10 +18,6 @@ namespace Fendezo.Framework.Core
         }
 
         public FendezoException(string message, Exception innerException) : base(message, innerException)
-        {
-        }
-
-        protected FendezoException(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }

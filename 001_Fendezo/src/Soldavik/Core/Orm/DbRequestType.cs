@@ -5,7 +5,6 @@ namespace Fendezo.Soldavik.Core.Orm
     /// </summary>
     public static class DbRequestType
     {
-        public const int Noop = DbRequest.NoopType;
         public const int Insert = DbRequest.InsertType;
         public const int Update = DbRequest.UpdateType;
         public const int Delete = DbRequest.DeleteType;

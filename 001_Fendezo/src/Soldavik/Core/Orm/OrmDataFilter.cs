@@ -1,37 +1,20 @@
-using System;
-
 namespace Fendezo.Soldavik.Core.Orm
 {
     /// <summary>
-    /// Chooses the records of a list (IOrmActionCollection.GetFilteredData): by an Expression
-    /// evaluated in memory, by a predicate, or both.
+    /// Chooses the records of a list (IOrmActionCollection.GetFilteredData) by an Expression
+    /// evaluated in memory.
     /// </summary>
     public class OrmDataFilter
     {
-        public OrmDataFilter()
-        {
-        }
-
         public OrmDataFilter(Expression query)
         {
             Query = query;
         }
 
-        public OrmDataFilter(Func<object, bool> predicate)
-        {
-            Predicate = predicate;
-        }
-
         public Expression Query { get; set; }
-
-        public Func<object, bool> Predicate { get; set; }
 
         public bool IsMatch(object item)
         {
-            if (Predicate != null && !Predicate(item))
-            {
-                return false;
-            }
             if (Query == null)
             {
                 return true;

@@ -77,11 +77,6 @@ namespace Fendezo.Soldavik.Core.Orm
 
         public event InfoChangedEventDelegate InfoChanged;
 
-        protected void OnInfoChanged()
-        {
-            InfoChanged?.Invoke(this);
-        }
-
         [XmlIgnore]
         public Exception LoadException { get; protected set; }
 
@@ -202,11 +197,6 @@ namespace Fendezo.Soldavik.Core.Orm
         public override int GetHashCode()
         {
             return GetIdentityHashCode(Identity);
-        }
-
-        public override bool Equals(object obj)
-        {
-            return base.Equals(obj);
         }
 
         public virtual void OnIdentityChange()

@@ -10,15 +10,6 @@ namespace Fendezo.Soldavik.Core.Orm
     [AttributeUsage(AttributeTargets.Class, Inherited = false, AllowMultiple = false)]
     public class RecordAttribute : Attribute
     {
-        public RecordAttribute()
-        {
-        }
-
-        public RecordAttribute(string table)
-        {
-            Table = table;
-        }
-
         public string Table { get; set; }
 
         public string Caption { get; set; }

@@ -10,24 +10,11 @@ namespace Fendezo.Soldavik.Core.Orm
     [AttributeUsage(AttributeTargets.Property | AttributeTargets.Method, Inherited = true, AllowMultiple = false)]
     public class ReferenceAttribute : Attribute
     {
-        public ReferenceAttribute()
-        {
-        }
-
-        public ReferenceAttribute(Type relatedTable, string key, string relatedKey)
-        {
-            RelatedTable = relatedTable;
-            Key = key;
-            RelatedKey = relatedKey;
-        }
-
         public Type RelatedTable { get; set; }
 
         public string Key { get; set; }
 
         public string RelatedKey { get; set; }
-
-        public ReferenceType Type { get; set; }
 
         /// <summary>
         /// The property the attribute was found on (set by DataEngine.RegisterReference).

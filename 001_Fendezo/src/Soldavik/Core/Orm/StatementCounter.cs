@@ -37,17 +37,6 @@ namespace Fendezo.Soldavik.Core.Globals
             }
         }
 
-        public int TotalCount
-        {
-            get
-            {
-                lock (syncRoot)
-                {
-                    return items.Values.Sum(item => item.Count);
-                }
-            }
-        }
-
         /// <summary>
         /// The statements, the most often run first.
         /// </summary>
