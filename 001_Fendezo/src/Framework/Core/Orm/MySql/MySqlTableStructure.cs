@@ -26,10 +26,6 @@ namespace Fendezo.Framework.Core.Orm.MySql
             this.structureTableName = structureTableName;
         }
 
-        public string TableName => tableName;
-
-        public string StructureTableName => structureTableName;
-
         private Database Database => EnvironmentCore.Database;
 
         protected override void ReadSystemInformation()
@@ -56,12 +52,9 @@ namespace Fendezo.Framework.Core.Orm.MySql
 
         protected override void ReadIndexes()
         {
-            DbParametersList parameters = new DbParametersList();
-            parameters.Add(Database.GetDbParameter("@schema", databaseName));
-            parameters.Add(Database.GetDbParameter("@table", tableName));
             var rows = Database.Query(
                 "SELECT index_name, GROUP_CONCAT(column_name ORDER BY seq_in_index) AS expression, MIN(non_unique) AS non_unique " +
-                "FROM information_schema.statistics WHERE table_schema = @schema AND table_name = @table GROUP BY index_name", parameters);
+                "FROM information_schema.statistics WHERE table_schema = @schema AND table_name = @table GROUP BY index_name", SchemaAndTable(tableName));
 
             foreach (DataRow row in rows)
             {
@@ -70,14 +63,22 @@ namespace Fendezo.Framework.Core.Orm.MySql
             }
         }
 
-        private List<TableStructureField> ReadColumns(string table)
+        /// <summary>
+        /// The parameters @schema (this database) and @table of an information_schema query.
+        /// </summary>
+        private DbParametersList SchemaAndTable(string table)
         {
             DbParametersList parameters = new DbParametersList();
             parameters.Add(Database.GetDbParameter("@schema", databaseName));
             parameters.Add(Database.GetDbParameter("@table", table));
+            return parameters;
+        }
+
+        private List<TableStructureField> ReadColumns(string table)
+        {
             var rows = Database.Query(
                 "SELECT column_name, data_type, is_nullable, character_maximum_length, numeric_precision, numeric_scale " +
-                "FROM information_schema.columns WHERE table_schema = @schema AND table_name = @table ORDER BY ordinal_position", parameters);
+                "FROM information_schema.columns WHERE table_schema = @schema AND table_name = @table ORDER BY ordinal_position", SchemaAndTable(table));
 
             return rows.Cast<DataRow>().Select(ToField).ToList();
         }
