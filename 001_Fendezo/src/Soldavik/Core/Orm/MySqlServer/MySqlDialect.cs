@@ -63,10 +63,7 @@ namespace Fendezo.Soldavik.Core.Orm.MySqlServer
                 foreach (object[] row in request.Data)
                 {
                     cmd.Parameters.Clear();
-                    for (int i = 0; i < row.Length; i++)
-                    {
-                        cmd.Parameters.AddWithValue("@" + (i + 1), row[i] ?? DBNull.Value);
-                    }
+                    AddValues(cmd, row);
                     response.AffectedRows += cmd.ExecuteNonQuery();
                 }
             }
@@ -85,18 +82,32 @@ namespace Fendezo.Soldavik.Core.Orm.MySqlServer
             MySqlSyntax.ParseRawSql(context.AdjustExpression(request.Sql, false), cmd);
             if (request.Data != null && request.Data.Count > 0)
             {
-                object[] row = request.Data.RowAt(0);
-                for (int i = 0; i < row.Length; i++)
-                {
-                    cmd.Parameters.AddWithValue("@" + (i + 1), row[i] ?? DBNull.Value);
-                }
+                AddValues(cmd, request.Data.RowAt(0));
             }
+            return Read(cmd, context, request.GetFieldNames, null);
+        }
 
+        /// <summary>
+        /// Raw SQL names its parameters @1..@n; the row supplies their values in that order.
+        /// </summary>
+        private static void AddValues(MySqlCommand cmd, object[] row)
+        {
+            for (int i = 0; i < row.Length; i++)
+            {
+                cmd.Parameters.AddWithValue("@" + (i + 1), row[i] ?? DBNull.Value);
+            }
+        }
+
+        /// <summary>
+        /// Runs the command and reads its rows (request goes on to ReadReader).
+        /// </summary>
+        private DbResponse Read(MySqlCommand cmd, Database context, bool getFieldNames, DbRequest request)
+        {
             var response = new DbResponse();
             DateTime start = DateTime.Now;
             using (MySqlDataReader reader = cmd.ExecuteReader())
             {
-                response.Data = ReadReader(reader, request.GetFieldNames, null);
+                response.Data = ReadReader(reader, getFieldNames, request);
             }
             context.RegisterStatement(cmd.CommandText, DateTime.Now - start);
             return response;
@@ -183,20 +194,7 @@ namespace Fendezo.Soldavik.Core.Orm.MySqlServer
         {
             var cmd = NewCmd(context);
             MySqlSyntax.PrepareSelect(cmd, request.View, request.Query);
-
-            var response = new DbResponse();
-            DateTime start = DateTime.Now;
-            using (MySqlDataReader reader = cmd.ExecuteReader())
-            {
-                response.Data = ReadReader(reader, request.GetFieldNames, request);
-            }
-            context.RegisterStatement(cmd.CommandText, DateTime.Now - start);
-            return response;
-        }
-
-        public override string GetDatePattern()
-        {
-            return "DATE({0})";
+            return Read(cmd, context, request.GetFieldNames, request);
         }
     }
 }
