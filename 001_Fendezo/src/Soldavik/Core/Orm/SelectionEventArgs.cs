@@ -3,17 +3,9 @@ using System;
 namespace Fendezo.Soldavik.Core.Orm
 {
     /// <summary>
-    /// Carries a record being chosen (IDataEngine.ChooseHandler); a handler may cancel the choice.
+    /// Carries a record being chosen (IDataEngine.ChooseHandler).
     /// </summary>
     public class SelectionEventArgs : EventArgs
     {
-        public SelectionEventArgs(object item)
-        {
-            Item = item;
-        }
-
-        public object Item { get; }
-
-        public bool Cancel { get; set; }
     }
 }
