@@ -20,8 +20,6 @@ namespace Fendezo.Soldavik.Core.Orm
             this.database = database;
         }
 
-        public Database Database => database;
-
         /// <summary>
         /// A record is updated or deleted by its key; a table without key or identity field has
         /// no way to name one record.
@@ -161,20 +159,6 @@ namespace Fendezo.Soldavik.Core.Orm
             RowSet data = new RowSet(1);
             data.Add(keys.Select(name => table.GetField(name).GetValue(record)).ToArray());
             return database.Execute(new DbRequest { Type = DbRequest.DeleteType, View = view, Data = data }).AffectedRows;
-        }
-
-        /// <summary>
-        /// Deletes every record of type the query selects.
-        /// </summary>
-        public int Delete(Type type, Expression query)
-        {
-            Table table = GetTable(type);
-            return database.Execute(new DbRequest
-            {
-                Type = DbRequest.DeleteType,
-                View = new TableView(table),
-                Query = query == null ? new Expression() : Expression.FromExpression(query, table)
-            }).AffectedRows;
         }
     }
 }

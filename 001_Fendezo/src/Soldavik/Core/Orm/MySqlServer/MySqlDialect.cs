@@ -13,16 +13,12 @@ namespace Fendezo.Soldavik.Core.Orm.MySqlServer
         {
             switch (request.Type)
             {
-                case DbRequestType.Execute:
-                    return HandleExecute(request, context);
-                case DbRequestType.Query:
-                    return HandleQuery(request, context);
                 case DbRequestType.Insert:
                     return HandleInsert(request, context);
                 case DbRequestType.Update:
                     return HandleRows(request, context, MySqlSyntax.PrepareUpdate);
                 case DbRequestType.Delete:
-                    return HandleDelete(request, context);
+                    return HandleRows(request, context, MySqlSyntax.PrepareDelete);
                 case DbRequestType.Select:
                     return HandleSelect(request, context);
                 default:
@@ -48,69 +44,6 @@ namespace Fendezo.Soldavik.Core.Orm.MySqlServer
             {
                 cmd.Parameters[i].Value = row[i] ?? DBNull.Value;
             }
-        }
-
-        private DbResponse HandleExecute(DbRequest request, Database context)
-        {
-            var cmd = NewCmd(context);
-            MySqlSyntax.ParseRawSql(context.AdjustExpression(request.Sql, false), cmd);
-            var response = new DbResponse();
-            DateTime start = DateTime.Now;
-
-            if (request.Data != null)
-            {
-                // The command text names its parameters @1..@n; each row supplies their values.
-                foreach (object[] row in request.Data)
-                {
-                    cmd.Parameters.Clear();
-                    AddValues(cmd, row);
-                    response.AffectedRows += cmd.ExecuteNonQuery();
-                }
-            }
-            else
-            {
-                response.AffectedRows = cmd.ExecuteNonQuery();
-            }
-
-            context.RegisterStatement(cmd.CommandText, DateTime.Now - start);
-            return response;
-        }
-
-        private DbResponse HandleQuery(DbRequest request, Database context)
-        {
-            var cmd = NewCmd(context);
-            MySqlSyntax.ParseRawSql(context.AdjustExpression(request.Sql, false), cmd);
-            if (request.Data != null && request.Data.Count > 0)
-            {
-                AddValues(cmd, request.Data.RowAt(0));
-            }
-            return Read(cmd, context, request.GetFieldNames, null);
-        }
-
-        /// <summary>
-        /// Raw SQL names its parameters @1..@n; the row supplies their values in that order.
-        /// </summary>
-        private static void AddValues(MySqlCommand cmd, object[] row)
-        {
-            for (int i = 0; i < row.Length; i++)
-            {
-                cmd.Parameters.AddWithValue("@" + (i + 1), row[i] ?? DBNull.Value);
-            }
-        }
-
-        /// <summary>
-        /// Runs the command and reads its rows (request goes on to ReadReader).
-        /// </summary>
-        private DbResponse Read(MySqlCommand cmd, Database context, bool getFieldNames, DbRequest request)
-        {
-            var response = new DbResponse();
-            DateTime start = DateTime.Now;
-            using (MySqlDataReader reader = cmd.ExecuteReader())
-            {
-                response.Data = ReadReader(reader, getFieldNames, request);
-            }
-            context.RegisterStatement(cmd.CommandText, DateTime.Now - start);
-            return response;
         }
 
         /// <summary>
@@ -171,30 +104,19 @@ namespace Fendezo.Soldavik.Core.Orm.MySqlServer
             return response;
         }
 
-        /// <summary>
-        /// With a query, deletes what it selects; otherwise deletes each row of Data by its key
-        /// values (in the order MySqlSyntax.GetDeleteKeys gives).
-        /// </summary>
-        private DbResponse HandleDelete(DbRequest request, Database context)
-        {
-            if (request.Query == null)
-            {
-                return HandleRows(request, context, MySqlSyntax.PrepareDelete);
-            }
-
-            var cmd = NewCmd(context);
-            MySqlSyntax.PrepareDelete(cmd, request.View, request.Query);
-            DateTime start = DateTime.Now;
-            var response = new DbResponse { AffectedRows = cmd.ExecuteNonQuery() };
-            context.RegisterStatement(cmd.CommandText, DateTime.Now - start);
-            return response;
-        }
-
         private DbResponse HandleSelect(DbRequest request, Database context)
         {
             var cmd = NewCmd(context);
             MySqlSyntax.PrepareSelect(cmd, request.View, request.Query);
-            return Read(cmd, context, request.GetFieldNames, request);
+
+            var response = new DbResponse();
+            DateTime start = DateTime.Now;
+            using (MySqlDataReader reader = cmd.ExecuteReader())
+            {
+                response.Data = ReadReader(reader, request.GetFieldNames, request);
+            }
+            context.RegisterStatement(cmd.CommandText, DateTime.Now - start);
+            return response;
         }
     }
 }

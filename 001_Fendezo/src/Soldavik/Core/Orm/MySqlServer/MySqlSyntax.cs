@@ -33,11 +33,6 @@ namespace Fendezo.Soldavik.Core.Orm.MySqlServer
             return Quote(name);
         }
 
-        public static void ParseRawSql(string sql, MySqlCommand cmd)
-        {
-            cmd.CommandText = sql;
-        }
-
         private static MySqlParameter AddParameter(MySqlCommand cmd, string name)
         {
             MySqlParameter par = new MySqlParameter();
@@ -140,30 +135,6 @@ namespace Fendezo.Soldavik.Core.Orm.MySqlServer
                 return view.Keys;
             }
             return string.IsNullOrEmpty(view.Identity) ? new string[0] : new[] { view.Identity };
-        }
-
-        /// <summary>
-        /// Deletes the rows the query selects; an empty query deletes every row.
-        /// </summary>
-        public static void PrepareDelete(MySqlCommand cmd, TableView view, Expression query)
-        {
-            StringBuilder sb = new StringBuilder();
-            sb.AppendFormat("DELETE FROM {0}", Quote(view.Name, view.Schema));
-
-            if (query != null)
-            {
-                MySqlParameter[] parameters;
-                MySqlQueryVisitor builder = new MySqlQueryVisitor(query);
-                string where = builder.VisitWhereClause(out parameters);
-
-                if (!string.IsNullOrEmpty(where))
-                {
-                    sb.Append(" WHERE ").Append(where);
-                    cmd.Parameters.AddRange(parameters);
-                }
-            }
-
-            cmd.CommandText = sb.ToString();
         }
 
         public static void PrepareSelect(MySqlCommand cmd, TableView view, Expression query)
