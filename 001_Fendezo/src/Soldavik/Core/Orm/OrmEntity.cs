@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.ObjectModel;
-using System.Linq;
 using Fendezo.Framework.Core.AppInterface;
 using Fendezo.Framework.Core.Application;
 
@@ -9,7 +8,7 @@ namespace Fendezo.Soldavik.Core.Orm
 {
     /// <summary>
     /// A list of records of one type that raises an event for each addition, change, removal and
-    /// clearing, and loads, saves and filters its records.
+    /// clearing, and loads and filters its records.
     /// </summary>
     public class OrmEntity<TRow> : Collection<TRow>, IOrmDataRowCollection<TRow>, ITemporaryItemHolder
         where TRow : IOrmDataRow, new()
@@ -65,25 +64,6 @@ namespace Fendezo.Soldavik.Core.Orm
             ClearItems();
             new ObjectHandler(EnvironmentCore.Database).Select(typeof(TRow), query, this);
             ListUpdated?.Invoke();
-        }
-
-        /// <summary>
-        /// Saves every record of the list: deleted ones are removed from the database, new ones
-        /// inserted, changed ones updated.
-        /// </summary>
-        public virtual void Save()
-        {
-            foreach (TRow row in this.ToList())
-            {
-                if (row.IsDeleted || row.IsNew || row.IsChanged)
-                {
-                    row.Save();
-                }
-                if (row.IsDeleted)
-                {
-                    Remove(row);
-                }
-            }
         }
 
         public void Move(int index, object item)
