@@ -77,6 +77,11 @@ namespace Fendezo.Soldavik.Core.Orm
 
         public event InfoChangedEventDelegate InfoChanged;
 
+        protected void OnInfoChanged()
+        {
+            InfoChanged?.Invoke(this);
+        }
+
         [XmlIgnore]
         public Exception LoadException { get; protected set; }
 
