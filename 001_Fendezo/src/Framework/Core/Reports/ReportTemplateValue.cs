@@ -29,11 +29,6 @@ namespace Fendezo.Framework.Core.Reports
         public bool EmptyWhenZero { get; set; }
         public bool StripZero { get; set; }
 
-        public T Value
-        {
-            get { return value; }
-        }
-
         public IComparable ComparableValue
         {
             get { return value as IComparable; }
