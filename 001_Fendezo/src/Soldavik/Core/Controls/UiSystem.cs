@@ -17,16 +17,12 @@ namespace Fendezo.Soldavik.Core.Application
         private static UiSystem instance;
 
         private readonly Factory factory;
-        private readonly bool isFoxApplication;
-        private readonly bool isNetApplication;
         private readonly List<IUiForm> forms = new List<IUiForm>();
         private IUiMdiForm mainForm;
 
-        protected UiSystem(Factory factory, bool isFoxApplication, bool isNetApplication)
+        protected UiSystem(Factory factory)
         {
             this.factory = factory;
-            this.isFoxApplication = isFoxApplication;
-            this.isNetApplication = isNetApplication;
         }
 
         public static UiSystem Instance
@@ -51,11 +47,7 @@ namespace Fendezo.Soldavik.Core.Application
         /// </summary>
         public static void Initialize(Factory factory, bool isFoxApplication, bool isNetApplication)
         {
-            if (factory == null)
-            {
-                throw new ArgumentNullException("factory");
-            }
-            instance = new UiSystem(factory, isFoxApplication, isNetApplication);
+            instance = new UiSystem(factory);
         }
 
         /// <summary>
@@ -82,16 +74,6 @@ namespace Fendezo.Soldavik.Core.Application
         public List<IUiForm> Forms
         {
             get { return this.forms; }
-        }
-
-        public bool IsFoxApplication
-        {
-            get { return this.isFoxApplication; }
-        }
-
-        public bool IsNetApplication
-        {
-            get { return this.isNetApplication; }
         }
 
         /// <summary>
