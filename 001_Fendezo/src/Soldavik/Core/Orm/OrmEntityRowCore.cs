@@ -204,11 +204,6 @@ namespace Fendezo.Soldavik.Core.Orm
             return GetIdentityHashCode(Identity);
         }
 
-        public override bool Equals(object obj)
-        {
-            return base.Equals(obj);
-        }
-
         public virtual void OnIdentityChange()
         {
         }

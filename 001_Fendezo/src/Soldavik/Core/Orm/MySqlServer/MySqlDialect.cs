@@ -13,16 +13,12 @@ namespace Fendezo.Soldavik.Core.Orm.MySqlServer
         {
             switch (request.Type)
             {
-                case DbRequestType.Execute:
-                    return HandleExecute(request, context);
-                case DbRequestType.Query:
-                    return HandleQuery(request, context);
                 case DbRequestType.Insert:
                     return HandleInsert(request, context);
                 case DbRequestType.Update:
                     return HandleRows(request, context, MySqlSyntax.PrepareUpdate);
                 case DbRequestType.Delete:
-                    return HandleDelete(request, context);
+                    return HandleRows(request, context, MySqlSyntax.PrepareDelete);
                 case DbRequestType.Select:
                     return HandleSelect(request, context);
                 default:
@@ -48,58 +44,6 @@ namespace Fendezo.Soldavik.Core.Orm.MySqlServer
             {
                 cmd.Parameters[i].Value = row[i] ?? DBNull.Value;
             }
-        }
-
-        private DbResponse HandleExecute(DbRequest request, Database context)
-        {
-            var cmd = NewCmd(context);
-            MySqlSyntax.ParseRawSql(context.AdjustExpression(request.Sql, false), cmd);
-            var response = new DbResponse();
-            DateTime start = DateTime.Now;
-
-            if (request.Data != null)
-            {
-                // The command text names its parameters @1..@n; each row supplies their values.
-                foreach (object[] row in request.Data)
-                {
-                    cmd.Parameters.Clear();
-                    for (int i = 0; i < row.Length; i++)
-                    {
-                        cmd.Parameters.AddWithValue("@" + (i + 1), row[i] ?? DBNull.Value);
-                    }
-                    response.AffectedRows += cmd.ExecuteNonQuery();
-                }
-            }
-            else
-            {
-                response.AffectedRows = cmd.ExecuteNonQuery();
-            }
-
-            context.RegisterStatement(cmd.CommandText, DateTime.Now - start);
-            return response;
-        }
-
-        private DbResponse HandleQuery(DbRequest request, Database context)
-        {
-            var cmd = NewCmd(context);
-            MySqlSyntax.ParseRawSql(context.AdjustExpression(request.Sql, false), cmd);
-            if (request.Data != null && request.Data.Count > 0)
-            {
-                object[] row = request.Data.RowAt(0);
-                for (int i = 0; i < row.Length; i++)
-                {
-                    cmd.Parameters.AddWithValue("@" + (i + 1), row[i] ?? DBNull.Value);
-                }
-            }
-
-            var response = new DbResponse();
-            DateTime start = DateTime.Now;
-            using (MySqlDataReader reader = cmd.ExecuteReader())
-            {
-                response.Data = ReadReader(reader, request.GetFieldNames, null);
-            }
-            context.RegisterStatement(cmd.CommandText, DateTime.Now - start);
-            return response;
         }
 
         /// <summary>
@@ -160,25 +104,6 @@ namespace Fendezo.Soldavik.Core.Orm.MySqlServer
             return response;
         }
 
-        /// <summary>
-        /// With a query, deletes what it selects; otherwise deletes each row of Data by its key
-        /// values (in the order MySqlSyntax.GetDeleteKeys gives).
-        /// </summary>
-        private DbResponse HandleDelete(DbRequest request, Database context)
-        {
-            if (request.Query == null)
-            {
-                return HandleRows(request, context, MySqlSyntax.PrepareDelete);
-            }
-
-            var cmd = NewCmd(context);
-            MySqlSyntax.PrepareDelete(cmd, request.View, request.Query);
-            DateTime start = DateTime.Now;
-            var response = new DbResponse { AffectedRows = cmd.ExecuteNonQuery() };
-            context.RegisterStatement(cmd.CommandText, DateTime.Now - start);
-            return response;
-        }
-
         private DbResponse HandleSelect(DbRequest request, Database context)
         {
             var cmd = NewCmd(context);
@@ -192,11 +117,6 @@ namespace Fendezo.Soldavik.Core.Orm.MySqlServer
             }
             context.RegisterStatement(cmd.CommandText, DateTime.Now - start);
             return response;
-        }
-
-        public override string GetDatePattern()
-        {
-            return "DATE({0})";
         }
     }
 }
