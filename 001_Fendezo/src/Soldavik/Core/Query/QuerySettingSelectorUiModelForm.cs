@@ -1,9 +1,6 @@
-using System.Collections;
 using System.Drawing;
-using System.Linq;
 using System.Threading.Tasks;
 using Fendezo.Soldavik.Core.Controls;
-using Fendezo.Soldavik.Core.Controls.Grid;
 
 namespace Fendezo.Soldavik.Core.Query
 {
@@ -17,7 +14,7 @@ namespace Fendezo.Soldavik.Core.Query
     {
         private readonly QueryEngineCore engine;
         private readonly Rectangle rectangle;
-        private SettingsListDescriptor settingsList;
+        private QuerySettingsListDescriptor settingsList;
 
         public QuerySettingSelectorUiModelForm(QueryEngineCore engine, Rectangle rectangle)
             : base()
@@ -31,33 +28,16 @@ namespace Fendezo.Soldavik.Core.Query
         }
 
         /// <summary>
-        /// The setting of the selected row, or null.
-        /// </summary>
-        public QuerySettingCore SelectedSetting
-        {
-            get
-            {
-                var row = this.settingsList != null ? this.settingsList.GridContents.SelectedRow : null;
-                return row != null ? row.Data as QuerySettingCore : null;
-            }
-        }
-
-        /// <summary>
         /// The settings list fills the form; Save and Cancel sit under it.
         /// </summary>
         protected override void InitializeComponent()
         {
             base.InitializeComponent();
-            this.settingsList = new SettingsListDescriptor(this.engine);
+            this.settingsList = new QuerySettingsListDescriptor(this.engine);
             this.settingsList.Initialize(this.Factory);
             this.settingsList.UiDockStyle = UiDockStyle.Fill;
             IUiControl list = this.settingsList.GetControl();
-            this.settingsList.PerformListDataLoad();
-            QuerySettingCore current = this.engine.OriginalCurrentSetting;
-            if (current != null)
-            {
-                this.settingsList.GridContents.SelectDataRow(current);
-            }
+            this.settingsList.LoadAndSelect(this.engine.OriginalCurrentSetting);
 
             IUiContainer buttons = this.Factory.UserInterface.Containers.CommandsPanel;
             buttons.UiDockStyle = UiDockStyle.Bottom;
@@ -84,7 +64,7 @@ namespace Fendezo.Soldavik.Core.Query
         /// </summary>
         protected override Task AcceptAction()
         {
-            QuerySettingCore selected = this.SelectedSetting;
+            QuerySettingCore selected = this.settingsList.SelectedSetting;
             if (selected != null)
             {
                 this.engine.SetCurrentSetting(selected);
@@ -104,22 +84,6 @@ namespace Fendezo.Soldavik.Core.Query
                 form.Location = this.rectangle.Location;
             }
             return form;
-        }
-
-        private class SettingsListDescriptor : UiModelBaseListDescriptor
-        {
-            private readonly QueryEngineCore engine;
-
-            public SettingsListDescriptor(QueryEngineCore engine)
-            {
-                this.engine = engine;
-                this.Columns.Add(new ColumnItem(null, new TemplateField("Name", null, QueryFieldType.String, LangSys.GetString("DataProfile"))));
-            }
-
-            public override IEnumerable GetData()
-            {
-                return this.engine.Settings.Where(item => !item.IsPickerSetting).ToList();
-            }
         }
     }
 }

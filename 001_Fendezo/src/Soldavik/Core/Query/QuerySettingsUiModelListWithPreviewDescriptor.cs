@@ -14,7 +14,7 @@ namespace Fendezo.Soldavik.Core.Query
     public class QuerySettingsUiModelListWithPreviewDescriptor : UiModelElement
     {
         private readonly QueryEngineCore engine;
-        private SettingsListDescriptor settingsList;
+        private QuerySettingsListDescriptor settingsList;
         private IUiControl previewControl;
 
         public QuerySettingsUiModelListWithPreviewDescriptor(QueryEngineCore engine)
@@ -27,17 +27,13 @@ namespace Fendezo.Soldavik.Core.Query
         /// </summary>
         public QuerySettingCore SelectedSetting
         {
-            get
-            {
-                var row = this.settingsList != null ? this.settingsList.GridContents.SelectedRow : null;
-                return row != null ? row.Data as QuerySettingCore : null;
-            }
+            get { return this.settingsList != null ? this.settingsList.SelectedSetting : null; }
         }
 
         public override void Initialize(Factory factory)
         {
             base.Initialize(factory);
-            this.settingsList = new SettingsListDescriptor(this.engine);
+            this.settingsList = new QuerySettingsListDescriptor(this.engine);
             this.settingsList.Initialize(factory);
             this.settingsList.GridContents.SelectedRowChanged += (sender, e) => this.UpdatePreview();
         }
@@ -57,12 +53,7 @@ namespace Fendezo.Soldavik.Core.Query
             split.UiPanel2 = this.previewControl;
             split.Initialize();
 
-            this.settingsList.PerformListDataLoad();
-            QuerySettingCore current = this.engine.OriginalCurrentSetting ?? this.engine.CurrentSetting;
-            if (current != null)
-            {
-                this.settingsList.GridContents.SelectDataRow(current);
-            }
+            this.settingsList.LoadAndSelect(this.engine.OriginalCurrentSetting ?? this.engine.CurrentSetting);
             this.UpdatePreview();
             return split;
         }
@@ -107,23 +98,49 @@ namespace Fendezo.Soldavik.Core.Query
             return string.Join("\n", lines);
         }
 
-        /// <summary>
-        /// The engine's settings as a list, each row shown by its name.
-        /// </summary>
-        private class SettingsListDescriptor : UiModelBaseListDescriptor
+    }
+
+    /// <summary>
+    /// The engine's settings the profile picker offers (not those meant only for pickers) as a
+    /// list, each row shown by its name. The profiles list and the profile selector show it.
+    /// </summary>
+    internal class QuerySettingsListDescriptor : UiModelBaseListDescriptor
+    {
+        private readonly QueryEngineCore engine;
+
+        public QuerySettingsListDescriptor(QueryEngineCore engine)
         {
-            private readonly QueryEngineCore engine;
+            this.engine = engine;
+            this.Columns.Add(QuerySettingUiModelDescriptor.GetListColumn("Name", LangSys.GetString("DataProfile")));
+        }
 
-            public SettingsListDescriptor(QueryEngineCore engine)
+        /// <summary>
+        /// The setting of the selected row, or null.
+        /// </summary>
+        public QuerySettingCore SelectedSetting
+        {
+            get
             {
-                this.engine = engine;
-                this.Columns.Add(QuerySettingUiModelDescriptor.GetListColumn("Name", LangSys.GetString("DataProfile")));
+                var row = this.GridContents.SelectedRow;
+                return row != null ? row.Data as QuerySettingCore : null;
             }
+        }
 
-            public override IEnumerable GetData()
+        /// <summary>
+        /// Fills the list and selects the row of the setting given, if there is one.
+        /// </summary>
+        public void LoadAndSelect(QuerySettingCore current)
+        {
+            this.PerformListDataLoad();
+            if (current != null)
             {
-                return this.engine.Settings.Where(item => !item.IsPickerSetting).ToList();
+                this.GridContents.SelectDataRow(current);
             }
+        }
+
+        public override IEnumerable GetData()
+        {
+            return this.engine.Settings.Where(item => !item.IsPickerSetting).ToList();
         }
     }
 }
