@@ -10,28 +10,23 @@ namespace Fendezo.Soldavik.Core.Query
     /// Popup for choosing fields of a query setting: the template's fields as a tree with check
     /// boxes, a joined template being a node holding its fields. The derived form says which tree
     /// it shows (GetViewTreeCollection) and where the ticks go on accept (FillResult); cancel
-    /// leaves the setting as it was. Opened at the rectangle given, e.g. under the button that
-    /// opens it.
+    /// leaves the setting as it was.
     /// </summary>
-    public abstract class QueryFieldsSelectorUiModelForm : UiModelForm
+    public abstract class QueryFieldsSelectorUiModelForm : QuerySelectorUiModelForm
     {
-        private readonly Rectangle rectangle;
-
         public QueryFieldsSelectorUiModelForm(QuerySettingCore querySetting, Rectangle rectangle)
-            : this()
+            : base(rectangle)
         {
             this.QuerySettingCore = querySetting;
-            this.rectangle = rectangle;
+            this.Text = LangSys.GetString("Fields");
             this.UiFormStyle = UiFormStyle.ResizablePopupForm;
+            this.InitialSize = new Size(350, 450);
         }
 
         public QueryFieldsSelectorUiModelForm()
-            : base()
+            : this(null, Rectangle.Empty)
         {
-            this.Text = LangSys.GetString("Fields");
             this.UiFormStyle = UiFormStyle.ResizableDialog;
-            this.InitialSize = new Size(350, 450);
-            this.CloseOnEscape = true;
         }
 
         public QuerySettingCore QuerySettingCore { get; set; }
@@ -53,11 +48,10 @@ namespace Fendezo.Soldavik.Core.Query
         protected abstract void FillResult(QueryViewTreeCollection result);
 
         /// <summary>
-        /// The field tree fills the form; Save and Cancel sit under it.
+        /// The field tree, its rows checked as the setting has them.
         /// </summary>
-        protected override void InitializeComponent()
+        protected override IUiControl GetListControl()
         {
-            base.InitializeComponent();
             this.ViewTree = this.GetViewTreeCollection(this.QuerySettingCore);
 
             var fields = new FieldsTreeListDescriptor(this.ViewTree);
@@ -66,45 +60,13 @@ namespace Fendezo.Soldavik.Core.Query
             var list = (IUiList)fields.GetControl();
             list.CheckBoxes = true;
             fields.PerformListDataLoad();
-
-            IUiContainer buttons = this.Factory.UserInterface.Containers.CommandsPanel;
-            buttons.UiDockStyle = UiDockStyle.Bottom;
-            IUiBindableControl saveButton = this.Factory.UserInterface.Buttons.Button;
-            saveButton.Caption = LangSys.GetString("ISSAUGOTI");
-            saveButton.Click += this.OnAcceptClick;
-            IUiBindableControl cancelButton = this.Factory.UserInterface.Buttons.Button;
-            cancelButton.Caption = LangSys.GetString("Cancel");
-            cancelButton.Click += this.OnCancelClick;
-            cancelButton.UiDockStyle = UiDockStyle.Right;
-            saveButton.UiDockStyle = UiDockStyle.Right;
-            buttons.AddControl(cancelButton);
-            buttons.AddControl(saveButton);
-            this.AcceptButton = saveButton;
-            this.CancelButton = cancelButton;
-
-            // The docked list is added first, so it fills what the buttons leave.
-            this.UiControls.Add(list);
-            this.UiControls.Add(buttons);
+            return list;
         }
 
         protected override Task AcceptAction()
         {
             this.FillResult(this.ViewTree);
             return Task.CompletedTask;
-        }
-
-        /// <summary>
-        /// A form made with a rectangle opens at the rectangle's location.
-        /// </summary>
-        public override IUiControl GetControl()
-        {
-            IUiForm form = (IUiForm)base.GetControl();
-            if (!this.rectangle.IsEmpty)
-            {
-                form.InitialLocation = this.rectangle.Location;
-                form.Location = this.rectangle.Location;
-            }
-            return form;
         }
 
         /// <summary>
