@@ -1,6 +1,4 @@
 using System;
-using System.Collections;
-using System.Collections.Generic;
 using System.Linq;
 using Fendezo.Soldavik.Core.Controls;
 
@@ -60,12 +58,12 @@ namespace Fendezo.Soldavik.Core.Query
             fieldPicker = new Lazy<UiModelControl>(() =>
             {
                 // The fields offered are those of the template the item's field belongs to.
-                var picker = new ListPicker(() => dataSource?.Field?.Parent?.Fields ?? Enumerable.Empty<TemplateField>());
+                var picker = new QueryValueListUiModelPicker(() => dataSource?.Field?.Parent?.Fields ?? Enumerable.Empty<TemplateField>());
                 return GetPickerControl("FieldPicker", LangSys.GetString("Field"), picker, "Field");
             });
             sortComboBox = new Lazy<UiModelControl>(() =>
             {
-                var picker = new ListPicker(() => Enum.GetValues(typeof(QuerySortType)).Cast<object>());
+                var picker = new QueryValueListUiModelPicker(() => Enum.GetValues(typeof(QuerySortType)).Cast<object>());
                 return GetPickerControl("SortComboBox", LangSys.GetString("LBL_RUSIAVIMO_TVARKA"), picker, "SortType");
             });
             saveButtonControl = new Lazy<UiModelControl>(() =>
@@ -79,7 +77,7 @@ namespace Fendezo.Soldavik.Core.Query
             });
         }
 
-        private UiModelControl GetPickerControl(string name, string caption, ListPicker picker, string property)
+        private UiModelControl GetPickerControl(string name, string caption, QueryValueListUiModelPicker picker, string property)
         {
             picker.Initialize(Factory);
             // The control is made first so the pick of the bound value reaches it.
@@ -88,44 +86,6 @@ namespace Fendezo.Soldavik.Core.Query
             UiModelControl uiModelControl = GetControl(name, caption, control, control);
             uiModelControl.HasCaption = true;
             return uiModelControl;
-        }
-
-        /// <summary>
-        /// Combo box picker over a list of values; the picked value itself is the bound key.
-        /// </summary>
-        private class ListPicker : UiModelPickerDescriptor
-        {
-            private readonly Func<IEnumerable<object>> listGetter;
-
-            public ListPicker(Func<IEnumerable<object>> listGetter)
-            {
-                this.listGetter = listGetter;
-            }
-
-            public override object GetSelectedObjectValue()
-            {
-                return PickedRow;
-            }
-
-            protected override IUiPickerControl GetPickerControl()
-            {
-                return Factory.UserInterface.Pickers.ComboBoxPicker;
-            }
-
-            public override IEnumerable GetListData()
-            {
-                return listGetter().ToList();
-            }
-
-            protected override UiModelBaseListDescriptor GetFilteredListDescriptor()
-            {
-                return null;
-            }
-
-            public override object GetRecordByKey(object keyValue)
-            {
-                return listGetter().FirstOrDefault(item => Equals(item, keyValue));
-            }
         }
     }
 }

@@ -1,6 +1,5 @@
 using Fendezo.Soldavik.Core.Controls;
 using Fendezo.Soldavik.Core.Query;
-using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -39,7 +38,7 @@ namespace Fendezo.Soldavik.Core.Reports.QueryReport
 			picture.Image = Utilities.DrawingExtensions.GetExportTypeImage(this.engine.OutputType);
 			picture.Width = 32;
 
-			OutputTypePicker picker = new OutputTypePicker();
+			QueryValueListUiModelPicker picker = new QueryValueListUiModelPicker(() => OutputTypes.Cast<object>());
 			picker.Initialize(this.Factory);
 			picker.SetBinding(this.engine, "OutputType");
 			IUiPickerControl pickerControl = (IUiPickerControl)picker.GetControl();
@@ -54,38 +53,6 @@ namespace Fendezo.Soldavik.Core.Reports.QueryReport
 			container.Set(picture, 0, 0);
 			container.Set(pickerControl, 1, 0);
 			return container;
-		}
-
-		private class OutputTypePicker : UiModelPickerDescriptor
-		{
-			public override object GetSelectedObjectValue()
-			{
-				return PickedRow;
-			}
-
-			protected override IUiPickerControl GetPickerControl()
-			{
-				return Factory.UserInterface.Pickers.ComboBoxPicker;
-			}
-
-			public override IEnumerable GetListData()
-			{
-				return OutputTypes.ToList();
-			}
-
-			protected override UiModelBaseListDescriptor GetFilteredListDescriptor()
-			{
-				return null;
-			}
-
-			public override object GetRecordByKey(object keyValue)
-			{
-				if (!(keyValue is GridExportType))
-				{
-					return null;
-				}
-				return OutputTypes.Cast<object>().FirstOrDefault(item => item.Equals(keyValue));
-			}
 		}
 	}
 }
