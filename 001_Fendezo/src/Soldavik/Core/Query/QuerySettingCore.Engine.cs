@@ -101,7 +101,7 @@ namespace Fendezo.Soldavik.Core.Query
             IsUnionSetting = source.IsUnionSetting;
         }
 
-        private ColumnItem CopyColumn(ColumnItem item)
+        internal ColumnItem CopyColumn(ColumnItem item)
         {
             ColumnItem copy = (ColumnItem)item.Clone();
             copy.Setting = this;

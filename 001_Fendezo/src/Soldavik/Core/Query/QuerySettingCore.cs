@@ -194,7 +194,7 @@ namespace Fendezo.Soldavik.Core.Query
             return copy;
         }
 
-        private static void CopyItems<T>(TemplateFieldItemsCollection<T> source, TemplateFieldItemsCollection<T> target) where T : TemplateFieldItem
+        internal static void CopyItems<T>(TemplateFieldItemsCollection<T> source, TemplateFieldItemsCollection<T> target) where T : TemplateFieldItem
         {
             target.Clear();
             foreach (T item in source)

@@ -78,18 +78,10 @@ namespace Fendezo.Soldavik.Core.Query
             setting.IgnoreSettingChange = true;
             foreach (ColumnItem item in engine.DefaultColumns)
             {
-                ColumnItem column = (ColumnItem)item.Clone();
-                column.Setting = setting;
-                setting.Columns.Add(column);
+                setting.Columns.Add(setting.CopyColumn(item));
             }
-            foreach (GroupItem item in engine.DefaultGroups)
-            {
-                setting.Groups.Add((GroupItem)item.Clone());
-            }
-            foreach (SummaryItem item in engine.DefaultSummary)
-            {
-                setting.Summary.Add((SummaryItem)item.Clone());
-            }
+            QuerySettingCore.CopyItems(engine.DefaultGroups, setting.Groups);
+            QuerySettingCore.CopyItems(engine.DefaultSummary, setting.Summary);
             setting.AddRequiredColumns();
             setting.IgnoreSettingChange = false;
             DefaultSetting = setting;

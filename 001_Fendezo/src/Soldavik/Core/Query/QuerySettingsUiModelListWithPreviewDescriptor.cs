@@ -93,7 +93,7 @@ namespace Fendezo.Soldavik.Core.Query
             }
             if (setting.Sort.Count > 0)
             {
-                lines.Add(LangSys.GetString("LBL_RUSIAVIMO_TVARKA") + ": " + string.Join(", ", setting.Sort.Select(item => item.Description)));
+                lines.Add(LangSys.GetString("LBL_RUSIAVIMO_TVARKA") + ": " + setting.Sort.Description);
             }
             return string.Join("\n", lines);
         }
