@@ -30,11 +30,6 @@ namespace Fendezo.Soldavik.Core.Query
 
         public QueryTemplateCore Parent { get; private set; }
 
-        public bool IsSummary
-        {
-            get { return isSummary; }
-        }
-
         public void Create()
         {
             Clear();

@@ -4,7 +4,7 @@ namespace Fendezo.Soldavik.Core.Query
 {
     /// <summary>
     /// The data engine the profile editor edits a query setting through. Its data source is a
-    /// QuerySettingDataRow that carries the setting and its engine; the query manager makes the
+    /// QuerySettingDataRow that carries the setting; the query manager makes the
     /// editor's controller over that setting.
     /// </summary>
     public class QuerySettingDataEngine : SimpleDataEngine
@@ -25,11 +25,8 @@ namespace Fendezo.Soldavik.Core.Query
         public QuerySettingDataRow(QueryEngineCore engine, QuerySettingCore setting)
             : base(engine.Environment)
         {
-            Engine = engine;
             Setting = setting;
         }
-
-        public QueryEngineCore Engine { get; private set; }
 
         public QuerySettingCore Setting { get; private set; }
     }

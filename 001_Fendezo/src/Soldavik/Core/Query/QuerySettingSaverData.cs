@@ -22,11 +22,6 @@ namespace Fendezo.Soldavik.Core.Query
             }
         }
 
-        public QueryEngineCore Engine
-        {
-            get { return engine; }
-        }
-
         public string Name { get; set; }
 
         public override void Save()

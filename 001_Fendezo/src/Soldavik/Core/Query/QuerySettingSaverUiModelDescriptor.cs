@@ -7,10 +7,6 @@ namespace Fendezo.Soldavik.Core.Query
     /// </summary>
     public class QuerySettingSaverUiModelDescriptor : UiModelDescriptor<QuerySettingSaverUiModelController>
     {
-        public QuerySettingSaverUiModelDescriptor()
-        {
-        }
-
         public QuerySettingSaverUiModelDescriptor(QuerySettingSaverUiModelController controller) : base(controller)
         {
         }

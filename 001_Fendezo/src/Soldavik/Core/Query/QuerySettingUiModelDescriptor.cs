@@ -19,10 +19,6 @@ namespace Fendezo.Soldavik.Core.Query
 
         private UiModelPageFrameDescriptor pageFrame;
 
-        public QuerySettingUiModelDescriptor()
-        {
-        }
-
         public QuerySettingUiModelDescriptor(QuerySettingUiModelControllerCore controller) : base(controller)
         {
         }

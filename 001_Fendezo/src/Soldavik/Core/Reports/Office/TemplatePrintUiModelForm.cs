@@ -127,10 +127,6 @@ namespace Fendezo.Soldavik.Core.Reports
 	/// </summary>
 	public class TemplatePrintUiModelDescriptor : UiModelDescriptor<TemplatePrintUiModelController>
 	{
-		public TemplatePrintUiModelDescriptor()
-		{
-		}
-
 		public TemplatePrintUiModelDescriptor(TemplatePrintUiModelController controller) : base(controller)
 		{
 		}

@@ -12,11 +12,6 @@ namespace Fendezo.Soldavik.Core.Reports.QueryReport {
         {
         }
 
-        public QueryReportRunUiModelDescriptor()
-        {
-
-        }
-
         protected override void InitializeComponents()
         {
             this.Add((IUiModelMember)this.controller.TitleViewTextBox)
