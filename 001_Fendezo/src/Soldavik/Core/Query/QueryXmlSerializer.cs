@@ -47,17 +47,15 @@ namespace Fendezo.Soldavik.Core.Query
             Dictionary<string, QueryEngineCore> engines = new Dictionary<string, QueryEngineCore>();
             foreach (QuerySettingXml item in data.Settings)
             {
-                QueryTemplateCore template;
-                if (item.QueryId == null || !manager.TemplateCache.TryGetValue(item.QueryId, out template))
-                {
-                    Log("Query " + item.QueryId + " is unknown: setting " + item.Name + " is skipped", true);
-                    continue;
-                }
                 QueryEngineCore engine;
-                if (!engines.TryGetValue(item.QueryId, out engine))
+                if (item.QueryId == null || !engines.TryGetValue(item.QueryId, out engine))
                 {
-                    // The template comes from the manager's cache: it is registered already.
-                    engine = manager.GetQueryEngine(manager.Environment, template, true, false);
+                    engine = manager.GetQueryEngineByQueryId(item.QueryId);
+                    if (engine == null)
+                    {
+                        Log("Query " + item.QueryId + " is unknown: setting " + item.Name + " is skipped", true);
+                        continue;
+                    }
                     engine.Initialize(manager.Environment.UserName);
                     engines.Add(item.QueryId, engine);
                 }
