@@ -37,14 +37,6 @@ namespace Fendezo.Soldavik.Core.Query
             Insert(index, item);
         }
 
-        public void ExecuteForEachField(ExecuteForEachFieldDelegate action)
-        {
-            foreach (TemplateField field in this.ToList())
-            {
-                action(field);
-            }
-        }
-
         public object Clone()
         {
             TemplateFieldsCollection clone = (TemplateFieldsCollection)Activator.CreateInstance(GetType());
