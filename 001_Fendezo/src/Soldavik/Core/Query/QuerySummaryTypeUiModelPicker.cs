@@ -1,8 +1,6 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using Fendezo.Soldavik.Core.Controls;
 
 namespace Fendezo.Soldavik.Core.Query
 {
@@ -10,48 +8,17 @@ namespace Fendezo.Soldavik.Core.Query
     /// The combo box picker of a column's summary type: sum, average, min, max. Its value is the
     /// QuerySummaryType.
     /// </summary>
-    public class QuerySummaryTypeUiModelPicker : UiModelPickerDescriptor
+    public class QuerySummaryTypeUiModelPicker : QueryValueListUiModelPicker
     {
-        private readonly List<QuerySummaryTypeDescriptor> list;
-
         public QuerySummaryTypeUiModelPicker()
-            : base()
+            : this(Enum.GetValues(typeof(QuerySummaryType)).Cast<QuerySummaryType>()
+                .Select(item => new QuerySummaryTypeDescriptor(item, item.ToString())).ToList())
         {
-            list = Enum.GetValues(typeof(QuerySummaryType)).Cast<QuerySummaryType>()
-                .Select(item => new QuerySummaryTypeDescriptor(item, item.ToString())).ToList();
         }
 
-        public override object GetSelectedObjectValue()
+        private QuerySummaryTypeUiModelPicker(List<QuerySummaryTypeDescriptor> list)
+            : base(() => list, item => ((QuerySummaryTypeDescriptor)item).Id)
         {
-            if (PickedRow != null)
-            {
-                return ((QuerySummaryTypeDescriptor)PickedRow).Id;
-            }
-            return null;
-        }
-
-        protected override IUiPickerControl GetPickerControl()
-        {
-            return (IUiPickerControl)Factory.UserInterface.Pickers.ComboBoxPicker;
-        }
-
-        public override IEnumerable GetListData()
-        {
-            return list;
-        }
-
-        protected override UiModelBaseListDescriptor GetFilteredListDescriptor()
-        {
-            return null;
-        }
-
-        public override object GetRecordByKey(object keyValue)
-        {
-            if (!(keyValue is QuerySummaryType))
-            {
-                return null;
-            }
-            return list.FirstOrDefault(item => item.Id == (QuerySummaryType)keyValue);
         }
     }
 }

@@ -7,20 +7,23 @@ using Fendezo.Soldavik.Core.Controls;
 namespace Fendezo.Soldavik.Core.Query
 {
     /// <summary>
-    /// Combo box picker over a list of values; the picked value itself is the bound key.
+    /// Combo box picker over a list of values. The bound key is what keyGetter gives of the picked
+    /// value; without keyGetter it is the picked value itself.
     /// </summary>
-    internal class QueryValueListUiModelPicker : UiModelPickerDescriptor
+    public class QueryValueListUiModelPicker : UiModelPickerDescriptor
     {
         private readonly Func<IEnumerable<object>> listGetter;
+        private readonly Func<object, object> keyGetter;
 
-        public QueryValueListUiModelPicker(Func<IEnumerable<object>> listGetter)
+        public QueryValueListUiModelPicker(Func<IEnumerable<object>> listGetter, Func<object, object> keyGetter = null)
         {
             this.listGetter = listGetter;
+            this.keyGetter = keyGetter ?? (item => item);
         }
 
         public override object GetSelectedObjectValue()
         {
-            return PickedRow;
+            return PickedRow != null ? keyGetter(PickedRow) : null;
         }
 
         protected override IUiPickerControl GetPickerControl()
@@ -40,7 +43,7 @@ namespace Fendezo.Soldavik.Core.Query
 
         public override object GetRecordByKey(object keyValue)
         {
-            return listGetter().FirstOrDefault(item => Equals(item, keyValue));
+            return listGetter().FirstOrDefault(item => Equals(keyGetter(item), keyValue));
         }
     }
 }
