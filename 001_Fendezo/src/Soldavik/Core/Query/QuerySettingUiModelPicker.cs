@@ -1,6 +1,4 @@
-using System.Collections;
 using System.Linq;
-using Fendezo.Soldavik.Core.Controls;
 
 namespace Fendezo.Soldavik.Core.Query
 {
@@ -9,42 +7,20 @@ namespace Fendezo.Soldavik.Core.Query
     /// value is the setting's GUID; settings meant only for pickers are listed when
     /// showPickerSettings is set.
     /// </summary>
-    public class QuerySettingUiModelPicker : UiModelPickerDescriptor
+    public class QuerySettingUiModelPicker : QueryValueListUiModelPicker
     {
         private readonly QueryEngineCore engine;
-        private readonly bool showPickerSettings;
 
         public QuerySettingUiModelPicker(QueryEngineCore engine, bool showPickerSettings)
-            : base()
+            : base(() => engine.Settings.Where(item => showPickerSettings || !item.IsPickerSetting), item => ((QuerySettingCore)item).Guid)
         {
             this.engine = engine;
-            this.showPickerSettings = showPickerSettings;
         }
 
-        public override object GetSelectedObjectValue()
-        {
-            if (PickedRow != null)
-            {
-                return ((QuerySettingCore)PickedRow).Guid;
-            }
-            return null;
-        }
-
-        protected override IUiPickerControl GetPickerControl()
-        {
-            return (IUiPickerControl)Factory.UserInterface.Pickers.ComboBoxPicker;
-        }
-
-        public override IEnumerable GetListData()
-        {
-            return engine.Settings.Where(item => showPickerSettings || !item.IsPickerSetting).ToList();
-        }
-
-        protected override UiModelBaseListDescriptor GetFilteredListDescriptor()
-        {
-            return null;
-        }
-
+        /// <summary>
+        /// The GUID is taken in any of its written forms and looked for among all the engine's
+        /// settings.
+        /// </summary>
         public override object GetRecordByKey(object keyValue)
         {
             string guid = keyValue as string;
