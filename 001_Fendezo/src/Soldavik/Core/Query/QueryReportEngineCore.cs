@@ -64,14 +64,10 @@ namespace Fendezo.Soldavik.Core.Reports.QueryReport
         }
 
         /// <summary>
-        /// Links the queries to this report; a report starts with one query.
+        /// A report starts with one query.
         /// </summary>
         public void Initialize()
         {
-            foreach (QueryReportQuery item in QueryData)
-            {
-                item.ReportEngine = this;
-            }
             if (QueryData.Count == 0)
             {
                 QueryData.Add(new QueryReportQuery());
