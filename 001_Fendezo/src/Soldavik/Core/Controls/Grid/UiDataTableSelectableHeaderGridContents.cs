@@ -1,11 +1,10 @@
 using System.Collections;
-using System.Linq;
 
 namespace Fendezo.Soldavik.Core.Controls.Grid
 {
     /// <summary>
-    /// Grid contents over a data table whose first row is a header of choices: the header cells
-    /// whose values are in the given list start checked.
+    /// Grid contents over a data table whose first row is a header of choices; ValuesList holds
+    /// the values offered for the header cells.
     /// </summary>
     public class UiDataTableSelectableHeaderGridContents : UiListGridContents
     {
@@ -19,14 +18,6 @@ namespace Fendezo.Soldavik.Core.Controls.Grid
         public ICollection ValuesList
         {
             get { return this.valuesList; }
-        }
-
-        /// <summary>
-        /// Whether a header value is one of the chosen values.
-        /// </summary>
-        public bool IsValueSelected(object value)
-        {
-            return this.valuesList != null && this.valuesList.Cast<object>().Any(item => Equals(item, value));
         }
     }
 }
