@@ -187,10 +187,9 @@ namespace Fendezo.Melreno.Emv
 
             Lrn = FillIfNotEmpty(Lrn ,GetReference(metaData.OtherMetadata, "localReference"));
             Mrn = FillIfNotEmpty(Mrn, GetReference(metaData.OtherMetadata, "customsReference"));
-            // Grn and ResponseTo fall back to the current Mrn, not to their own earlier values,
-            // when the metadata value is blank.
-            Grn = FillIfNotEmpty(Mrn, GetReference(metaData.OtherMetadata, "GRN"));
-            ResponseTo = FillIfNotEmpty(Mrn, GetReference(metaData.OtherMetadata, "responseTo"));
+            // Grn and ResponseTo keep their earlier values when the metadata value is blank.
+            Grn = FillIfNotEmpty(Grn, GetReference(metaData.OtherMetadata, "GRN"));
+            ResponseTo = FillIfNotEmpty(ResponseTo, GetReference(metaData.OtherMetadata, "responseTo"));
             // When no customs reference is present, the GRN serves as Mrn.
             if (string.IsNullOrWhiteSpace(Mrn) && !string.IsNullOrWhiteSpace(Grn))
                 Mrn = Grn;

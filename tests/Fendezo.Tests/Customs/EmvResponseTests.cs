@@ -44,11 +44,15 @@ namespace Fendezo.Tests.Customs
                     new GetMessageListResponseTypeMetaData { DocID = "R-1", Name = "INTRASTATReportProcessingResult", Sender = new PartyType { domain = "IDAIS2" },
                         OtherMetadata = new[] { new OtherMetadata { Name = "responseTo", Value = "D-1" } } },
                     new GetMessageListResponseTypeMetaData { DocID = "R-2", Name = "CC029B", Sender = new PartyType { domain = "X" },
-                        Recipient = new[] { new PartyType { domain = "NTKS" } } },
+                        Recipient = new[] { new PartyType { domain = "NTKS" } }, OtherMetadata = new[] { new OtherMetadata { Name = "customsReference", Value = "MRN-9" } } },
                 },
             });
             Assert.Equal(new[] { "R-1", "R-2" }, listed.ResultMessages.Select(item => item.Id));
             Assert.Equal("D-1", listed.ResultMessages.First().ResponseTo);
+            // A customs reference is the message's MRN, not what it answers.
+            var withMrn = listed.ResultMessages.Last();
+            Assert.Equal("MRN-9", withMrn.Mrn);
+            Assert.Equal("", withMrn.ResponseTo);
             Assert.Equal(new[] { CustomsSystemName.Idais, CustomsSystemName.Ntks }, listed.ResultMessages.Select(item => item.SystemName).ToArray());
         }
 

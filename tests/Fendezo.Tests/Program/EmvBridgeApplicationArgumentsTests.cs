@@ -36,6 +36,7 @@ namespace Fendezo.Tests.Program
 
             Assert.Equal(EmvBridgeApplicationMode.Certificates, new EmvBridgeApplicationArguments(new[] { "--mode", "CERTIFICATES" }).Mode);
             Assert.Equal(EmvBridgeApplicationMode.None, new EmvBridgeApplicationArguments(new[] { "--mode", "upload" }).Mode);
+            Assert.Equal(EmvBridgeApplicationMode.Certificates, new EmvBridgeApplicationArguments(new[] { "--certificates", "--tin", "LT1" }).Mode);
             // An option with no value that is followed by another option gets no value.
             Assert.Null(new EmvBridgeApplicationArguments(new[] { "--tin", "--test" }).TIN);
         }

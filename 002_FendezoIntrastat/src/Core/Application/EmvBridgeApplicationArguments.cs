@@ -30,8 +30,8 @@ namespace Fendezo.Intrastat.Core.Application
         public bool IsTest { get; private set; }
 
         /// <summary>
-        /// Options not in the table map to Unknown and are ignored, as are --certificates, which
-        /// has no case of its own; matching is case-sensitive because the dictionary uses the
+        /// Options not in the table map to Unknown and are ignored; --certificates is the same as
+        /// --mode certificates; matching is case-sensitive because the dictionary uses the
         /// default comparer.
         /// </summary>
         protected override void PrepareParsedValue(string optionString, string valueString)
@@ -80,6 +80,9 @@ namespace Fendezo.Intrastat.Core.Application
                     break;
                 case EmvBridgeApplicationArgumentType.Test:
                     IsTest = true;
+                    break;
+                case EmvBridgeApplicationArgumentType.Certificates:
+                    Mode = EmvBridgeApplicationMode.Certificates;
                     break;
                 default:
                     break;
