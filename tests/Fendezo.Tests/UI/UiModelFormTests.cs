@@ -2,6 +2,7 @@ using System;
 using System.Threading.Tasks;
 using Fendezo.Soldavik.Core.Application;
 using Fendezo.Soldavik.Core.Controls;
+using Fendezo.Soldavik.Core.Orm;
 using Moq;
 using Xunit;
 
@@ -98,6 +99,29 @@ namespace Fendezo.Tests.UI
             Assert.Equal(result, form.Result);
             Assert.Equal(closings, form.Closings);
             Assert.Equal(stillChanged, form.Changed);
+        }
+
+        private class DataForm : UiModelDataForm
+        {
+            public int Asked;
+
+            public DataForm(IUiModelController controller) { Controller = controller; }
+
+            protected override IUiModelDescriptor GetDataDescriptor() => null;
+
+            protected override int AcceptChangesWarnBox() { Asked++; return 3; }
+        }
+
+        [Fact]
+        public void Cancel_OfADataFormAsksOnceItsControllerRegisteredAChange()
+        {
+            var controller = new UiModelController<OrmEntityRowCore>(null, new OrmEntityRowCore(null));
+            var form = new DataForm(controller) { IsPreviewForm = false };
+
+            controller.RegisterDataChange();
+            form.OnCancelClick(this, EventArgs.Empty);
+
+            Assert.Equal(1, form.Asked);
         }
 
         [Fact]

@@ -222,7 +222,7 @@ namespace Fendezo.Soldavik.Core.Controls
         /// galima sukurti grafinę formos instaciją.</returns>
         public object GetActiveXContainer(IUiModelController controller, string controlParameters = "")
         {
-            return GetActiveXContainer(() => Initialize(controller), "");
+            return GetActiveXContainer(() => Initialize(controller), controlParameters);
         }
 
         /// <summary>

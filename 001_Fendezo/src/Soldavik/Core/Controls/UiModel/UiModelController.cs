@@ -153,6 +153,8 @@ namespace Fendezo.Soldavik.Core.Controls
             if (row != null)
             {
                 row.IsChanged = true;
+                if (row is OrmEntityRowCore entityRow && entityRow.DataEngine != null)
+                    entityRow.DataEngine.IsChanged = true;
             }
         }
 
