@@ -55,6 +55,15 @@ namespace Fendezo.Tests.App
         }
 
         [Fact]
+        public void GetHomePathOfAWebApplicationIsTheParentOfItsBinFolder()
+        {
+            string home = Path.GetDirectoryName(AppDomain.CurrentDomain.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar));
+
+            // Mono leaves the code base path relative to the working folder, so only its end is compared.
+            Assert.EndsWith(home.Substring(Path.GetPathRoot(home).Length), ApplicationEnvironmentCore.GetHomePath(SoldavikApplicationMode.WebApplication));
+        }
+
+        [Fact]
         public void ConfigureDependenciesRegistersTheRunnerAndLoggingAndLetsTheCallerAdd()
         {
             var runner = new Runner();

@@ -979,9 +979,8 @@ namespace Fendezo.Framework.Core.Application
                     break;
                 // WEB приложение - работа из папки ASP.NET бинарные файлы расположены в home\bin
                 case SoldavikApplicationMode.WebApplication:
-                    codebase = Path.GetDirectoryName(System.Reflection.Assembly.GetAssembly(typeof(ApplicationEnvironmentCore)).Location.ToString());
-                    // Drops the first six characters before going one level up; a directory
-                    // shorter than six characters throws.
+                    codebase = Path.GetDirectoryName(System.Reflection.Assembly.GetAssembly(typeof(ApplicationEnvironmentCore)).CodeBase.ToString());
+                    // Drops the "file:\" that GetDirectoryName leaves of the code base URI.
                     codebase = codebase.Substring(6);
                     appPath = Directory.GetParent(codebase).FullName;
                     break;
