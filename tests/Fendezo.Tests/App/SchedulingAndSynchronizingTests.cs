@@ -5,6 +5,7 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Threading.Tasks.Schedulers;
+using Fendezo.Melreno.Core.Document;
 using Fendezo.Melreno.TestSuite.FolderSynchronizer;
 using Xunit;
 
@@ -31,6 +32,28 @@ namespace Fendezo.Tests.App
 
             Assert.Equal(1, maxRunning);
             Assert.Equal(Enumerable.Range(0, 20), order);
+        }
+
+        [Fact]
+        public async Task AsyncTaskTimer_ExecuteOnceImmediatelyRunsAtOnceAndKeepsTheLoop()
+        {
+            using (var timer = new CountingTimer(TimeSpan.FromSeconds(3)))
+            {
+                timer.Start();
+                await timer.ExecuteOnceImmediatelyAsync();
+
+                Assert.Equal(1, timer.Runs);
+                Assert.True(timer.IsRunning);
+            }
+        }
+
+        private sealed class CountingTimer : AsyncTaskTimer
+        {
+            public int Runs;
+
+            public CountingTimer(TimeSpan period) : base(period, CancellationToken.None) { }
+
+            public override Task ActionAsync(CancellationToken token) { Interlocked.Increment(ref Runs); return Task.CompletedTask; }
         }
 
         [Fact]

@@ -44,7 +44,9 @@ namespace Fendezo.Melreno.Core.Document
 
 		public async Task ExecuteOnceImmediatelyAsync()
 		{
-			// Restarts with the current Interval, so the first run again waits initialDelay.
+			// Runs the callback now, then restarts the loop, whose next run waits initialDelay.
+			await this.StopAsync().ConfigureAwait(false);
+			await RunCallback(cancellationSource.Token).ConfigureAwait(false);
 			await this.ChangeIntervalAsync(Interval).ConfigureAwait(false);
 		}
 
