@@ -156,8 +156,7 @@ namespace Fendezo.Soldavik
 		{
 			var dateSeparatorSource = "-";
 
-			// This pattern has no placeholder, so the environment separator never changes it.
-			var format = "yy-MM-dd HH:mm";    
+			var format = "yy{0}MM{0}dd HH:mm";    
 			if (FendezoApplication.EnvironmentCore.IsConnected)
 				{
 					dateSeparatorSource = FendezoApplication.EnvironmentCore.DateSeparator;
@@ -165,7 +164,7 @@ namespace Fendezo.Soldavik
 						dateSeparatorSource = "-";
 
 					if (FendezoApplication.EnvironmentCore.DateFormat == "GERMAN") 
-						format = "dd-MM-yy HH:mm";
+						format = "dd{0}MM{0}yy HH:mm";
 				}
 			return String.Format(format, dateSeparatorSource);
 		}

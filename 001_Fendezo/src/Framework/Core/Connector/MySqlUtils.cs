@@ -129,13 +129,13 @@ namespace Fendezo.Framework.Core.Connector
             // matches the dump and restore arguments.
             string Text =
     string.Format(@"[mysqld]
-basedir=C:/Mysql
+basedir={2}
 datadir={0}
 port		= {1}
 sql-mode = ""ALLOW_INVALID_DATES""
 max_connections=200
 default-storage-engine=innodb
-default-character-set=cp1257", dataBaseDir, port);
+default-character-set=cp1257", dataBaseDir, port, mySqlDir);
 
             File.WriteAllText(Path.Combine(dataDir, "my.ini"), Text);
         }

@@ -36,8 +36,7 @@ namespace Microsoft.Extensions.Logging
 
 		public static void Debug(this ILogger logger, Exception ex)
 		{
-			// Logs at Error level even though the method is called Debug.
-			if (logger != null) logger.LogError(ex, "");
+			if (logger != null) logger.LogDebug(ex, "");
 		}
 
 		public static void Warn(this ILogger logger, string message)

@@ -103,6 +103,7 @@ namespace Fendezo.Soldavik.Core.Query
       this.Summary.FillFrom(queryPrintSetting.Summary);
       this.IsPageNumber = queryPrintSetting.IsPageNumber;
       this.PageNumberLocation = queryPrintSetting.PageNumberLocation;
+      this.PageSize = queryPrintSetting.PageSize;
       this.IsDateTime = queryPrintSetting.IsDateTime;
       this.IsRowLines = queryPrintSetting.IsRowLines;
       this.IsColumnLines = queryPrintSetting.IsColumnLines;
