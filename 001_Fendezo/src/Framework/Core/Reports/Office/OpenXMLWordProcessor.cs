@@ -843,6 +843,7 @@ namespace Fendezo.Framework.Core.Reports.Office
                                     && begginingTag == false)
                                 {
                                     node.Text = node.Text.Replace(endingCondition2, "");
+                                    this.isConditionStarted = false;
                                 }
                                 
                                 if (!this.ifConditionTrue)
@@ -855,8 +856,9 @@ namespace Fendezo.Framework.Core.Reports.Office
                                         addParagraphToRemove(element);
                                     }
 
-                                    // Only the text before newPosition is kept.
-                                    node.Text = node.Text.Substring(0, newPosition);
+                                    // Only the text before newPosition is kept; a short condition drops
+                                    // only the text between its tags.
+                                    node.Text = this.isConditionStarted ? node.Text.Substring(0, newPosition) : node.Text.Remove(newPosition, endingForShortCondition - newPosition);
                                 }
                             }
                             else
