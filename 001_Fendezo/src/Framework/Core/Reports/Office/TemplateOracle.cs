@@ -567,12 +567,12 @@ namespace Fendezo.Framework.Core.Reports.Office
                     break;
                 }
                 j++;
-                // IF blocks are searched first, from the current position onward. A simple tag is
-                // looked for only when no IF block remains ahead. The loop ends as soon as the
-                // search at hand finds nothing.
+                // IF blocks and simple tags are searched from the current position onward, and
+                // whichever starts first is taken. The loop ends when neither is found.
                 match = IfTagRegex.Match(text, num);
+                Match tagMatch = AnyTagRegex.Match(text, num);
 
-                if (match.Success)
+                if (match.Success && match.Index <= tagMatch.Index)
                 {
 
                     var conditionText = match.Groups[1].Value;
@@ -605,7 +605,7 @@ namespace Fendezo.Framework.Core.Reports.Office
                 }
                 else
                 {
-                    match = AnyTagRegex.Match(text, num);
+                    match = tagMatch;
                     if (match.Success)
                     {
                         // Row and column condition tags stay in the text; EvaluateLaneConditionTag
