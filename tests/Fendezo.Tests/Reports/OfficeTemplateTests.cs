@@ -103,6 +103,10 @@ namespace Fendezo.Tests.Reports
                         new W.TableRow(Cell("<<LOOP Lines |FOR Qty > 0|>><<Lines.Item>>"), Cell("<<Lines.Qty>><<ENDLOOP Lines>>"))),
                     P("<<PRINTIF Total > 1000>>secret<<ENDIF>>"),
                     P("<<PRINTIF Total > 100>>shown<<ENDIF>>"),
+                    // A tag before a one-line IF block; a false one-line condition drops only its own text.
+                    P("<<IF Total > 100>>Client <<Client>>; <<IF Total > 10>><<Main.Item>><<ENDIF>>"),
+                    P("<<ENDIF>>"),
+                    P("Dear <<IF Total > 1000>>premium <<ENDIF>>client <<Client>>,"),
                     P("<<LOOP Lines>>"),
                     P("- <<Lines.Item>>"),
                     P("<<ENDLOOP Lines>>"),
@@ -117,7 +121,7 @@ namespace Fendezo.Tests.Reports
             {
                 var body = doc.MainDocumentPart.Document.Body;
                 var paragraphs = body.Elements<W.Paragraph>().Select(p => p.InnerText).Where(t => t != "").ToList();
-                Assert.Equal(new[] { "Client: Acme", "Total: 150.5", "big Acme", "shown", "- Bolt", "- Nut", "end" }, paragraphs);
+                Assert.Equal(new[] { "Client: Acme", "Total: 150.5", "big Acme", "shown", "Client Acme; Frame", "Dear client Acme,", "- Bolt", "- Nut", "end" }, paragraphs);
                 var rows = body.Descendants<W.TableRow>().Select(r => string.Join("/", r.Elements<W.TableCell>().Select(c => c.InnerText))).ToList();
                 Assert.Equal(new[] { "Item/Qty", "Bolt/3" }, rows);
             }
