@@ -86,7 +86,7 @@ namespace Fendezo.Tests.App
             Assert.Equal(new[] { "A Startup 5-36.67", "B Startup 36.67-68.33", "C Startup 68.33-100" }, runs);
             Assert.Equal(3, dispatcher.DataDispatchersList.Count);
             Assert.Contains("error: B failed", log);
-            Assert.Contains(log, line => line.StartsWith(" - C"));
+            Assert.Contains(log, line => line.StartsWith("Module - C"));
             Assert.Equal(100m, dispatcher.LastPercent);
             Assert.True(dispatcher.IsCompleted);
         }
