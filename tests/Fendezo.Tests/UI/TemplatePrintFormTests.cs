@@ -47,7 +47,7 @@ namespace Fendezo.Tests.UI
             var environment = new OrmTestEnvironment();
             environment.Application = new FendezoApplication(environment);
             FendezoApplication.Initialize(environment);
-            // Without the system string resource, LangSys gives the keys themselves.
+            // With the language "NE", LangSys gives the keys themselves.
             var culture = CultureInfo.DefaultThreadCurrentCulture;
             LangSys.Language = "NE";
             try
