@@ -2,6 +2,10 @@ using System;
 using System.Linq;
 using System.Text;
 using Fendezo.MDAS;
+using Fendezo.Melreno.Customs.Messages;
+using Fendezo.Melreno.Mdas.IE347LT;
+using Fendezo.Melreno.Mdas.IEEP13LT;
+using Fendezo.Melreno.Mdas.IES29LT;
 using Fendezo.Melreno.Mdas.Messages;
 using Fendezo.Melreno.Mdas.Service;
 using Xunit;
@@ -26,6 +30,7 @@ namespace Fendezo.Tests.Mdas
             public bool violation { get; set; }
             public DateTime timeLimit { get; set; }
             public RuleError[] FunctionalError { get; set; }
+            public IE347LTHeaderArrivalItemCustomsDataReference[] CustomsDataReference { get; set; }
         }
 
         public class IE5T1LT : TimeLimitMdasMessageBase
@@ -57,6 +62,27 @@ namespace Fendezo.Tests.Mdas
             var empty = new IE5T1LT { DefaultAccepted = true };
             Assert.True(empty.IsAccepted);
             Assert.Equal(DateTime.MinValue, empty.TimeLimit);
+
+            MdasMessageBase ies29 = new IES29LT { Header = new IES29LTHeader { timeLimit = new DateTime(2026, 11, 19) } };
+            Assert.Equal(new DateTime(2026, 11, 19), ies29.TimeLimit);
+            Assert.Equal(" 2026-11-19", ies29.AdditionalText);
+        }
+
+        [Fact]
+        public void MessageViews_ReadDeclarantTinCustomsDataDetailsAndCarFromTheirOwnPaths()
+        {
+            var ep15 = (MdasMessageBase)CustomsSystem.FromXmlString("<IEEP15LT xmlns=\"http://rep.xmlstandards.eu/icdts/LT/schemas/v1r0/IEEP15LT.xsd\" messageId=\"M\"><PeriodicalDeclaration lrn=\"L\"><Declarant tin=\"LT8\" name=\"Periodic\" /></PeriodicalDeclaration></IEEP15LT>");
+            Assert.Equal("LT8", ep15.SecondDeclarantTin);
+
+            var details = new IE5T1LT { Header = new RuleHeader { CustomsDataReference = new[] {
+                new IE347LTHeaderArrivalItemCustomsDataReference { CustomsDataReferenceDetails = new[] {
+                    new IE347LTHeaderArrivalItemCustomsDataReferenceCustomsDataReferenceDetails { mrnItemNumber = 3, itemToBeUnloaded = true },
+                    new IE347LTHeaderArrivalItemCustomsDataReferenceCustomsDataReferenceDetails { mrnItemNumber = 5 } } } } } }.CustomsDataDetails;
+            Assert.Equal(new[] { 3m, 5m }, details.Select(d => d.MrnItemNumber).ToArray());
+            Assert.True(details[0].IskLT);
+
+            var car = new GoodsItem(new IEEP13LTHeaderGoodsItem { Car = new IEEP13LTHeaderGoodsItemCar { makeOfCar = "RENAULT", engineNumber = "K9K-123", capacityOfEngine = 1461 } }).CarDescription;
+            Assert.Contains("Capacity of engine: 1461 ", car);
         }
 
         [Fact]

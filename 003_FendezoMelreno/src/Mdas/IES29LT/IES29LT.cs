@@ -9,7 +9,7 @@ namespace Fendezo.Melreno.Mdas.IES29LT {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://rep.xmlstandards.eu/icdts/LT/schemas/v1r0/IES29LT.xsd")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://rep.xmlstandards.eu/icdts/LT/schemas/v1r0/IES29LT.xsd", IsNullable=false)]
-    public class IES29LT : MdasMessageBase {
+    public class IES29LT : TimeLimitMdasMessageBase {
         
         private IES29LTHeader headerField;
         

@@ -122,9 +122,7 @@ namespace Fendezo.Melreno.Mdas.Messages
 
 
                 var BodyNumber = XmlUtilities.GetFirstValueByPath<string>(car, "bodyNumber");
-                // Capacity of engine is read from the "engineNumber" path, so it repeats the
-                // engine number.
-                var CapacityOfEngine = XmlUtilities.GetFirstValueByPath<string>(car, "engineNumber");
+                var CapacityOfEngine = XmlUtilities.GetFirstValueByPath<string>(car, "capacityOfEngine");
                 var PowerOfEngine = XmlUtilities.GetFirstValueByPath<string>(car, "powerOfEngine");
                 // Each block starts and ends with CRLF so it can be appended straight after other
                 // descriptive text.

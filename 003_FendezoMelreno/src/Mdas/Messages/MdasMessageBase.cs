@@ -352,7 +352,7 @@ namespace Fendezo.Melreno.Mdas.Messages
 
                 if (new[] { "EP15" }.Contains(GetStatus()))
                 {
-                    return (GetValue("PeriodicalDeclaration.Deklarant.tin") ?? "").ToString();
+                    return (GetValue("PeriodicalDeclaration.Declarant.tin") ?? "").ToString();
                 }
                 return "";
             }
@@ -1820,11 +1820,11 @@ namespace Fendezo.Melreno.Mdas.Messages
                 {
                     customsDataDetails = new List<CustomsDataDetails>();
                     var header = GetValue("Header");
-                    var pin = header.GetType().GetProperty("CustomsDataReference.CustomsDataReferenceDetails");
+                    var pin = GetObjectValue(header, "CustomsDataReference.CustomsDataReferenceDetails", true) as IEnumerable<object>;
 
-                    if (pin != null && pin.GetValue(header, null) is Array)
+                    if (pin != null)
                     {
-                        foreach (var arrival in pin.GetValue(header, null) as Array)
+                        foreach (var arrival in pin)
                         {
                             customsDataDetails.Add(new CustomsDataDetails(arrival, GetStatus()));
                         }
