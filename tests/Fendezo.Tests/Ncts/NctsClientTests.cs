@@ -29,6 +29,7 @@ namespace Fendezo.Tests.Ncts
                 foreach (var reply in replies) this.replies.Enqueue(reply);
                 Address = "http://localhost:" + GatewayStandIn.FreePort() + "/trader/";
                 listener.Prefixes.Add(Address);
+                listener.Prefixes.Add(Address.Replace("trader", "axis/services"));
                 listener.Start();
                 Task.Run(Serve);
             }
@@ -90,7 +91,7 @@ namespace Fendezo.Tests.Ncts
         {
             var declaration = NctsMessageTests.Sample(typeof(Fendezo.Melreno.Ncts.CC015B.CC015BType), "20261210", "0800");
             var release = NctsMessageTests.Sample(typeof(Fendezo.Melreno.Ncts.CC029B.CC029BType), "20261211", "0930");
-            using (var gateway = new Gateway(WithMessages(Trresp("0"), release, declaration), WithMessages(Trresp("0"), release)))
+            using (var gateway = new Gateway(WithMessages(Trresp("0"), release, declaration), WithMessages(Trresp("0"), release), WithMessages(Trresp("0"), release, declaration), WithMessages(Trresp("0"), release)))
             {
                 var response = Client(gateway.Address).GetDocument(NctsReferenceType.Lrn, NctsMessageTests.Lrn);
 
@@ -112,6 +113,11 @@ namespace Fendezo.Tests.Ncts
                 Assert.Contains("<ReqMode>ALL</ReqMode>", gateway.Requests[0]);
                 Assert.Contains("<InputValue>" + NctsMessageTests.Lrn + "</InputValue>", gateway.Requests[0]);
                 Assert.Contains("<ReqMode>LST</ReqMode>", gateway.Requests[1]);
+
+                var uri = new Uri(gateway.Address);
+                var status = new NctsConnector().GetStatus(new NctsConnectorRequest { Host = uri.Host, Port = uri.Port, IsSecure = false, TIN = "LT100", Lrn = NctsMessageTests.Lrn });
+                Assert.Equal("RT", status.DocumentStatus);
+                Assert.Contains("<InputValue>" + NctsMessageTests.Lrn + "</InputValue>", gateway.Requests[2]);
             }
         }
 

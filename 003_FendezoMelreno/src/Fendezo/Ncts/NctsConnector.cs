@@ -25,7 +25,7 @@ namespace Fendezo.Ncts
         public NctsConnectorResponse GetStatus(NctsConnectorRequest request) 
         {
             // Queries a document by LRN reference type.
-            return NctsConnectorResponse.FromNctsResponse(this.GetNctsClient(request).GetDocument(NctsReferenceType.Lrn, "1KILLO44771531010016"));
+            return NctsConnectorResponse.FromNctsResponse(this.GetNctsClient(request).GetDocument(NctsReferenceType.Lrn, request.Lrn));
         }
 
         private NctsClient GetNctsClient(NctsConnectorRequest request)
@@ -171,8 +171,7 @@ namespace Fendezo.Ncts
             NctsDocument doc = response.Result.Document;
             ncntconnResponse.DocumentLrn = doc.Lrn;
             ncntconnResponse.DocumentMrn = doc.Mrn;
-            // The status is always set to "WO"; it is not read from the document.
-            ncntconnResponse.DocumentStatus = "WO";
+            ncntconnResponse.DocumentStatus = doc.Status;
             ncntconnResponse.DocumentPreparationDate = doc.PreparationDate;
             ncntconnResponse.DocumentStatusDate = doc.StatusDate;
             ncntconnResponse.DocumentType = doc.Type;
