@@ -411,12 +411,14 @@ namespace Fendezo.Melreno.Gvs
 
         public override string ResponseTo => "";
 
+        [System.Xml.Serialization.XmlIgnore]
         public override string Id
         {
             get { return GetValue("uid") as string; }
             set { SetString("uid", value); }
         }
 
+        [System.Xml.Serialization.XmlIgnore]
         public override System.DateTime Date
         {
             get
@@ -432,6 +434,7 @@ namespace Fendezo.Melreno.Gvs
             }
         }
 
+        [System.Xml.Serialization.XmlIgnore]
         public override Fendezo.Melreno.Customs.Messages.CustomsSystemName GvsSystem
         {
             get { return Fendezo.Melreno.Customs.Messages.CustomsSystemName.Gvs; }

@@ -39,6 +39,7 @@ namespace Fendezo.Tests.Mdas
             new object[] { "IEIP15LT", "LIP15", $"<IEIP15LT xmlns=\"{Lt}v1r0/IEIP15LT.xsd\" messageId=\"M-IP15\"><PeriodicalDeclaration lrn=\"LIP15\" partNumber=\"1\" isLastPart=\"true\" periodStartDate=\"2026-10-01\" periodEndDate=\"2026-10-31\" /></IEIP15LT>" },
             new object[] { "IeEadLt", "LEAD", $"<IEEADLT xmlns=\"{Lt}v1r0/IEEADLT.xsd\" messageId=\"M-EAD\"><Header time=\"2026-12-08T10:00:00\" lrn=\"LEAD\" mrn=\"26LT0000000000001\"><Attachment mimeType=\"application/pdf\" fileName=\"ead.pdf\"><content xmlns=\"{Lt}v1r0/IEATDLT.xsd\">JVBERi0=</content></Attachment></Header></IEEADLT>" },
             new object[] { "IE514CT", "L514", "<IE514 xmlns=\"http://lrmelreno.lt/mdas/IE514.xsd\"><messageSender xmlns=\"\" /><preparationDateAndTime xmlns=\"\">2026-12-09T10:00:00</preparationDateAndTime><messageIdentification xmlns=\"\">MI514</messageIdentification><Declaration xmlns=\"\"><lrn>L514</lrn><mrn>26LT0000000000002</mrn></Declaration></IE514>" },
+            new object[] { "cashDepositRefundResponse", "", "<cashDepositRefundResponse><uid>U1</uid><date>2026-12-13T10:00:00</date><result>true</result></cashDepositRefundResponse>" },
             new object[] { "CD906AType", "", "<CD906A><SynIdeMES1>UNOC</SynIdeMES1><SynVerNumMES2>3</SynVerNumMES2><MesSenMES3>GMS</MesSenMES3><MesIdeMES19>M906</MesIdeMES19><FUNERRER1><ErrTypER11>12</ErrTypER11><ErrPoiER12>HEAHEA.DocNumHEA5</ErrPoiER12></FUNERRER1></CD906A>" },
         };
 

@@ -58,6 +58,7 @@ namespace Fendezo.Tests.Ncts
             Assert.Equal("Prašoma papildomų dokumentų", message.AdditionalText);
             Assert.Equal(new[] { 1, 2 }, message.RequestedDocumentNumbers);
             Assert.Equal("Prašoma papildomų dokumentų" + Environment.NewLine + "C651, N380" + Environment.NewLine, message.Notification);
+            Assert.DoesNotContain("RequestedDocumentNumbers", CustomsSystem.ToXmlString(message));
 
             message.TransitOperation.notificationType = null;
             Assert.Equal("Būtini papildomi duomenys arba kontrolė", message.AdditionalText);

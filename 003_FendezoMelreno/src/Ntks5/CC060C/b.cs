@@ -489,6 +489,7 @@ namespace Fendezo.Melreno.Ntks5.CC060C
             set { phaseIDFieldSpecified = value; }
         }
 
+        [System.Xml.Serialization.XmlIgnore]
         public override System.Collections.Generic.List<int> RequestedDocumentNumbers
         {
             get
