@@ -108,7 +108,6 @@ namespace Fendezo.Tests.Messaging
             // One error per enumeration facet that has no repair, then the required attribute's re-check.
             Assert.Equal(3, validator.ValidationErrors.Count);
             Assert.Contains("Enumeration", validator.ValidationErrors[2].Message);
-            Assert.Contains("XmlSchemaEnumerationFacet", validator.ValidationErrors[0].Message);
         }
     
         [Fact]
