@@ -263,12 +263,13 @@ namespace Fendezo.Framework.Core.Orm
 
                 while (index >= 0)
                 {
-                    // Plain case-sensitive substring search. The search resumes after each match,
+                    // Case-sensitive search for the whole name. The search resumes after each match,
                     // so overlapping hits are not counted.
-                    int pos = command.IndexOf(parameter.ParameterName, index);
+                    Match match = new Regex(Regex.Escape(parameter.ParameterName) + @"(?!\w)").Match(command, index);
+                    int pos = match.Success ? match.Index : -1;
                     if (pos >= 0)
                     {
-                        DbParameter addyingParam = parameter;
+                        DbParameter addyingParam = new OleDbParameter(parameter.ParameterName, parameter.Value);
                         if (sameNameReapeted)
                         {
                             addyingParam = new OleDbParameter(parameter.ParameterName, parameter.Value);
@@ -304,7 +305,7 @@ namespace Fendezo.Framework.Core.Orm
                 {
                     // Every occurrence of the name is replaced at once. Because the list is
                     // already in text order, the nth "?" binds to the nth parameter.
-                    preparedCommand = preparedCommand.Replace(parameter.ParameterName, "?");
+                    preparedCommand = Regex.Replace(preparedCommand, Regex.Escape(parameter.ParameterName) + @"(?!\w)", "?");
                     parameter.ParameterName = parameter.ParameterName.Replace("@", "?");
                 }
             }
@@ -360,7 +361,7 @@ namespace Fendezo.Framework.Core.Orm
 
                     // Only the first six characters of the trimmed, upper-cased command decide
                     // whether it counts as an insert. No identity value is read back.
-                    string commandStart = command.Trim().ToUpper().Substring(0, 6);
+                    string commandStart = command.Trim().ToUpper().PadRight(6).Substring(0, 6);
                     if (commandStart == "INSERT")
                     {
                         nLastIdent = 0;
@@ -407,6 +408,7 @@ namespace Fendezo.Framework.Core.Orm
             scriptData = string.Join(" + CHR(13) + CHR(10) + ", preparedLines);
             scriptData = $"EXECSCRIPT({scriptData})";
 
+            Connect();
             DirectExecute($"{scriptData}");
         }
 
@@ -501,12 +503,8 @@ namespace Fendezo.Framework.Core.Orm
 
             foreach (DbParameter parameter in parameters)
             {
-                // "?" is a regex quantifier, so it is escaped before the name is used as a
-                // pattern. The escaped name is assigned to the parameter itself, not to a copy.
-                parameter.ParameterName = parameter.ParameterName.Replace("?", @"\?");
-
-                // Name matching ignores case, and every match in the statement is replaced.
-                Regex rx = new Regex(parameter.ParameterName, RegexOptions.IgnoreCase | RegexOptions.Multiline);
+                // Name matching ignores case, and every match of the whole name in the statement is replaced.
+                Regex rx = new Regex(Regex.Escape(parameter.ParameterName) + @"(?!\w)", RegexOptions.IgnoreCase | RegexOptions.Multiline);
 
                 if (parameter.Value != null)
                 {
