@@ -115,6 +115,10 @@ namespace Fendezo.Framework.Core.Orm.Vfp
             DataTable structure = GetStructureDescription();
             foreach (var fieldOptions in Standart)
             {
+                if (!string.IsNullOrEmpty(fieldName) && !fieldName.Equals(fieldOptions.Name.Trim().ToLower()))
+                {
+                    continue;
+                }
                 // Description and key columns are left empty. numeric_precision carries the length
                 // only for Date fields.
                 structure.Rows.Add(
