@@ -16,6 +16,7 @@ namespace Fendezo.Framework.Core.Reports.Office
 	public abstract class OpenXMLProcessor : SimpleDataTaskRunner, ITemplateProcessor
 	{
 		private bool isInitialized;
+		private string initializedOutputFile;
 
 		public abstract List<string> GetVariablesList();
 		protected abstract string GetCommonApplicationName();
@@ -74,9 +75,9 @@ namespace Fendezo.Framework.Core.Reports.Office
 		protected virtual void InitializeTemplate()
 		{
 			LogBegin("Copying template file.");
-    		// Repeat calls after a successful first run return here, so the copy never overwrites
-    		// a file already being filled.
-    		if(isInitialized) return;		
+    		// Repeat calls for the same output file after a successful first run return here, so the
+    		// copy never overwrites a file already being filled.
+    		if(isInitialized && OutputFile == initializedOutputFile) return;		
 			
 			if(string.IsNullOrEmpty(OutputFile))
 			{
@@ -105,10 +106,11 @@ namespace Fendezo.Framework.Core.Reports.Office
 				}
 			}
 
-			CheckNullOracle();
+			if(!isInitialized) CheckNullOracle();
 			LogEnd();
 
 			isInitialized = true;
+			initializedOutputFile = OutputFile;
 		}
 
 		public void Process(string filePath)
