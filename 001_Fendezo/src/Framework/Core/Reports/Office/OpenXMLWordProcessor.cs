@@ -585,13 +585,15 @@ namespace Fendezo.Framework.Core.Reports.Office
 		}
 
         /// <summary>
-        /// Removes trailing paragraphs without text, one at a time. The last paragraph among the
+        /// Removes trailing paragraphs without text or other run content, one at a time, stopping
+        /// at one that directly follows a table. The last paragraph among the
         /// body's children is taken even when a table or another element follows it.
         /// </summary>
         private void RemoveLastEmptyParagraphs(Body body)
         {
             Paragraph lastParagraph = body.Elements<Paragraph>().LastOrDefault();
-            while (lastParagraph != null && lastParagraph.InnerText =="")
+            while (lastParagraph != null && lastParagraph.InnerText =="" && !(lastParagraph.PreviousSibling() is Table)
+                && !lastParagraph.Descendants<Run>().Any(r => r.ChildElements.Any(c => !(c is Text) && !(c is RunProperties) && !(c is LastRenderedPageBreak))))
             {
                 body.RemoveChild(lastParagraph);
                 lastParagraph = body.Elements<Paragraph>().LastOrDefault();
@@ -645,7 +647,7 @@ namespace Fendezo.Framework.Core.Reports.Office
             {
                 List<TableCell> cells = row.OfType<TableCell>().ToList();
                 if (cells.Count <= 1)
-                {return;}
+                {continue;}
                 // Rows too short for the index are left as they are.
                 if (cells.Count > index)
                 {row.RemoveChild(cells[index]);}
