@@ -63,7 +63,7 @@ namespace Fendezo.Framework.Core.Reports.Office
             }
             else if (templateValue.ComparableValue is DateTime && !templateValue.IsShortDate)
             {
-                mask = "yyyy-mm-dd";
+                mask = "yyyy-mm-dd hh:mm:ss";
             }
 
             return mask;
@@ -74,7 +74,8 @@ namespace Fendezo.Framework.Core.Reports.Office
             // Ensure CellFormats exists
             if (stylesheet.CellFormats == null)
             {
-                stylesheet.CellFormats = new CellFormats();
+                stylesheet.CellFormats = new CellFormats(new CellFormat());
+                stylesheet.CellFormats.Count = 1;
             }
 
             // Get or create the number format
