@@ -380,9 +380,9 @@ namespace Fendezo.Framework.Core.Reports.Office
 				comparable = ParseValue(valString);
 			}
 
-			else if (expressionType == QueryFieldType.NumberWithComma && Decimal.TryParse(expression, out decimal result))
+			else if (expressionType == QueryFieldType.NumberWithComma)
 			{
-				comparable = result;
+				comparable = Decimal.TryParse(expression, ReportTemplate.numberStyle, CultureInfo.InvariantCulture, out decimal result) ? (IComparable)result : expression.Trim();
 			}
 			else if (expressionType == QueryFieldType.Date)
 			{
@@ -537,7 +537,7 @@ namespace Fendezo.Framework.Core.Reports.Office
 
 				decimal num;
 
-				var val = operand.ToString().Trim().ToLowerInvariant();
+				var val = Convert.ToString(operand, CultureInfo.InvariantCulture).Trim().ToLowerInvariant();
 				// Boolean text maps to 1 and 0 so it can be compared with numbers.
 				if (val == "true" || val == "false")
 				{
@@ -568,26 +568,26 @@ namespace Fendezo.Framework.Core.Reports.Office
 				throw new InvalidOperationException("Unable to determine comparison type. One or both expressions resulted in null.");
 			}
 
-			// Tried in order DateTime, decimal, string; a string from either lookup goes straight
+			// Tried in order decimal, DateTime, string; a string from either lookup goes straight
 			// to a text comparison.
 			if (!(evaluationResultLeft is string) && !(evaluationResultRight is string))
 			{
-				leftValue = ConvertoToType(evaluationResultLeft, typeof(DateTime));
-				rightValue = ConvertoToType(evaluationResultRight, typeof(DateTime));
-
-				if (leftValue != null && rightValue != null)
-				{
-					// compare as DateTime, both of values was recognized as DateTime
-					return;
-				}
-
-				// try to compare values as decimals
 				leftValue = ConvertoToType(evaluationResultLeft, typeof(decimal));
 				rightValue = ConvertoToType(evaluationResultRight, typeof(decimal));
 
 				if (leftValue != null && rightValue != null)
 				{
 					// compare as decimals, both of values was recognized as numeric
+					return;
+				}
+
+				// try to compare values as DateTime
+				leftValue = ConvertoToType(evaluationResultLeft, typeof(DateTime));
+				rightValue = ConvertoToType(evaluationResultRight, typeof(DateTime));
+
+				if (leftValue != null && rightValue != null)
+				{
+					// compare as DateTime, both of values was recognized as DateTime
 					return;
 				}
 			}
