@@ -78,7 +78,7 @@ namespace Fendezo.Framework.Core.Reports.Office
 					continue;
 				}
 
-				this.AddCondition(condition, currentJoinType);
+				this.AddCondition(condition.Trim(), currentJoinType);
 			}
 		}
 
