@@ -178,9 +178,18 @@ namespace Fendezo.Framework.Core.Utilities.Xsd
         /// </summary>
         private XmlSchemaObject CheckElement(XmlSchemaElement element, string xsdElementName)
         {
+            return CheckElement(element, xsdElementName, new HashSet<XmlSchemaComplexType>());
+        }
+
+        private XmlSchemaObject CheckElement(XmlSchemaElement element, string xsdElementName, HashSet<XmlSchemaComplexType> typesInPath)
+        {
             if (element.ElementSchemaType is XmlSchemaComplexType)
             {
                 XmlSchemaComplexType cmplx = element.ElementSchemaType as XmlSchemaComplexType;
+                if (!typesInPath.Add(cmplx))
+                {
+                    return null;
+                }
                 if (cmplx.AttributeUses.Count > 0)
                 {
                     var f = cmplx.AttributeUses.GetEnumerator();
@@ -207,7 +216,7 @@ namespace Fendezo.Framework.Core.Utilities.Xsd
                             }
                             else
                             {
-                                var schemaObject = CheckElement((XmlSchemaElement)schemaElement, xsdElementName);
+                                var schemaObject = CheckElement((XmlSchemaElement)schemaElement, xsdElementName, typesInPath);
                                 if (schemaObject != null)
                                 {
                                     return schemaObject;
@@ -216,6 +225,7 @@ namespace Fendezo.Framework.Core.Utilities.Xsd
                         }
                     }
                 }
+                typesInPath.Remove(cmplx);
             }
             return null;
         }
