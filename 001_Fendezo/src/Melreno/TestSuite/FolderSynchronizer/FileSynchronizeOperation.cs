@@ -69,8 +69,8 @@ namespace Fendezo.Melreno.TestSuite.FolderSynchronizer
 				this.runType = SynchronizeType.Synchronize;
 				this.Synchronize();
 			}
-			// Runs even when the copy or delete failed, because those methods swallow exceptions
-			// after runType is set.
+			// When a copy or delete failed, those methods reset runType to None, so nothing is
+			// recorded.
 			this.RegisterOperation();
 		}
 
@@ -98,6 +98,7 @@ namespace Fendezo.Melreno.TestSuite.FolderSynchronizer
 			}
 			catch
 			{
+				this.runType = SynchronizeType.None;
 			}
 		}
 
@@ -130,6 +131,7 @@ namespace Fendezo.Melreno.TestSuite.FolderSynchronizer
 			}
 			catch
 			{
+				this.runType = SynchronizeType.None;
 			}
 		}
 
@@ -144,6 +146,7 @@ namespace Fendezo.Melreno.TestSuite.FolderSynchronizer
 			}
 			catch
 			{
+				this.runType = SynchronizeType.None;
 			}
 		}
 	}
