@@ -264,8 +264,9 @@ namespace Fendezo.Soldavik.Core.Controls.Grid
                 }
 
 
-                // Each call creates a new timer. The field keeps only the latest one, so StopTimer
-                // can cancel only the most recent pending show.
+                // Each call stops and releases the previous timer before creating a new one, so at
+                // most one show is pending and StopTimer can cancel it.
+                this.showTimer?.Dispose();
                 showTimer = new TimerWithTag();
                 showTimer.Tag = toolTipForm;
                 // 600 ms delay before the form is shown.
