@@ -236,6 +236,7 @@ namespace Fendezo.Soldavik.Core.Controls.Grid
 				catch (System.Exception ex)
 				{
 					AppLog.LogException("Silent", ex);
+					colIndex++;
 					continue;
 				}
 			}
@@ -634,6 +635,10 @@ namespace Fendezo.Soldavik.Core.Controls.Grid
 			catch (Exception ex)
 			{
 				AppLog.LogException("Load more error silent", ex);
+			}
+			finally
+			{
+				gridContents.IsLoadMoreRunning = false;
 			}
 		}
 
