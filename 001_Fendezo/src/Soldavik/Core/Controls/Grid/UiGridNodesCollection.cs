@@ -61,7 +61,7 @@ namespace Fendezo.Soldavik.Core.Controls.Grid
         {
             foreach (UiGridTreeDataRow item in this)
             {
-                GridContents.Rows.Clear();
+                GridContents.Data.Rows.Remove(item);
             }
             base.ClearItems();
         }
