@@ -436,9 +436,9 @@ namespace Fendezo.Soldavik.Core.Controls.UiModel.UiModelControls
 
             source.IsChanged = false;
 
-            // With ReloadSourceOnEdit the form edits a fresh READONLY copy loaded from the
+            // With ReloadSourceOnEdit the form edits a fresh EDIT copy loaded from the
             // database, not the row being shown.
-            var editSource = source.ReloadSourceOnEdit? source.LoadFromDatabaseClean(DocumentEngineMode.READONLY): source;
+            var editSource = source.ReloadSourceOnEdit? source.LoadFromDatabaseClean(DocumentEngineMode.EDIT): source;
             var container = (IUiContainer)this.PreviewContainerControl;
             var rect = container.RectangleToForm;
             // GetEditContainer must be assigned. The form is sized from the preview's rectangle on
