@@ -61,7 +61,7 @@ namespace Fendezo.Soldavik.Core.Messaging
         public bool HasWaitingItems
         {
             // True while any message has no reply. ReplyMessage entries always count as consumed.
-            get { return this.Any(item=>!item.IsConsumed); }
+            get { lock (this) { return this.Any(item=>!item.IsConsumed); } }
         }
         /// <summary>
         /// Polls every 100 ms, with no timeout.
