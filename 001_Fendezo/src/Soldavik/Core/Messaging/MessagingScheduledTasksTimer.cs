@@ -29,12 +29,18 @@ namespace Fendezo.Soldavik.Core.Messaging
         {
             using (var dbs = new DatabaseSession(environment, false))
             {
-                // Disabled during the action so ticks do not overlap. If the action throws,
-                // Enabled is not restored and the timer stops.
+                // Disabled during the action so ticks do not overlap. Enabled is restored
+                // even if the action throws.
                 Enabled = false;
-                if (timerAction != null)
-                    timerAction();
-                Enabled = true;
+                try
+                {
+                    if (timerAction != null)
+                        timerAction();
+                }
+                finally
+                {
+                    Enabled = true;
+                }
             }
         }
 
