@@ -120,7 +120,8 @@ namespace Fendezo.Soldavik.Core.Orm
         {
             SetDataSource(dataSource);
             // Gives the row a link back to this engine.
-            dataSource.DataEngine = this;
+            if (dataSource != null)
+                dataSource.DataEngine = this;
         }
 
         public void LoadDataSource(OrmEntityRowCore dataSource)
