@@ -102,7 +102,7 @@ namespace Fendezo.Soldavik.Core.Orm
 
                 if (!IsStatementCounterEnabled)
                 {
-                    ResetStatementCounter();
+                    statementCounter.Clear();
                 }
 
                 return statementCounter;
@@ -380,6 +380,7 @@ namespace Fendezo.Soldavik.Core.Orm
         {
             if (!IsConnectionOpen)
             {
+                tran = null;
                 return;
             }
 
@@ -394,7 +395,10 @@ namespace Fendezo.Soldavik.Core.Orm
         public void Rollback()
         {
             if (!IsConnectionOpen)
+            {
+                tran = null;
                 return;
+            }
             if (tran != null && tran.Connection.State == ConnectionState.Open)
             {
                 tran.Rollback();
@@ -529,6 +533,7 @@ namespace Fendezo.Soldavik.Core.Orm
                                     AsynchronousQueryReport(dataList, false);
                                 }
 
+                                dataList = new List<DataRow>();
                                 n = 0;
                             }
                         }
