@@ -4,6 +4,7 @@ using System.Data;
 using System.Data.Common;
 using MySql.Data.MySqlClient;
 using System.Text.RegularExpressions;
+using System.Globalization;
 using Fendezo.Soldavik.Core.Orm.MySqlServer;
 using Fendezo.Framework.Core.Application;
 using Fendezo.Soldavik.Core.Application;
@@ -25,7 +26,10 @@ namespace Fendezo.Soldavik.Core.Orm
 
             string pwdStatus = new MySQLUtils(this.Environment).GetPoolStats(strConn);
 
-            string result = $"DB Info: {strConn} ({pwdStatus})";
+            MySqlConnectionStringBuilder shownConn = new MySqlConnectionStringBuilder(strConn);
+            shownConn.Password = "****";
+
+            string result = $"DB Info: {shownConn.ConnectionString} ({pwdStatus})";
 
             return result;
         }
@@ -367,14 +371,14 @@ namespace Fendezo.Soldavik.Core.Orm
 
             foreach (DbParameter p in parameters)
             {
-                Regex regex = new Regex(p.ParameterName, RegexOptions.IgnoreCase | RegexOptions.Multiline);
+                Regex regex = new Regex(Regex.Escape(p.ParameterName) + @"(?!\w)", RegexOptions.IgnoreCase | RegexOptions.Multiline);
 
                 if (p.Value != null)
                 {
                     string pValue = "";
 
                     if (p.Value is DateTime || p.Value is DateTime? || p.Value is string)
-                        pValue = string.Format("\"{0}\"", MySqlHelper.EscapeString(p.Value.ToString()));
+                        pValue = string.Format("\"{0}\"", MySqlHelper.EscapeString(p.Value is DateTime ? ((DateTime)p.Value).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) : p.Value.ToString()));
                     else if (p.Value is bool)
                         pValue = ((bool)p.Value == true) ? "1" : "0";
                     else
