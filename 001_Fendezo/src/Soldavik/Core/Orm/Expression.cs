@@ -75,7 +75,7 @@ namespace Fendezo.Soldavik.Core.Orm
 
             Condition FixWhereExpressionCondition(Condition condition)
             {
-                var dataType = sourceType?.Fields?.FirstOrDefault(item => condition.Field.ToLower().InList(
+                var dataType = sourceType?.Fields?.FirstOrDefault(item => condition.Field != null && condition.Field.ToLower().InList(
                     item.Name.ToLower(), item.Alias.ToLower()))?.AssignableDataType;
                 if (dataType == null)
                 {
