@@ -102,10 +102,10 @@ namespace Fendezo.Soldavik.Core.Parameters
       }
       set
       {
-        // The flag is set only when both values are IComparable and differ; a null on either side
-        // never sets it. Once set, it stays set until BeginEdit, even if the original value is
-        // typed back.
-        if (bindValue is IComparable && value is IComparable && !this.AreValuesEqual((IComparable)bindValue, (IComparable)value))
+        // The flag is set only when at least one value is IComparable and they differ; a null
+        // against a value counts as a difference. Once set, it stays set until BeginEdit, even if
+        // the original value is typed back.
+        if ((bindValue is IComparable || value is IComparable) && !this.AreValuesEqual(bindValue as IComparable, value as IComparable))
         {
           this.isChanged = true;
         }
