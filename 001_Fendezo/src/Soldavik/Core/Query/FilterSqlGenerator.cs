@@ -235,21 +235,31 @@ namespace Fendezo.Soldavik.Core.Query
             var list = filters.ToList();
             foreach (FilterExpression filter in list)
             {
-                if (filter.HasBeginBracket)
+                string expression = GenerateExpression(filter, isFirst);
+                bool isEmitted = !string.IsNullOrWhiteSpace(expression);
+
+                if (isEmitted && filter.HasBeginBracket)
                 {
                     beginBracketCount += 1;
                 }
 
-                result += GenerateExpression(filter, isFirst);
+                if (isEmitted && filter.HasEndBracket)
+                {
+                    if (beginBracketCount > 0)
+                    {
+                        beginBracketCount -= 1;
+                    }
+                    else
+                    {
+                        expression = expression.Substring(0, expression.Length - 1);
+                    }
+                }
+
+                result += expression;
 
                 if (isFirst && !string.IsNullOrWhiteSpace(result))
                 {
                     isFirst = false;
-                }
-
-                if (filter.HasEndBracket && beginBracketCount > 0)
-                {
-                    beginBracketCount -= 1;
                 }
             }
 
