@@ -837,9 +837,9 @@ namespace Fendezo.Soldavik.Core.Query
         /// <param name="setting"></param>
         public void PerformOriginalSettingChanged(QuerySettingCore setting)
         {
+            if (isSettingChangeInProgress) { return; }
             try
             {
-                if (isSettingChangeInProgress) { return; }
                 isSettingChangeInProgress = true;
                 if (OriginalSettingChanged != null)
                 {
@@ -1243,10 +1243,16 @@ namespace Fendezo.Soldavik.Core.Query
                 // not Environment.
                 database.AsynchronousQueryReport += report;
             }
-            database.QueryAsync(sql, parameters, PacketSize);
-            if (report != null)
+            try
             {
-                database.AsynchronousQueryReport -= report;
+                database.QueryAsync(sql, parameters, PacketSize);
+            }
+            finally
+            {
+                if (report != null)
+                {
+                    database.AsynchronousQueryReport -= report;
+                }
             }
         }
 
