@@ -663,33 +663,21 @@ namespace Fendezo.Soldavik.Core.Query
             // that count.
             sqlParameters.Add(GetSqlParameter("@dateToday", DateTime.Today));
 
-            // Only the month is taken from two months back. The year is the current one.
-            int daysIn2MonthsAgo = DateTime.DaysInMonth(DateTime.Today.Year, DateTime.Today.AddMonths(-2).Month);
-
-            if (daysIn2MonthsAgo != 31)
-                sqlParameters.Add(
-                        GetSqlParameter("@lastMonth1",
-                        DateTime.Today.AddDays(-(DateTime.Today.Day)).AddMonths(-1).AddDays(1))
-                );
-            else
-                sqlParameters.Add(
-                        GetSqlParameter("@lastMonth1",
-                        DateTime.Today.AddDays(-(DateTime.Today.Day)).AddMonths(-1).AddDays(2))
-                );
+            sqlParameters.Add(GetSqlParameter("@lastMonth1", new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-1)));
 
 
             // Subtracting the day of month from today gives the last day of the previous month.
-            // For example, on the 15th, subtracting 15 days lands on that day. The other presets
-            // all start from it.
+            // For example, on the 15th, subtracting 15 days lands on that day. Several of the
+            // other presets start from it.
             sqlParameters.Add(GetSqlParameter("@lastMonth2", DateTime.Today.AddDays(-(DateTime.Today.Day))));
-            sqlParameters.Add(GetSqlParameter("@lastYear1", DateTime.Today.AddDays(-(DateTime.Today.Day)).AddMonths(-DateTime.Today.Month).AddDays(1).AddYears(-1)));
-            sqlParameters.Add(GetSqlParameter("@lastYear2", DateTime.Today.AddDays(-(DateTime.Today.Day)).AddMonths(-DateTime.Today.Month)));
+            sqlParameters.Add(GetSqlParameter("@lastYear1", new DateTime(DateTime.Today.Year - 1, 1, 1)));
+            sqlParameters.Add(GetSqlParameter("@lastYear2", new DateTime(DateTime.Today.Year - 1, 12, 31)));
             // One day past the previous month's last day is the first day of this month.
             sqlParameters.Add(GetSqlParameter("@thisMonth1", DateTime.Today.AddDays(-(DateTime.Today.Day)).AddDays(1)));
             // The first day of the next month.
             sqlParameters.Add(GetSqlParameter("@thisMonth2", DateTime.Today.AddDays(-(DateTime.Today.Day)).AddDays(1).AddMonths(1)));
             sqlParameters.Add(GetSqlParameter("@thisYear1", DateTime.Today.AddDays(-(DateTime.Today.Day)).AddMonths(-DateTime.Today.Month).AddDays(1).AddMonths(1)));
-            sqlParameters.Add(GetSqlParameter("@thisYear2", DateTime.Today.AddDays(-(DateTime.Today.Day)).AddMonths(-DateTime.Today.Month).AddMonths(1).AddYears(1)));
+            sqlParameters.Add(GetSqlParameter("@thisYear2", new DateTime(DateTime.Today.Year, 12, 31)));
         }
 
         private DbParametersList sqlParameters;
