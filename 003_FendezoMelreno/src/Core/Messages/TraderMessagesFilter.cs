@@ -111,6 +111,7 @@ namespace Fendezo.Melreno.Core.Messages
             docId = string.Empty;
             lrn = string.Empty;
             mrn = string.Empty;
+            grn = string.Empty;
             type = string.Empty;
             dateFrom = null;
             dateTo = null;
