@@ -242,10 +242,10 @@ namespace Fendezo.Melreno.Customs.Messages {
                 } else {
                     messageName = source.SubstringOrEmpty(3, 2);
                 }
-                // Substring throws when the name has fewer than seven characters, even if the
-                // earlier SubstringOrEmpty calls succeeded. A "B" at index 5 or 6 appends "B" to
+                // Index 5 or 6 beyond the end of a short name gives an empty string rather than
+                // a match. A "B" at index 5 or 6 appends "B" to
                 // the extracted code.
-                if (source.Substring(6, 1) == "B" || source.Substring(5, 1) == "B") {
+                if (source.SubstringOrEmpty(6, 1) == "B" || source.SubstringOrEmpty(5, 1) == "B") {
                     messageName = messageName + "B";
                 }
                 if (messageName == "AT") {
