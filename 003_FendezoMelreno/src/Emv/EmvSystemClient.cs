@@ -515,6 +515,7 @@ namespace Fendezo.Melreno.Emv
 
 
             currentOperation = "Login";
+            ticket = null;
 
             try
             {
@@ -530,7 +531,7 @@ namespace Fendezo.Melreno.Emv
                 LogRequest(x);
 
                 // get ticket string
-                ticket = x.ticket;
+                var initiateTicket = x.ticket;
 
                 var result = x.Result;
 
@@ -549,7 +550,7 @@ namespace Fendezo.Melreno.Emv
                 confirmLogin.responseTextLng = Language;
                 // The server accepts the session only after the initiate ticket is signed with the
                 // user certificate.
-                confirmLogin.SignedTicket = signature.SignTicket(ticket);
+                confirmLogin.SignedTicket = signature.SignTicket(initiateTicket);
                 LogRequest(confirmLogin);
                 var response3 = client.ConfirmLogin(confirmLogin);
                 LogRequest(response3);
