@@ -104,7 +104,7 @@ namespace Fendezo.MDAS
 
             XmlElement formatedsignature = FormatSignature((XmlElement)nodeList[0],null);
             signedXml.LoadXml(formatedsignature);
-            return (signedXml.CheckSignature());
+            return (m_cert != null && signedXml.CheckSignature(m_cert, true));
 
         }
 
