@@ -264,6 +264,15 @@ namespace Fendezo.Ncts
         {
             // Address and serviceName are joined with no separator, so Address must end with one.
             var request = (HttpWebRequest)WebRequestExtensions.GetWebRequest(Address + serviceName);
+            if (UseProxy)
+            {
+                var proxy = new WebProxy(ProxyAddress, ProxyPort);
+                if (!String.IsNullOrEmpty(ProxyUser))
+                {
+                    proxy.Credentials = new NetworkCredential(ProxyUser, ProxyPassword);
+                }
+                request.Proxy = proxy;
+            }
             // The same SOAPAction is sent for every operation; the URL and the body tag select the
             // operation.
             request.Headers.Add("SOAPAction", "SendMessage");
