@@ -350,7 +350,7 @@ namespace Fendezo.Ncts
         {
             var message = new NctsMessage();
             byte[] bytes = stream.GetBuffer();
-            string xmlText = System.Text.Encoding.UTF8.GetString(bytes);
+            string xmlText = System.Text.Encoding.UTF8.GetString(bytes, 0, (int)stream.Length);
 
             try
             {
