@@ -22,7 +22,7 @@ namespace Fendezo.Melreno.Mdas.Messages
             get
             {
                 if (new string[] { "515", "513" }.Contains(GetStatus()))
-                    return GetHeaderValue("CommodityCode.combinedNomenclature").ToString();
+                    return GetHeaderValue("CommodityCode.combinedNomenclature")?.ToString() ?? "";
                 return "";
             }
         }
@@ -31,7 +31,7 @@ namespace Fendezo.Melreno.Mdas.Messages
             get
             {
                 if (new string[] { "515", "513" }.Contains(GetStatus()))
-                    return GetHeaderValue("CommodityCode.taricCode").ToString();
+                    return GetHeaderValue("CommodityCode.taricCode")?.ToString() ?? "";
                 return "";
             }
         }
