@@ -66,10 +66,13 @@ namespace Fendezo.Tests.Gateway
         {
             var stranger = Request();
             stranger.Connection.FullUserCertificate = new MDASCertificate(TestCertificate.Create("Gateway Stranger"));
-            var refused = Client().InitEnviroment(stranger);
+            var client = Client();
+            var refused = client.InitEnviroment(stranger);
             Assert.Equal(EmvResponseType.Error, refused.Type);
             Assert.False(refused.IsTicketError);
             Assert.Contains(typeof(Melreno.Emv.Service.ConfirmLoginResponse), logged);
+            Assert.Null(client.Ticket);
+            Assert.False(client.IsConnected);
         }
     }
 }

@@ -125,6 +125,8 @@ namespace Fendezo.Tests.Messaging
                 {
                     depth = Fendezo.Soldavik.Core.Application.DatabaseSession.Depth;
                     firstTick.TrySetResult(timer.Enabled);
+                    // A failing action does not stop the timer.
+                    throw new InvalidOperationException("the first tick fails");
                 }
                 else
                     secondTick.TrySetResult(true);

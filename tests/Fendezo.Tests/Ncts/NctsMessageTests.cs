@@ -175,5 +175,15 @@ namespace Fendezo.Tests.Ncts
             Assert.Equal("", bare.MrnNumber);
             Assert.Equal(DateTime.MinValue, bare.Date);
         }
+
+        [Fact]
+        public void FromMemoryStream_ReadsOnlyTheWrittenBytes()
+        {
+            var sample = Sample(typeof(Fendezo.Melreno.Ncts.CC015B.CC015BType));
+            var bytes = Encoding.UTF8.GetBytes(sample);
+            var stream = new MemoryStream(bytes.Length + 100);
+            stream.Write(bytes, 0, bytes.Length);
+            Assert.Equal(sample, NctsMessage.FromMemoryStream(stream).Xml);
+        }
     }
 }

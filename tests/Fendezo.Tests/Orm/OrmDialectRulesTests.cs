@@ -104,5 +104,12 @@ namespace Fendezo.Tests.Orm
             filter = new OrmDataFilter(new Expression().Sub().Eq("Code", "A").Or().Gt("Amount", 4m).End().And().Eq("Active", false));
             Assert.Equal(new[] { "A", "C" }, rows.GetFilteredData(filter).Cast<OrmItem>().Select(row => row.Code));
         }
+
+        [Fact]
+        public void StatementCounterCanBeReadWhileDisabled()
+        {
+            Database.ResetStatementCounter();
+            Assert.Empty(Database.StatementCounter.Items);
+        }
     }
 }

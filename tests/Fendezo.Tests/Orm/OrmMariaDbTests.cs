@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Xml.Serialization;
 using System.Linq;
@@ -222,6 +223,24 @@ namespace Fendezo.Tests.Orm
 
             Assert.False(generator.CheckTableStructure(new OrmItem(environment)));
             Assert.Equal(new[] { "Name", "Created" }, generator.Differences.Select(field => field.Name));
+        }
+
+        [Fact]
+        public void QueryAsyncReportsEachRowOnce()
+        {
+            Database database = environment.Database;
+            var seen = new List<int>();
+            AsynchronousQueryResult report = (rows, isCompleted) => seen.AddRange(rows.Select(row => Convert.ToInt32(row[0])));
+            database.AsynchronousQueryReport += report;
+            try
+            {
+                database.QueryAsync("SELECT 1 UNION ALL SELECT 2 UNION ALL SELECT 3 UNION ALL SELECT 4 UNION ALL SELECT 5", null, 2);
+            }
+            finally
+            {
+                database.AsynchronousQueryReport -= report;
+            }
+            Assert.Equal(new[] { 1, 2, 3, 4, 5 }, seen);
         }
     }
 }

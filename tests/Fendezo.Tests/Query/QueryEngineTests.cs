@@ -196,6 +196,32 @@ namespace Fendezo.Tests.Query
         }
 
         [Fact]
+        public void ABracketOnAFilterThatWritesNothingLeavesTheSqlValid()
+        {
+            QueryEngineCore engine = NewEngine();
+            FilterExpression empty = Filter(engine, "CREATED", ">=", null);
+            empty.HasBeginBracket = true;
+            FilterExpression code = Filter(engine, "CODE", "=", "A-1", logical: QueryLogicalOperation.Or);
+            code.HasEndBracket = true;
+            engine.Filters.Add(empty);
+            engine.Filters.Add(code);
+
+            Assert.Equal(new[] { "A-1" }, Codes(engine.Execute()));
+        }
+
+        [Fact]
+        public void DatePresetsCoverWholeMonthsAndYears()
+        {
+            DbParametersList parameters = NewEngine().GetSqlGenerator().SqlParameters;
+            Func<string, object> value = name => parameters.First(p => p.ParameterName == name).Value;
+            DateTime today = DateTime.Today;
+            Assert.Equal(new DateTime(today.Year, today.Month, 1).AddMonths(-1), value("@lastMonth1"));
+            Assert.Equal(new DateTime(today.Year - 1, 1, 1), value("@lastYear1"));
+            Assert.Equal(new DateTime(today.Year - 1, 12, 31), value("@lastYear2"));
+            Assert.Equal(new DateTime(today.Year, 12, 31), value("@thisYear2"));
+        }
+
+        [Fact]
         public void QuickSearchAndQuickFiltersNarrowTheRows()
         {
             QueryEngineCore engine = NewEngine();

@@ -125,6 +125,37 @@ namespace Fendezo.Tests.Reports
                 var rows = body.Descendants<W.TableRow>().Select(r => string.Join("/", r.Elements<W.TableCell>().Select(c => c.InnerText))).ToList();
                 Assert.Equal(new[] { "Item/Qty", "Bolt/3" }, rows);
             }
+
+            // The same processor fills a second output file as well.
+            var second = Path.Combine(folder, "second.docx");
+            processor.Process(second);
+            using (var doc = WordprocessingDocument.Open(second, false))
+            {
+                Assert.Equal("Client: Acme", doc.MainDocumentPart.Document.Body.Elements<W.Paragraph>().First().InnerText);
+            }
+        }
+
+        [Fact]
+        public void ColumnConditionRemovesTheCellsBelowASpannedRow()
+        {
+            var template = Path.Combine(folder, "cols.docx");
+            using (var doc = WordprocessingDocument.Create(template, WordprocessingDocumentType.Document))
+            {
+                doc.AddMainDocumentPart().Document = new W.Document(new W.Body(
+                    new W.Table(new W.TableGrid(new W.GridColumn(), new W.GridColumn()),
+                        new W.TableRow(new W.TableCell(new W.TableCellProperties(new W.GridSpan { Val = 2 }), P("Title"))),
+                        new W.TableRow(Cell("A"), Cell("<<PRNCOL Total > 1000>>B")),
+                        new W.TableRow(Cell("1"), Cell("2"))),
+                    P("end")));
+            }
+
+            var output = Path.Combine(folder, "cols-out.docx");
+            new OpenXMLWordProcessor { TemplateFile = template, TemplateOracle = new TemplateOracle(Root(SampleOrder())) }.Process(output);
+            using (var doc = WordprocessingDocument.Open(output, false))
+            {
+                Assert.Equal(new[] { "Title", "A", "1" }, doc.MainDocumentPart.Document.Body.Descendants<W.TableRow>()
+                    .Select(r => string.Join("/", r.Elements<W.TableCell>().Select(c => c.InnerText))));
+            }
         }
 
         [Fact]
@@ -181,6 +212,7 @@ namespace Fendezo.Tests.Reports
         [InlineData("Missing = 1", false)]
         [InlineData("Total > 100 AND Client = 'Other'", false)]
         [InlineData("Total > 200 OR Client = 'Acme'", true)]
+        [InlineData("Total > 200 OR  (Client = 'Acme' AND Total > 100)", true)]
         [InlineData("(Total > 200 OR Client = 'Acme') AND Date < {2025-01-01}", true)]
         public void ConditionsCompareNumbersDatesAndStrings(string expression, bool expected)
         {
