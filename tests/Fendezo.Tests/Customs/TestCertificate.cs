@@ -1,6 +1,8 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
+using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 
 namespace Fendezo.Tests.Customs
@@ -12,6 +14,23 @@ namespace Fendezo.Tests.Customs
     internal static class TestCertificate
     {
         public static X509Certificate2 Create(string commonName)
+        {
+            // Mono loses a private key kept in its store when a part of the key begins with a zero
+            // byte, so such a key is made again.
+            while (true)
+            {
+                X509Certificate2 certificate = CreateOnce(commonName);
+                RSAParameters key = certificate.GetRSAPrivateKey().ExportParameters(true);
+                int half = key.Modulus.Length / 2;
+                if (key.D.Length == key.Modulus.Length && new[] { key.D, key.P, key.Q, key.DP, key.DQ, key.InverseQ }.All(part => part[0] != 0)
+                    && new[] { key.P, key.Q, key.DP, key.DQ, key.InverseQ }.All(part => part.Length == half))
+                {
+                    return certificate;
+                }
+            }
+        }
+
+        private static X509Certificate2 CreateOnce(string commonName)
         {
             string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
             Directory.CreateDirectory(folder);
