@@ -125,17 +125,18 @@ namespace Fendezo.Framework.Core.Reports
                 if (IsSubclassOfGenericType(propType, typeof(IDocumentValueHolder<>)))
                 {
                     // Any flag the wrapper lacks falls back to false or 0. This also replaces the
-                    // true defaults for IsPrintable and IsShortDate.
-                    settings.Item4 = (bool)((value == null ? null : propType?.GetProperty("EmptyWhenZero", BindingFlags.Public | BindingFlags.Instance | BindingFlags.GetProperty))?.GetValue(value, null) ?? false);
-                    settings.Item5 = (bool)((value == null ? null : propType?.GetProperty("StripZero", BindingFlags.Public | BindingFlags.Instance | BindingFlags.GetProperty))?.GetValue(value, null) ?? false);
-                    settings.Item1 = (bool)((value == null ? null : propType?.GetProperty("IsPrintable", BindingFlags.Public | BindingFlags.Instance | BindingFlags.GetProperty))?.GetValue(value, null) ?? false);
-                    settings.Item2 = (bool)((value == null ? null : propType?.GetProperty("IsShortDate", BindingFlags.Public | BindingFlags.Instance | BindingFlags.GetProperty))?.GetValue(value, null) ?? false);
-                    settings.Item3 = (int)((value == null ? null : propType?.GetProperty("DecimalLength", BindingFlags.Public | BindingFlags.Instance | BindingFlags.GetProperty))?.GetValue(value, null) ?? 0);
+                    // true defaults for IsPrintable and IsShortDate. A null wrapper gives every flag its fallback.
+                    Type holderType = value == null ? null : propType;
+                    settings.Item4 = (bool)(holderType?.GetProperty("EmptyWhenZero", BindingFlags.Public | BindingFlags.Instance | BindingFlags.GetProperty)?.GetValue(value, null) ?? false);
+                    settings.Item5 = (bool)(holderType?.GetProperty("StripZero", BindingFlags.Public | BindingFlags.Instance | BindingFlags.GetProperty)?.GetValue(value, null) ?? false);
+                    settings.Item1 = (bool)(holderType?.GetProperty("IsPrintable", BindingFlags.Public | BindingFlags.Instance | BindingFlags.GetProperty)?.GetValue(value, null) ?? false);
+                    settings.Item2 = (bool)(holderType?.GetProperty("IsShortDate", BindingFlags.Public | BindingFlags.Instance | BindingFlags.GetProperty)?.GetValue(value, null) ?? false);
+                    settings.Item3 = (int)(holderType?.GetProperty("DecimalLength", BindingFlags.Public | BindingFlags.Instance | BindingFlags.GetProperty)?.GetValue(value, null) ?? 0);
 
                     // The value is built from the wrapper's Value, using Value's type, so
                     // formatting applies to the inner value.
                     prop = propType?.GetProperty("Value", BindingFlags.Public | BindingFlags.Instance | BindingFlags.GetProperty);
-                    value = (value == null ? null : prop)?.GetValue(value, null);
+                    value = value == null ? null : prop?.GetValue(value, null);
                     propType = prop?.PropertyType;
                 }
                 else
