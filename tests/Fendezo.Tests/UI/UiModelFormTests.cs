@@ -1,8 +1,13 @@
 using System;
+using System.IO;
 using System.Threading.Tasks;
+using Fendezo.Soldavik;
 using Fendezo.Soldavik.Core.Application;
 using Fendezo.Soldavik.Core.Controls;
+using Fendezo.Soldavik.Core.Controls.TextViewer;
 using Fendezo.Soldavik.Core.Orm;
+using Fendezo.Soldavik.Core.UserInterface;
+using Fendezo.Tests.Orm;
 using Moq;
 using Xunit;
 
@@ -133,6 +138,47 @@ namespace Fendezo.Tests.UI
 
             Assert.Equal(2, form.Result);
             Assert.Equal(1, form.Closings);
+        }
+
+        private class TextViewer : TextViewerUiModelForm
+        {
+            public TextViewer(string text) : base(text) { }
+
+            public void Save() => saveButton_Click(this, EventArgs.Empty);
+        }
+
+        [Fact]
+        public void TextViewer_SavesTheTextAsTheUserEditedIt()
+        {
+            var file = Path.GetTempFileName();
+            var fakes = new UiFakes();
+            fakes.Forms.DefaultValue = DefaultValue.Mock;
+            fakes.Containers.DefaultValue = DefaultValue.Mock;
+            var pickers = new Mock<FilePickersFactory>();
+            pickers.Setup(p => p.ShowFileNameDialog("error.log", null)).Returns(file);
+            var progress = new Mock<ProgressFactory>();
+            progress.Setup(p => p.ProgressTextBox).Returns(UiFakes.Loose<IUiBindableControl>().Object);
+            fakes.Ui.Setup(u => u.FilePickers).Returns(pickers.Object);
+            fakes.Ui.Setup(u => u.Progress).Returns(progress.Object);
+            fakes.Ui.Setup(u => u.Buttons).Returns(new Mock<ButtonsFactory> { DefaultValue = DefaultValue.Mock }.Object);
+            var environment = new OrmTestEnvironment();
+            environment.Application = new FendezoApplication(environment);
+            FendezoApplication.Initialize(environment);
+            try
+            {
+                var viewer = new TextViewer("original");
+                viewer.Initialize(fakes.Factory);
+
+                ((TextViewerUiModelController)viewer.Controller).ViewText.Text = "edited";
+                viewer.Save();
+
+                Assert.Equal("edited", File.ReadAllText(file));
+            }
+            finally
+            {
+                FendezoApplication.Initialize(null);
+                File.Delete(file);
+            }
         }
     }
 }

@@ -112,7 +112,7 @@ namespace Fendezo.Soldavik.Core.Controls.TextViewer
 
             // One reader is shared by all PrintPage calls, so each page continues from the line
             // where the previous page stopped.
-            StringReader streamToPrint = new StringReader(this.PreviewText);
+            StringReader streamToPrint = new StringReader(((TextViewerUiModelController)Controller).ViewText.Text);
                         
             System.Drawing.Printing.PrintDocument pd = new System.Drawing.Printing.PrintDocument();
             pd.PrintPage += new System.Drawing.Printing.PrintPageEventHandler ( (sender1, e1) =>
@@ -165,7 +165,7 @@ namespace Fendezo.Soldavik.Core.Controls.TextViewer
             if (! string.IsNullOrEmpty(dialogResult))
             {
                 // An existing file is overwritten.
-                File.WriteAllText(dialogResult, this.PreviewText);
+                File.WriteAllText(dialogResult, ((TextViewerUiModelController)Controller).ViewText.Text);
             }
 
         }
