@@ -29,6 +29,7 @@ namespace Fendezo.Tests.Reports
         public DateTime Date { get; set; }
         public string Note { get; set; }
         public Line Main { get; set; }
+        public Line Spare { get; set; }
         public List<Line> Lines { get; set; }
     }
 
@@ -262,6 +263,8 @@ namespace Fendezo.Tests.Reports
             Assert.Equal("??Nope?? Acme 2024-03-05", oracle.ReplaceSimpleTags("<<Nope>> <<Client>> <<Date::d::>>", null));
             Assert.Equal(2, ((System.Collections.ICollection)oracle.EvaluateFragment("<<Lines>>", null)).Count);
             Assert.Equal("Bolt Frame", oracle.ReplaceSimpleTags("<<Lines.Item>> <<Main.Item>>", null));
+            // The body of a one-line IF block may reach through a record that is not set.
+            Assert.Equal("Spare: .", oracle.ReplaceSimpleTags("Spare: <<IF Total < 10>><<Spare.Item>><<ENDIF>>.", null));
         }
     }
 }

@@ -586,7 +586,7 @@ namespace Fendezo.Framework.Core.Reports.Office
 
                     if (condExp.Check(reportTemplate))
                     {
-                        result = EvaluateSimpleTag(tagText, context).ToString();
+                        result = EvaluateSimpleTag(tagText, context)?.ToString() ?? string.Empty;
                     }
                     else
                     {
@@ -846,6 +846,7 @@ namespace Fendezo.Framework.Core.Reports.Office
 
                     if (!fromStart)
                     {
+                        theItem = null;
                         // GetSubPath(i + 1) is the path up to and including segment i, so that
                         // segment becomes the query. With Path [headreporttemplate, project] and i
                         // = 1 this evaluates project on the root template.
