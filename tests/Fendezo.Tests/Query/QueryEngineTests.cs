@@ -240,6 +240,25 @@ namespace Fendezo.Tests.Query
             Assert.Equal(new[] { "A-2", "A-3", "A-5" }, Codes(engine.Execute()));
         }
 
+        [Fact]
+        public void AValueFilterOnABooleanCellThatIsNullFiltersOnNo()
+        {
+            QueryEngineCore engine = NewEngine();
+            ColumnItem column = new ColumnItem(engine.CurrentSetting, engine.Fields["ACTIVE"]);
+            DataTable table = new DataTable();
+            table.Columns.Add("ACTIVE", typeof(bool));
+            DataRow row = table.Rows.Add(DBNull.Value);
+
+            engine.AddValueFilter(column, row);
+            Assert.Equal("NO", engine.Filters.Last().FilterValue.Value1);
+
+            // With a quick filter on the column the value goes into its input.
+            QuickFilterExpression quick = new QuickFilterExpression(engine.CurrentSetting, engine.Fields["ACTIVE"], "YES");
+            engine.QuickFilter.Add(quick);
+            engine.AddValueFilter(column, row);
+            Assert.Equal("NO", quick.FilterValue.Value1);
+        }
+
         [Theory]
         [InlineData(LimitExecuteMode.First, 0, new[] { "A-1", "A-2" })]
         [InlineData(LimitExecuteMode.Next, 2, new[] { "A-3", "A-5" })]

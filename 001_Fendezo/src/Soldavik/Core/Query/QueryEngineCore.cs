@@ -1399,7 +1399,7 @@ namespace Fendezo.Soldavik.Core.Query
             string registerNo = "NO";
             if (item.Type == QueryFieldType.Boolean)
             {
-                if (Convert.ToInt32(value) == 1)
+                if (value != DBNull.Value && Convert.ToInt32(value) == 1)
                 {
                     quickFilterExpression.FilterValue.Value1 = registerYes;
                 }
@@ -1459,7 +1459,7 @@ namespace Fendezo.Soldavik.Core.Query
             }
             if (item.Type == QueryFieldType.Boolean)
             {
-                if (Convert.ToInt32(value) == 1)
+                if (value != DBNull.Value && Convert.ToInt32(value) == 1)
                 {
                     expression = new FilterExpression(CurrentSetting, item.Field, registerYes, new FilterValue(registerYes, null));
                 }
