@@ -1,5 +1,8 @@
+using System;
 using System.Data.SQLite;
+using System.IO;
 using System.Linq;
+using Fendezo.Framework.Core.Connector;
 using Fendezo.Framework.Core.Orm.Sqlite;
 using Fendezo.Soldavik.Core.Orm;
 using Fendezo.Soldavik.Core.Orm.MySqlServer;
@@ -110,6 +113,14 @@ namespace Fendezo.Tests.Orm
         {
             Database.ResetStatementCounter();
             Assert.Empty(Database.StatementCounter.Items);
+        }
+
+        [Fact]
+        public void RestoringAMissingDumpFails()
+        {
+            var utils = new MySqlUtils(Path.GetTempPath(), null, 33306);
+            var error = Assert.Throws<Exception>(() => utils.RestoreFromDump("fendezo_test", Path.Combine(Path.GetTempPath(), "missing-dump.sql")));
+            Assert.Equal("Input file not found.", error.Message);
         }
     }
 }

@@ -195,8 +195,9 @@ default-character-set=cp1257", dataBaseDir, port, mySqlDir);
         }
 
         /// <summary>
-        /// Failures are logged as ERROR and not thrown, and the process object is returned either
-        /// way. Without waitForExit the process keeps running, and its output keeps flowing to the
+        /// Failures are logged as ERROR. With an input file they are then thrown, since the
+        /// caller's script did not run; otherwise the process object is returned either way.
+        /// Without waitForExit the process keeps running, and its output keeps flowing to the
         /// handlers.
         /// </summary>
         Process StartProcess(string processName, string arguments, bool waitForExit, string inputFile, Encoding inputFileEncoding)
@@ -257,6 +258,8 @@ default-character-set=cp1257", dataBaseDir, port, mySqlDir);
             catch (Exception ex)
             {
                 Log("ERROR",ex.Message);
+                if (!string.IsNullOrEmpty(inputFile))
+                    throw;
             }
             return process;
         }
